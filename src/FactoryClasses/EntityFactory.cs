@@ -1,0 +1,482 @@
+using System;
+
+using ElreNex.GalroRo.Framework.EntityClasses;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+
+namespace ElreNex.GalroRo.Framework.FactoryClasses
+{
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class BiosCharacteristicEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			// The entity gets its own new PropertyDescriptorFactory on each call, so entities
+			// never share one. It also gets this factory, which lets it create further instances
+			// of its own kind. Create is virtual, so a derived factory can return a specialised
+			// entity while GeneralEntityFactory still uses this base class.
+			return new BiosCharacteristicEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class DetectedErrorStateEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			// Same pattern as the other factories: a new descriptor factory per entity, with this
+			// factory passed along as the entity's creator.
+			return new DetectedErrorStateEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class ModulationSchemeEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new ModulationSchemeEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class NetworkAdapterEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			// Returns an empty entity. No fields are filled and nothing is read from the database
+			// at this point.
+			return new NetworkAdapterEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class BIOSEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new BIOSEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class MediaTypeEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new MediaTypeEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class TypeDetailEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new TypeDetailEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class PrinterEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			// Same construction as the other factories. Overriding Create in a subclass changes
+			// what GeneralEntityFactory hands back only if the switch is pointed at that subclass.
+			return new PrinterEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class ExtendedDetectedErrorStateEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new ExtendedDetectedErrorStateEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class OSTypeEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new OSTypeEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class POTSModemEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new POTSModemEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class OSLanguageEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new OSLanguageEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class PollScheduleEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			// The entity keeps a reference to this factory. The class is marked serializable, so
+			// it can be serialized together with anything that holds it.
+			return new PollScheduleEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class QuickFixEngineeringEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new QuickFixEngineeringEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class PropertyEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new PropertyEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class ComputerSystemAttributeEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			// Returns a new, unsaved entity on every call. Callers that need an existing record
+			// must fetch it separately.
+			return new ComputerSystemAttributeEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+
+	/// <summary> General class which will create Entity objects for you. It has only one static member which will return to you the
+	/// entity of the type you've requested.</summary>
+	[Serializable()]
+	public class GeneralEntityFactory
+	{
+		/// <summary> Creates a new IEntity object of the type entityTypeToCreate</summary>
+		/// <param name="entityTypeToCreate">The entity type to create.</param>
+		public static IEntity Create(EntityType entityTypeToCreate)
+		{
+			// Starts as null and is set only by a matching case. Nothing between here and the
+			// final call checks it, so every supported kind must be listed in the switch.
+			IEntityFactory factoryToUse=null;
+			// Each call builds a fresh factory instance and asks it for one entity. No factory is
+			// cached or shared between calls, so the result never depends on an earlier request.
+			switch(entityTypeToCreate)
+			{
+				// Each case maps one EntityType member to the factory of the same name. The order
+				// of the cases has no effect, since every branch ends in break.
+				case EntityType.DomainRoleEntity:
+					factoryToUse = new DomainRoleEntityFactory();
+					break;
+				case EntityType.TargetOperatingSystemEntity:
+					factoryToUse = new TargetOperatingSystemEntityFactory();
+					break;
+				case EntityType.VideoControllerEntity:
+					factoryToUse = new VideoControllerEntityFactory();
+					break;
+				case EntityType.ErrorControlInfoEntity:
+					factoryToUse = new ErrorControlInfoEntityFactory();
+					break;
+				case EntityType.PowerStateEntity:
+					factoryToUse = new PowerStateEntityFactory();
+					break;
+				case EntityType.VideoArchitectureEntity:
+					factoryToUse = new VideoArchitectureEntityFactory();
+					break;
+				case EntityType.FileSystemFlagsExEntity:
+					factoryToUse = new FileSystemFlagsExEntityFactory();
+					break;
+				case EntityType.ProductEntity:
+					factoryToUse = new ProductEntityFactory();
+					break;
+				case EntityType.FrontPanelResetStatusEntity:
+					factoryToUse = new FrontPanelResetStatusEntityFactory();
+					break;
+				case EntityType.ProcessorEntity:
+					factoryToUse = new ProcessorEntityFactory();
+					break;
+				case EntityType.FloppyDriveEntity:
+					factoryToUse = new FloppyDriveEntityFactory();
+					break;
+				case EntityType.FamilyEntity:
+					factoryToUse = new FamilyEntityFactory();
+					break;
+				case EntityType.FormFactorEntity:
+					factoryToUse = new FormFactorEntityFactory();
+					break;
+				case EntityType.InterleavePositionEntity:
+					factoryToUse = new InterleavePositionEntityFactory();
+					break;
+				case EntityType.LogicalDiskEntity:
+					factoryToUse = new LogicalDiskEntityFactory();
+					break;
+				case EntityType.ComputerSystemEntity:
+					factoryToUse = new ComputerSystemEntityFactory();
+					break;
+				// BIOSBiosCharacteristicEntity and BiosCharacteristicEntity further down are
+				// separate enum members with separate factories. Keep both cases when editing,
+				// because merging them would send one kind to the wrong entity class.
+				case EntityType.BIOSBiosCharacteristicEntity:
+					factoryToUse = new BIOSBiosCharacteristicEntityFactory();
+					break;
+				case EntityType.AdminPasswordStatusEntity:
+					factoryToUse = new AdminPasswordStatusEntityFactory();
+					break;
+				case EntityType.DesktopMonitorEntity:
+					factoryToUse = new DesktopMonitorEntityFactory();
+					break;
+				case EntityType.AvailabilityEntity:
+					factoryToUse = new AvailabilityEntityFactory();
+					break;
+				case EntityType.SpeakerVolumeInfoEntity:
+					factoryToUse = new SpeakerVolumeInfoEntityFactory();
+					break;
+				case EntityType.DNSServerSearchOrderEntity:
+					factoryToUse = new DNSServerSearchOrderEntityFactory();
+					break;
+				case EntityType.VideoMemoryTypeEntity:
+					factoryToUse = new VideoMemoryTypeEntityFactory();
+					break;
+				case EntityType.CurrentScanModeEntity:
+					factoryToUse = new CurrentScanModeEntityFactory();
+					break;
+				case EntityType.CompressionInfoEntity:
+					factoryToUse = new CompressionInfoEntityFactory();
+					break;
+				case EntityType.AttributesEntity:
+					factoryToUse = new AttributesEntityFactory();
+					break;
+				case EntityType.DialTypeEntity:
+					factoryToUse = new DialTypeEntityFactory();
+					break;
+				case EntityType.DiskDriveEntity:
+					factoryToUse = new DiskDriveEntityFactory();
+					break;
+				case EntityType.PortSubClassEntity:
+					factoryToUse = new PortSubClassEntityFactory();
+					break;
+				case EntityType.TcpipNetbiosOptionsEntity:
+					factoryToUse = new TcpipNetbiosOptionsEntityFactory();
+					break;
+				case EntityType.UpgradeMethodEntity:
+					factoryToUse = new UpgradeMethodEntityFactory();
+					break;
+				case EntityType.SoftwareElementStateEntity:
+					factoryToUse = new SoftwareElementStateEntityFactory();
+					break;
+				case EntityType.StatusInfoEntity:
+					factoryToUse = new StatusInfoEntityFactory();
+					break;
+				case EntityType.CpuStatusEntity:
+					factoryToUse = new CpuStatusEntityFactory();
+					break;
+				case EntityType.SoundDeviceEntity:
+					factoryToUse = new SoundDeviceEntityFactory();
+					break;
+				case EntityType.ConfigManagerErrorCodeEntity:
+					factoryToUse = new ConfigManagerErrorCodeEntityFactory();
+					break;
+				case EntityType.IPAddressEntity:
+					factoryToUse = new IPAddressEntityFactory();
+					break;
+				case EntityType.ExtendedPrinterStatusEntity:
+					factoryToUse = new ExtendedPrinterStatusEntityFactory();
+					break;
+				case EntityType.NetworkAdapterConfigurationEntity:
+					factoryToUse = new NetworkAdapterConfigurationEntityFactory();
+					break;
+				case EntityType.MemoryTypeEntity:
+					factoryToUse = new MemoryTypeEntityFactory();
+					break;
+				case EntityType.DriveTypeEntity:
+					factoryToUse = new DriveTypeEntityFactory();
+					break;
+				case EntityType.ProcessorTypeEntity:
+					factoryToUse = new ProcessorTypeEntityFactory();
+					break;
+				case EntityType.NetConnectionStatusEntity:
+					factoryToUse = new NetConnectionStatusEntityFactory();
+					break;
+				case EntityType.OSProductSuiteEntity:
+					factoryToUse = new OSProductSuiteEntityFactory();
+					break;
+				case EntityType.PhysicalMemoryEntity:
+					factoryToUse = new PhysicalMemoryEntityFactory();
+					break;
+				case EntityType.InstallStateEntity:
+					factoryToUse = new InstallStateEntityFactory();
+					break;
+				case EntityType.ThermalStateEntity:
+					factoryToUse = new ThermalStateEntityFactory();
+					break;
+				case EntityType.PrinterStatusEntity:
+					factoryToUse = new PrinterStatusEntityFactory();
+					break;
+				case EntityType.OperatingSystemEntity:
+					factoryToUse = new OperatingSystemEntityFactory();
+					break;
+				case EntityType.PowerSupplyStateEntity:
+					factoryToUse = new PowerSupplyStateEntityFactory();
+					break;
+				case EntityType.CDROMDriveEntity:
+					factoryToUse = new CDROMDriveEntityFactory();
+					break;
+				case EntityType.ArchitectureEntity:
+					factoryToUse = new ArchitectureEntityFactory();
+					break;
+				// This is a different kind from BIOSBiosCharacteristicEntity above, even though
+				// the names overlap.
+				case EntityType.BiosCharacteristicEntity:
+					factoryToUse = new BiosCharacteristicEntityFactory();
+					break;
+				case EntityType.DetectedErrorStateEntity:
+					factoryToUse = new DetectedErrorStateEntityFactory();
+					break;
+				case EntityType.ModulationSchemeEntity:
+					factoryToUse = new ModulationSchemeEntityFactory();
+					break;
+				case EntityType.NetworkAdapterEntity:
+					factoryToUse = new NetworkAdapterEntityFactory();
+					break;
+				case EntityType.BIOSEntity:
+					factoryToUse = new BIOSEntityFactory();
+					break;
+				case EntityType.MediaTypeEntity:
+					factoryToUse = new MediaTypeEntityFactory();
+					break;
+				case EntityType.TypeDetailEntity:
+					factoryToUse = new TypeDetailEntityFactory();
+					break;
+				case EntityType.PrinterEntity:
+					factoryToUse = new PrinterEntityFactory();
+					break;
+				case EntityType.ExtendedDetectedErrorStateEntity:
+					factoryToUse = new ExtendedDetectedErrorStateEntityFactory();
+					break;
+				case EntityType.OSTypeEntity:
+					factoryToUse = new OSTypeEntityFactory();
+					break;
+				case EntityType.POTSModemEntity:
+					factoryToUse = new POTSModemEntityFactory();
+					break;
+				case EntityType.OSLanguageEntity:
+					factoryToUse = new OSLanguageEntityFactory();
+					break;
+				case EntityType.PollScheduleEntity:
+					factoryToUse = new PollScheduleEntityFactory();
+					break;
+				case EntityType.QuickFixEngineeringEntity:
+					factoryToUse = new QuickFixEngineeringEntityFactory();
+					break;
+				case EntityType.PropertyEntity:
+					factoryToUse = new PropertyEntityFactory();
+					break;
+				case EntityType.ComputerSystemAttributeEntity:
+					factoryToUse = new ComputerSystemAttributeEntityFactory();
+					break;
+			}
+			// The switch has no default branch, so an EntityType value without a matching case
+			// leaves factoryToUse null and this call throws a NullReferenceException instead of
+			// returning null. A new member added to EntityType must also get a case above, or
+			// requesting it fails here.
+			return factoryToUse.Create();
+		}
+	}
+}

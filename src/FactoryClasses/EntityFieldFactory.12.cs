@@ -1,0 +1,309 @@
+namespace ElreNex.GalroRo.Framework.FactoryClasses
+{
+	/// <summary>
+	/// Factory to create new IEntityField objects.<br/><br/>
+	/// </summary>
+	public partial class EntityFieldFactory
+	{
+		/// <summary>Creates a new EntityField object of the type NetworkAdapterEntity for the field with the given NetworkAdapterFieldIndex</summary>
+		/// <param name="fieldIndex">Index of the field for which to create the IEntityField object.</param>
+		/// <returns>Fully initialized IEntityField object ready to use.</returns>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IEntityField Create(NetworkAdapterFieldIndex fieldIndex)
+		{
+			// A field index with no matching case never assigns this variable, so the method
+			// returns null instead of throwing. Callers must check for null when they pass a cast
+			// or out-of-range value.
+			SD.LLBLGen.Pro.ORMSupportClasses.IEntityField toReturn = null;
+			// Each case passes, in this order: field name, CLR type, entity name, read-only flag,
+			// default value, schema, table, column, nullable flag, SqlDbType number, maximum
+			// length, scale, precision, primary-key flag, identity flag, identity source,
+			// foreign-key flag and field index. The SqlDbType numbers used are 8 (Int), 16
+			// (SmallInt), 12 (NVarChar), 2 (Bit) and 4 (DateTime). The precisions follow them: 10
+			// digits for int, 5 for smallint, 1 for bit, and 23 with scale 3 for datetime.
+			switch(fieldIndex)
+			{
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.NetworkAdapterID:
+					// The key column is the only field marked read-only, primary key and identity
+					// together, with "SCOPE_IDENTITY()" as the way to read back the new key. The
+					// database assigns the value on insert, so a value set on a new entity is not
+					// written. The trailing argument casts the enum member back to int, so the
+					// enum order must stay in step with the entity's field list.
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("NetworkAdapterID", typeof(System.Int32), "NetworkAdapterEntity", true, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "NetworkAdapter", "NetworkAdapterID", false, 8, 0, 0, 10, true, true, "SCOPE_IDENTITY()", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.NetworkAdapterID);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.ComputerSystemID:
+					// Marked as a foreign key, so a relation can use it to join to the owning
+					// computer system. The column is not nullable, so every adapter row must
+					// reference a system. The default value comes from GetDefaultValue for Int32,
+					// the same as for every other int field in this factory.
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("ComputerSystemID", typeof(System.Int32), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "NetworkAdapter", "ComputerSystemID", false, 8, 0, 0, 10, false, false, "", true, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.ComputerSystemID);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.AdapterType:
+					// String columns carry their maximum length in characters, here 128, with zero
+					// scale and precision. A longer value is rejected or truncated by the
+					// database, not by this descriptor.
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("AdapterType", typeof(System.String), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapter", "AdapterType", true, 12, 128, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.AdapterType);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.AvailabilityID:
+					// The Int16 ID fields with the foreign-key flag point at lookup tables. Being
+					// nullable, an adapter may leave availability unknown.
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("AvailabilityID", typeof(System.Int16), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "NetworkAdapter", "AvailabilityID", true, 16, 0, 0, 5, false, false, "", true, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.AvailabilityID);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.Caption:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("Caption", typeof(System.String), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapter", "Caption", true, 12, 128, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.Caption);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.ConfigManagerErrorCodeID:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("ConfigManagerErrorCodeID", typeof(System.Int32), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "NetworkAdapter", "ConfigManagerErrorCodeID", true, 8, 0, 0, 10, false, false, "", true, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.ConfigManagerErrorCodeID);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.ConfigManagerUserConfig:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("ConfigManagerUserConfig", typeof(System.Boolean), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "NetworkAdapter", "ConfigManagerUserConfig", true, 2, 0, 0, 1, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.ConfigManagerUserConfig);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.CreationClassName:
+					// Unlike most strings here, this column is not nullable and allows 256
+					// characters. It must be filled before an insert succeeds.
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("CreationClassName", typeof(System.String), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapter", "CreationClassName", false, 12, 256, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.CreationClassName);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.Description:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("Description", typeof(System.String), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapter", "Description", true, 12, 128, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.Description);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.DeviceID:
+					// Not nullable, so every adapter row needs a device identifier.
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("DeviceID", typeof(System.String), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapter", "DeviceID", false, 12, 128, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.DeviceID);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.ErrorCleared:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("ErrorCleared", typeof(System.Boolean), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "NetworkAdapter", "ErrorCleared", true, 2, 0, 0, 1, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.ErrorCleared);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.ErrorDescription:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("ErrorDescription", typeof(System.String), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapter", "ErrorDescription", true, 12, 128, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.ErrorDescription);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.Index:
+					// This field is named "Index" as the column is. It is a plain nullable int
+					// with no key role, not the field index passed last.
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("Index", typeof(System.Int32), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "NetworkAdapter", "Index", true, 8, 0, 0, 10, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.Index);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.InstallDate:
+					// InstallDate is declared not nullable here, while the other date columns on
+					// this table are nullable. A new adapter therefore needs a real date and not
+					// the type default.
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("InstallDate", typeof(System.DateTime), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.DateTime)), "dbo", "NetworkAdapter", "InstallDate", false, 4, 0, 3, 23, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.InstallDate);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.Installed:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("Installed", typeof(System.Boolean), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "NetworkAdapter", "Installed", true, 2, 0, 0, 1, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.Installed);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.LastErrorCode:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("LastErrorCode", typeof(System.Int32), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "NetworkAdapter", "LastErrorCode", true, 8, 0, 0, 10, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.LastErrorCode);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.MACAddress:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("MACAddress", typeof(System.String), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapter", "MACAddress", true, 12, 128, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.MACAddress);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.ManagementPath:
+					// Not nullable with 256 characters, the same rule as CreationClassName.
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("ManagementPath", typeof(System.String), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapter", "ManagementPath", false, 12, 256, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.ManagementPath);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.Manufacturer:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("Manufacturer", typeof(System.String), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapter", "Manufacturer", true, 12, 128, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.Manufacturer);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.MaxNumberControlled:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("MaxNumberControlled", typeof(System.Int32), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "NetworkAdapter", "MaxNumberControlled", true, 8, 0, 0, 10, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.MaxNumberControlled);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.NetConnectionID:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("NetConnectionID", typeof(System.String), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapter", "NetConnectionID", true, 12, 128, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.NetConnectionID);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.NetConnectionStatusID:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("NetConnectionStatusID", typeof(System.Int16), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "NetworkAdapter", "NetConnectionStatusID", true, 16, 0, 0, 5, false, false, "", true, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.NetConnectionStatusID);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.NetworkAdapterName:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("NetworkAdapterName", typeof(System.String), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapter", "NetworkAdapterName", true, 12, 128, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.NetworkAdapterName);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.PNPDeviceID:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("PNPDeviceID", typeof(System.String), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapter", "PNPDeviceID", true, 12, 128, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.PNPDeviceID);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.PowerManagementSupported:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("PowerManagementSupported", typeof(System.Boolean), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "NetworkAdapter", "PowerManagementSupported", true, 2, 0, 0, 1, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.PowerManagementSupported);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.ProductName:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("ProductName", typeof(System.String), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapter", "ProductName", true, 12, 128, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.ProductName);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.ServiceName:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("ServiceName", typeof(System.String), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapter", "ServiceName", true, 12, 128, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.ServiceName);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.Stale:
+					// Stale and Uninstalled are the only non-nullable Boolean columns on this
+					// table. An insert must provide them, and any other flag may stay null.
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("Stale", typeof(System.Boolean), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "NetworkAdapter", "Stale", false, 2, 0, 0, 1, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.Stale);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.StatusInfoID:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("StatusInfoID", typeof(System.Int16), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "NetworkAdapter", "StatusInfoID", true, 16, 0, 0, 5, false, false, "", true, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.StatusInfoID);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.SystemCreationClassName:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("SystemCreationClassName", typeof(System.String), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapter", "SystemCreationClassName", true, 12, 128, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.SystemCreationClassName);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.SystemName:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("SystemName", typeof(System.String), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapter", "SystemName", true, 12, 128, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.SystemName);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.TimeOfLastReset:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("TimeOfLastReset", typeof(System.DateTime), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.DateTime)), "dbo", "NetworkAdapter", "TimeOfLastReset", true, 4, 0, 3, 23, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.TimeOfLastReset);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.UninstallDate:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("UninstallDate", typeof(System.DateTime), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.DateTime)), "dbo", "NetworkAdapter", "UninstallDate", true, 4, 0, 3, 23, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.UninstallDate);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.Uninstalled:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("Uninstalled", typeof(System.Boolean), "NetworkAdapterEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "NetworkAdapter", "Uninstalled", false, 2, 0, 0, 1, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.NetworkAdapterFieldIndex.Uninstalled);
+					break;
+			}
+			// Holds the single field built above, or null when no case matched.
+			return toReturn;
+		}
+
+		/// <summary>Creates a new EntityField object of the type BIOSEntity for the field with the given BIOSFieldIndex</summary>
+		/// <param name="fieldIndex">Index of the field for which to create the IEntityField object.</param>
+		/// <returns>Fully initialized IEntityField object ready to use.</returns>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IEntityField Create(BIOSFieldIndex fieldIndex)
+		{
+			// Same pattern as the network adapter factory. Unknown indexes fall through and yield
+			// null.
+			SD.LLBLGen.Pro.ORMSupportClasses.IEntityField toReturn = null;
+			switch(fieldIndex)
+			{
+				case ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.BIOSID:
+					// Database-generated identity key. Its value is read back through
+					// SCOPE_IDENTITY() after an insert and is never written by the caller.
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("BIOSID", typeof(System.Int32), "BIOSEntity", true, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "BIOS", "BIOSID", false, 8, 0, 0, 10, true, true, "SCOPE_IDENTITY()", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.BIOSID);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.ComputerSystemID:
+					// Required foreign key to the computer system, as on the network adapter
+					// table.
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("ComputerSystemID", typeof(System.Int32), "BIOSEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "BIOS", "ComputerSystemID", false, 8, 0, 0, 10, false, false, "", true, (int)ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.ComputerSystemID);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.BIOSName:
+					// The name is required, with up to 256 characters. Most other BIOS strings are
+					// nullable with the same length.
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("BIOSName", typeof(System.String), "BIOSEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "BIOS", "BIOSName", false, 12, 256, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.BIOSName);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.BuildNumber:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("BuildNumber", typeof(System.String), "BIOSEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "BIOS", "BuildNumber", true, 12, 256, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.BuildNumber);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.Caption:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("Caption", typeof(System.String), "BIOSEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "BIOS", "Caption", true, 12, 256, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.Caption);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.CurrentLanguage:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("CurrentLanguage", typeof(System.String), "BIOSEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "BIOS", "CurrentLanguage", true, 12, 256, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.CurrentLanguage);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.Description:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("Description", typeof(System.String), "BIOSEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "BIOS", "Description", true, 12, 256, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.Description);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.IdentificationCode:
+					// This column and OtherTargetOS allow only 64 characters, shorter than the 256
+					// used by the other BIOS text columns.
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("IdentificationCode", typeof(System.String), "BIOSEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "BIOS", "IdentificationCode", true, 12, 64, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.IdentificationCode);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.InstallableLanguages:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("InstallableLanguages", typeof(System.Int16), "BIOSEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "BIOS", "InstallableLanguages", true, 16, 0, 0, 5, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.InstallableLanguages);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.InstallDate:
+					// As on the adapter table, InstallDate is not nullable while ReleaseDate is.
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("InstallDate", typeof(System.DateTime), "BIOSEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.DateTime)), "dbo", "BIOS", "InstallDate", false, 4, 0, 3, 23, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.InstallDate);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.Manufacturer:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("Manufacturer", typeof(System.String), "BIOSEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "BIOS", "Manufacturer", true, 12, 256, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.Manufacturer);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.OtherTargetOS:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("OtherTargetOS", typeof(System.String), "BIOSEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "BIOS", "OtherTargetOS", true, 12, 64, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.OtherTargetOS);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.PrimaryBIOS:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("PrimaryBIOS", typeof(System.Boolean), "BIOSEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "BIOS", "PrimaryBIOS", true, 2, 0, 0, 1, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.PrimaryBIOS);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.ReleaseDate:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("ReleaseDate", typeof(System.DateTime), "BIOSEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.DateTime)), "dbo", "BIOS", "ReleaseDate", true, 4, 0, 3, 23, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.ReleaseDate);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.SerialNumber:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("SerialNumber", typeof(System.String), "BIOSEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "BIOS", "SerialNumber", true, 12, 256, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.SerialNumber);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.SMBIOSBIOSVersion:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("SMBIOSBIOSVersion", typeof(System.String), "BIOSEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "BIOS", "SMBIOSBIOSVersion", true, 12, 256, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.SMBIOSBIOSVersion);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.SMBIOSMajorVersion:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("SMBIOSMajorVersion", typeof(System.Int16), "BIOSEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "BIOS", "SMBIOSMajorVersion", true, 16, 0, 0, 5, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.SMBIOSMajorVersion);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.SMBIOSMinorVersion:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("SMBIOSMinorVersion", typeof(System.Int16), "BIOSEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "BIOS", "SMBIOSMinorVersion", true, 16, 0, 0, 5, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.SMBIOSMinorVersion);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.SMBIOSPresent:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("SMBIOSPresent", typeof(System.Boolean), "BIOSEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "BIOS", "SMBIOSPresent", true, 2, 0, 0, 1, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.SMBIOSPresent);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.SoftwareElementID:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("SoftwareElementID", typeof(System.String), "BIOSEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "BIOS", "SoftwareElementID", true, 12, 256, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.SoftwareElementID);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.SoftwareElementStateID:
+					// SoftwareElementStateID and TargetOperatingSystemID are the BIOS foreign keys
+					// to lookup tables, and both may be null.
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("SoftwareElementStateID", typeof(System.Int16), "BIOSEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "BIOS", "SoftwareElementStateID", true, 16, 0, 0, 5, false, false, "", true, (int)ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.SoftwareElementStateID);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.Stale:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("Stale", typeof(System.Boolean), "BIOSEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "BIOS", "Stale", false, 2, 0, 0, 1, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.Stale);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.Status:
+					// Status is limited to 10 characters, the shortest string in this file. Longer
+					// status text does not fit.
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("Status", typeof(System.String), "BIOSEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "BIOS", "Status", true, 12, 10, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.Status);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.TargetOperatingSystemID:
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("TargetOperatingSystemID", typeof(System.Int16), "BIOSEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "BIOS", "TargetOperatingSystemID", true, 16, 0, 0, 5, false, false, "", true, (int)ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.TargetOperatingSystemID);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.Version:
+					// Version is required and limited to 64 characters.
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("Version", typeof(System.String), "BIOSEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "BIOS", "Version", false, 12, 64, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.BIOSFieldIndex.Version);
+					break;
+			}
+			// Returns the built field, or null for an unmatched index.
+			return toReturn;
+		}
+
+		/// <summary>Creates a new EntityField object of the type MediaTypeEntity for the field with the given MediaTypeFieldIndex</summary>
+		/// <param name="fieldIndex">Index of the field for which to create the IEntityField object.</param>
+		/// <returns>Fully initialized IEntityField object ready to use.</returns>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IEntityField Create(MediaTypeFieldIndex fieldIndex)
+		{
+			SD.LLBLGen.Pro.ORMSupportClasses.IEntityField toReturn = null;
+			switch(fieldIndex)
+			{
+				case ElreNex.GalroRo.Framework.FactoryClasses.MediaTypeFieldIndex.MediaTypeID:
+					// Primary key without the identity flag and without an identity source. The
+					// database does not generate this key, so the caller must supply a unique
+					// MediaTypeID before inserting.
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("MediaTypeID", typeof(System.Int32), "MediaTypeEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "MediaType", "MediaTypeID", false, 8, 0, 0, 10, true, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.MediaTypeFieldIndex.MediaTypeID);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.MediaTypeFieldIndex.MediaType:
+					// The column shares the name "MediaType" with its table. It is nullable and
+					// holds up to 256 characters.
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("MediaType", typeof(System.String), "MediaTypeEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "MediaType", "MediaType", true, 12, 256, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.MediaTypeFieldIndex.MediaType);
+					break;
+			}
+			// Null is returned for any index other than the two handled above.
+			return toReturn;
+		}
+
+		/// <summary>Creates a new EntityField object of the type TypeDetailEntity for the field with the given TypeDetailFieldIndex</summary>
+		/// <param name="fieldIndex">Index of the field for which to create the IEntityField object.</param>
+		/// <returns>Fully initialized IEntityField object ready to use.</returns>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IEntityField Create(TypeDetailFieldIndex fieldIndex)
+		{
+			SD.LLBLGen.Pro.ORMSupportClasses.IEntityField toReturn = null;
+			switch(fieldIndex)
+			{
+				case ElreNex.GalroRo.Framework.FactoryClasses.TypeDetailFieldIndex.TypeDetailID:
+					// The key is Int16 (SqlDbType 16, precision 5), so it holds values up to
+					// 32767. Like MediaTypeID, it is a primary key that is not an identity, and
+					// the caller must set it.
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("TypeDetailID", typeof(System.Int16), "TypeDetailEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "TypeDetail", "TypeDetailID", false, 16, 0, 0, 5, true, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.TypeDetailFieldIndex.TypeDetailID);
+					break;
+				case ElreNex.GalroRo.Framework.FactoryClasses.TypeDetailFieldIndex.TypeDetail:
+					// The description column shares the table's name. It is nullable and holds up
+					// to 256 characters.
+					toReturn = new SD.LLBLGen.Pro.ORMSupportClasses.EntityField("TypeDetail", typeof(System.String), "TypeDetailEntity", false, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "TypeDetail", "TypeDetail", true, 12, 256, 0, 0, false, false, "", false, (int)ElreNex.GalroRo.Framework.FactoryClasses.TypeDetailFieldIndex.TypeDetail);
+					break;
+			}
+			// Null is returned for any index other than the two handled above.
+			return toReturn;
+		}
+	}
+}
