@@ -9,7 +9,6 @@ namespace ElreNex.GalroRo.Framework.CollectionClasses
 	/// <summary>
 	/// Collection class for storing and retrieving collections of
 	///<br/><br/>ComputerSystemEntity </summary>
-	[Serializable()]
 	public partial class ComputerSystemCollection : SD.LLBLGen.Pro.ORMSupportClasses.EntityCollectionBase
 	
 	{

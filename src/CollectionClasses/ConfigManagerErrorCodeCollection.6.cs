@@ -11,7 +11,6 @@ using ElreNex.GalroRo.Framework.DaoClasses;
 namespace ElreNex.GalroRo.Framework.CollectionClasses
 {
 	/// <summary>Collection class for storing and retrieving collections of ConfigManagerErrorCodeEntity objects. </summary>
-	[Serializable]
 	public partial class ConfigManagerErrorCodeCollection : SD.LLBLGen.Pro.ORMSupportClasses.EntityCollectionBase
 	{
 		/// <summary>Runs UpdateMulti() on the dao which will update all entries matching the filter in the database to the values of the ConfigManagerErrorCodeEntity passed in.</summary>

@@ -18,7 +18,6 @@ using ElreNex.GalroRo.Framework.FactoryClasses;
 using ElreNex.GalroRo.Framework.HelperClasses;
 using ElreNex.GalroRo.Framework.DaoClasses;
 using ElreNex.GalroRo.Framework.EntityClasses;
-using ElreNex.GalroRo.Framework.InfoClasses;
 using ElreNex.GalroRo.Framework.CollectionClasses;
 namespace ElreNex.GalroRo.Framework.CollectionClasses
 {
@@ -27,7 +26,6 @@ namespace ElreNex.GalroRo.Framework.CollectionClasses
 #if CF
 	/// <remarks>Designed for CF 2.0</remarks>
 #endif
-	[Serializable]
 	public partial class StatusInfoCollection : SD.LLBLGen.Pro.ORMSupportClasses.EntityCollectionBase
 	{	
 	

@@ -17,7 +17,6 @@ using ElreNex.GalroRo.Framework.EntityClasses;
 namespace ElreNex.GalroRo.Framework.CollectionClasses
 {
 	/// <summary>Collection class for storing and retrieving StatusInfo objects.</summary>
-	[Serializable]
 	public partial class StatusInfoCollection : SD.LLBLGen.Pro.ORMSupportClasses.EntityCollectionBase
 	{
 		#region M:M Relation specific routines

@@ -35,12 +35,12 @@ namespace ElreNex.GalroRo.Framework.DaoClasses {
             // instance is dereferenced here, so a null instance throws before any query runs. An
             // unsaved instance filters on whatever key value it holds, which usually matches no
             // rows.
-            filter.Add(new FieldCompareValuePredicate(portSubClassInstance.Fields[(int)ElreNex.GalroRo.Framework.EntityClasses.PortSubClassFieldIndex.PortSubClassID], ComparisonOperator.Equal, portSubClassInstance.PortSubClassID));
-            // The page arguments go straight to the base query. A page size of zero turns paging
+            filter.Add(new FieldCompareValuePredicate(portSubClassInstance.Fields[(int)ElreNex.GalroRo.Framework.PortSubClassFieldIndex.PortSubClassID], ComparisonOperator.Equal, portSubClassInstance.PortSubClassID));
+            // The page arguments go straight to the query. A page size of zero turns paging
             // off in LLBLGen Pro, and a maxNumberOfItemsToReturn of zero means no limit. Failures
             // surface as exceptions from this call, which is why the method can always return
             // true.
-            base.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relations, pageNumber, pageSize);
+            this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relations, pageNumber, pageSize);
             // Always true. A caller cannot use the result to tell an empty result from a full one
             // and must check the collection instead.
             return true;
@@ -70,10 +70,10 @@ namespace ElreNex.GalroRo.Framework.DaoClasses {
             relations.Add(ElreNex.GalroRo.Framework.EntityClasses.POTSModemEntityBase.Relations.PortSubClassEntityUsingPortSubClassID, "POTSModem__ALIAS", string.Empty, JoinHint.None);
             IPredicateExpression filter = new PredicateExpression();
             // A null portSubClassInstance throws here, before either query runs.
-            filter.Add(new FieldCompareValuePredicate(portSubClassInstance.Fields[(int)ElreNex.GalroRo.Framework.EntityClasses.PortSubClassFieldIndex.PortSubClassID], ComparisonOperator.Equal, portSubClassInstance.PortSubClassID));
+            filter.Add(new FieldCompareValuePredicate(portSubClassInstance.Fields[(int)ElreNex.GalroRo.Framework.PortSubClassFieldIndex.PortSubClassID], ComparisonOperator.Equal, portSubClassInstance.PortSubClassID));
             // Paging is switched off with 0, 0. Prefetch paths are fetched with the same filter
             // and relations, so a paged main set would no longer line up with the related rows.
-            base.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relations, 0, 0);
+            this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relations, 0, 0);
             // Must run after the main fetch because it fills related entities into the objects
             // already in collectionToFill. It reuses the same filter and relations, so related
             // rows are limited to the same Availability set. A null prefetch path leaves the
@@ -109,9 +109,9 @@ namespace ElreNex.GalroRo.Framework.DaoClasses {
             IPredicateExpression filter = new PredicateExpression();
             // Filters on the SpeakerVolumeInfo key of the passed instance. A null instance throws
             // here.
-            filter.Add(new FieldCompareValuePredicate(speakerVolumeInfoInstance.Fields[(int)ElreNex.GalroRo.Framework.EntityClasses.SpeakerVolumeInfoFieldIndex.SpeakerVolumeInfoID], ComparisonOperator.Equal, speakerVolumeInfoInstance.SpeakerVolumeInfoID));
+            filter.Add(new FieldCompareValuePredicate(speakerVolumeInfoInstance.Fields[(int)ElreNex.GalroRo.Framework.SpeakerVolumeInfoFieldIndex.SpeakerVolumeInfoID], ComparisonOperator.Equal, speakerVolumeInfoInstance.SpeakerVolumeInfoID));
             // A zero page size turns paging off, and a zero maximum means no row limit.
-            base.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relations, pageNumber, pageSize);
+            this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relations, pageNumber, pageSize);
             return true;
         }
 
@@ -136,9 +136,9 @@ namespace ElreNex.GalroRo.Framework.DaoClasses {
             IPredicateExpression filter = new PredicateExpression();
             // The same filter object is reused by the prefetch call, so both queries see the same
             // condition.
-            filter.Add(new FieldCompareValuePredicate(speakerVolumeInfoInstance.Fields[(int)ElreNex.GalroRo.Framework.EntityClasses.SpeakerVolumeInfoFieldIndex.SpeakerVolumeInfoID], ComparisonOperator.Equal, speakerVolumeInfoInstance.SpeakerVolumeInfoID));
+            filter.Add(new FieldCompareValuePredicate(speakerVolumeInfoInstance.Fields[(int)ElreNex.GalroRo.Framework.SpeakerVolumeInfoFieldIndex.SpeakerVolumeInfoID], ComparisonOperator.Equal, speakerVolumeInfoInstance.SpeakerVolumeInfoID));
             // 0, 0 disables paging so the prefetch below works on the whole result set.
-            base.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relations, 0, 0);
+            this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relations, 0, 0);
             // Runs after the main fetch because it attaches related entities to the fetched
             // Availability objects.
             this.FetchPrefetchPath(collectionToFill, filter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
@@ -169,9 +169,9 @@ namespace ElreNex.GalroRo.Framework.DaoClasses {
             relations.Add(ElreNex.GalroRo.Framework.EntityClasses.POTSModemEntityBase.Relations.StatusInfoEntityUsingStatusInfoID, "POTSModem__ALIAS", string.Empty, JoinHint.None);
             IPredicateExpression filter = new PredicateExpression();
             // A null statusInfoInstance throws when its Fields are read.
-            filter.Add(new FieldCompareValuePredicate(statusInfoInstance.Fields[(int)ElreNex.GalroRo.Framework.EntityClasses.StatusInfoFieldIndex.StatusInfoID], ComparisonOperator.Equal, statusInfoInstance.StatusInfoID));
+            filter.Add(new FieldCompareValuePredicate(statusInfoInstance.Fields[(int)ElreNex.GalroRo.Framework.StatusInfoFieldIndex.StatusInfoID], ComparisonOperator.Equal, statusInfoInstance.StatusInfoID));
             // The paging values pass straight through. A zero page size means no paging.
-            base.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relations, pageNumber, pageSize);
+            this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relations, pageNumber, pageSize);
             return true;
         }
 
@@ -195,9 +195,9 @@ namespace ElreNex.GalroRo.Framework.DaoClasses {
             relations.Add(ElreNex.GalroRo.Framework.EntityClasses.POTSModemEntityBase.Relations.StatusInfoEntityUsingStatusInfoID, "POTSModem__ALIAS", string.Empty, JoinHint.None);
             IPredicateExpression filter = new PredicateExpression();
             // The filter is shared with the prefetch call that follows.
-            filter.Add(new FieldCompareValuePredicate(statusInfoInstance.Fields[(int)ElreNex.GalroRo.Framework.EntityClasses.StatusInfoFieldIndex.StatusInfoID], ComparisonOperator.Equal, statusInfoInstance.StatusInfoID));
+            filter.Add(new FieldCompareValuePredicate(statusInfoInstance.Fields[(int)ElreNex.GalroRo.Framework.StatusInfoFieldIndex.StatusInfoID], ComparisonOperator.Equal, statusInfoInstance.StatusInfoID));
             // No paging, so the prefetch covers every fetched row.
-            base.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relations, 0, 0);
+            this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relations, 0, 0);
             // Depends on collectionToFill already holding the main result.
             this.FetchPrefetchPath(collectionToFill, filter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
             return true;
@@ -228,9 +228,9 @@ namespace ElreNex.GalroRo.Framework.DaoClasses {
             relations.Add(ElreNex.GalroRo.Framework.EntityClasses.PrinterEntityBase.Relations.AttributesEntityUsingAttributesID, "Printer__ALIAS", string.Empty, JoinHint.None);
             IPredicateExpression filter = new PredicateExpression();
             // Filters on the Attributes key of the passed instance. A null instance throws here.
-            filter.Add(new FieldCompareValuePredicate(attributesInstance.Fields[(int)ElreNex.GalroRo.Framework.EntityClasses.AttributesFieldIndex.AttributesID], ComparisonOperator.Equal, attributesInstance.AttributesID));
+            filter.Add(new FieldCompareValuePredicate(attributesInstance.Fields[(int)ElreNex.GalroRo.Framework.AttributesFieldIndex.AttributesID], ComparisonOperator.Equal, attributesInstance.AttributesID));
             // A zero page size means no paging, and a zero maximum means no limit.
-            base.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relations, pageNumber, pageSize);
+            this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relations, pageNumber, pageSize);
             return true;
         }
 
@@ -254,9 +254,9 @@ namespace ElreNex.GalroRo.Framework.DaoClasses {
             relations.Add(ElreNex.GalroRo.Framework.EntityClasses.PrinterEntityBase.Relations.AttributesEntityUsingAttributesID, "Printer__ALIAS", string.Empty, JoinHint.None);
             IPredicateExpression filter = new PredicateExpression();
             // The filter is reused by the prefetch call.
-            filter.Add(new FieldCompareValuePredicate(attributesInstance.Fields[(int)ElreNex.GalroRo.Framework.EntityClasses.AttributesFieldIndex.AttributesID], ComparisonOperator.Equal, attributesInstance.AttributesID));
+            filter.Add(new FieldCompareValuePredicate(attributesInstance.Fields[(int)ElreNex.GalroRo.Framework.AttributesFieldIndex.AttributesID], ComparisonOperator.Equal, attributesInstance.AttributesID));
             // 0, 0 keeps the main set unpaged so the prefetch lines up with it.
-            base.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relations, 0, 0);
+            this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relations, 0, 0);
             // Must follow the main fetch, since it fills related data into the fetched entities.
             this.FetchPrefetchPath(collectionToFill, filter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
             return true;
@@ -285,9 +285,9 @@ namespace ElreNex.GalroRo.Framework.DaoClasses {
             relations.Add(ElreNex.GalroRo.Framework.EntityClasses.PrinterEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID, "Printer__ALIAS", string.Empty, JoinHint.None);
             IPredicateExpression filter = new PredicateExpression();
             // A null computerSystemInstance throws when its Fields are read.
-            filter.Add(new FieldCompareValuePredicate(computerSystemInstance.Fields[(int)ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemFieldIndex.ComputerSystemID], ComparisonOperator.Equal, computerSystemInstance.ComputerSystemID));
-            // The paging arguments pass straight through to the base query.
-            base.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relations, pageNumber, pageSize);
+            filter.Add(new FieldCompareValuePredicate(computerSystemInstance.Fields[(int)ElreNex.GalroRo.Framework.ComputerSystemFieldIndex.ComputerSystemID], ComparisonOperator.Equal, computerSystemInstance.ComputerSystemID));
+            // The paging arguments pass straight through to the query.
+            this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relations, pageNumber, pageSize);
             return true;
         }
 
@@ -311,9 +311,9 @@ namespace ElreNex.GalroRo.Framework.DaoClasses {
             relations.Add(ElreNex.GalroRo.Framework.EntityClasses.PrinterEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID, "Printer__ALIAS", string.Empty, JoinHint.None);
             IPredicateExpression filter = new PredicateExpression();
             // The same filter narrows both the main fetch and the prefetch.
-            filter.Add(new FieldCompareValuePredicate(computerSystemInstance.Fields[(int)ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemFieldIndex.ComputerSystemID], ComparisonOperator.Equal, computerSystemInstance.ComputerSystemID));
+            filter.Add(new FieldCompareValuePredicate(computerSystemInstance.Fields[(int)ElreNex.GalroRo.Framework.ComputerSystemFieldIndex.ComputerSystemID], ComparisonOperator.Equal, computerSystemInstance.ComputerSystemID));
             // Paging is off so the prefetch sees the whole set.
-            base.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relations, 0, 0);
+            this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relations, 0, 0);
             // Runs after the main fetch and works on the entities it loaded.
             this.FetchPrefetchPath(collectionToFill, filter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
             return true;
@@ -342,9 +342,9 @@ namespace ElreNex.GalroRo.Framework.DaoClasses {
             relations.Add(ElreNex.GalroRo.Framework.EntityClasses.PrinterEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID, "Printer__ALIAS", string.Empty, JoinHint.None);
             IPredicateExpression filter = new PredicateExpression();
             // Filters on the error code key of the passed instance. A null instance throws here.
-            filter.Add(new FieldCompareValuePredicate(configManagerErrorCodeInstance.Fields[(int)ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeFieldIndex.ConfigManagerErrorCodeID], ComparisonOperator.Equal, configManagerErrorCodeInstance.ConfigManagerErrorCodeID));
+            filter.Add(new FieldCompareValuePredicate(configManagerErrorCodeInstance.Fields[(int)ElreNex.GalroRo.Framework.ConfigManagerErrorCodeFieldIndex.ConfigManagerErrorCodeID], ComparisonOperator.Equal, configManagerErrorCodeInstance.ConfigManagerErrorCodeID));
             // A zero page size means no paging, and a zero maximum means no limit.
-            base.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relations, pageNumber, pageSize);
+            this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relations, pageNumber, pageSize);
             return true;
         }
 
@@ -368,9 +368,9 @@ namespace ElreNex.GalroRo.Framework.DaoClasses {
             relations.Add(ElreNex.GalroRo.Framework.EntityClasses.PrinterEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID, "Printer__ALIAS", string.Empty, JoinHint.None);
             IPredicateExpression filter = new PredicateExpression();
             // The filter is shared with the prefetch call.
-            filter.Add(new FieldCompareValuePredicate(configManagerErrorCodeInstance.Fields[(int)ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeFieldIndex.ConfigManagerErrorCodeID], ComparisonOperator.Equal, configManagerErrorCodeInstance.ConfigManagerErrorCodeID));
+            filter.Add(new FieldCompareValuePredicate(configManagerErrorCodeInstance.Fields[(int)ElreNex.GalroRo.Framework.ConfigManagerErrorCodeFieldIndex.ConfigManagerErrorCodeID], ComparisonOperator.Equal, configManagerErrorCodeInstance.ConfigManagerErrorCodeID));
             // 0, 0 disables paging for the prefetch to match.
-            base.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relations, 0, 0);
+            this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relations, 0, 0);
             // Depends on the main fetch having filled collectionToFill.
             this.FetchPrefetchPath(collectionToFill, filter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
             return true;

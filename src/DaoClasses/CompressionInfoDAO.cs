@@ -3,7 +3,6 @@ using System.Data;
 using System.Xml.Serialization;
 
 using ElreNex.GalroRo.Framework.FactoryClasses;
-using ElreNex.GalroRo.Framework.DatabaseSpecific;
 using ElreNex.GalroRo.Framework.EntityClasses;
 using ElreNex.GalroRo.Framework.HelperClasses;
 using ElreNex.GalroRo.Framework.CollectionClasses;

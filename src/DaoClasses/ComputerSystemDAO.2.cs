@@ -17,7 +17,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 	/// takes a prefetch path and applies no paging. Paging and prefetching are never combined in
 	/// one call.
 	/// </summary>
-	public class ComputerSystemDAO : SD.LLBLGen.Pro.ORMSupportClasses.DaoBase
+	public partial class ComputerSystemDAO : SD.LLBLGen.Pro.ORMSupportClasses.DaoBase
 	{
 		public bool GetMultiUsingConfigManagerErrorCode________________(SD.LLBLGen.Pro.ORMSupportClasses.ITransaction containingTransaction, SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection collectionToFill, long maxNumberOfItemsToReturn, SD.LLBLGen.Pro.ORMSupportClasses.ISortExpression sortClauses, SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory entityFactoryToUse, SD.LLBLGen.Pro.ORMSupportClasses.IValidator validatorToUse, ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntityBase configManagerErrorCodeInstance, SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPath prefetchPathToUse )
 		{

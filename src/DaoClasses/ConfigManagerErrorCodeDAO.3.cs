@@ -1,5 +1,4 @@
 using System.Data.SqlClient;
-using System.Data.OleDb;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElreNex.GalroRo.Framework;
 using ElreNex.GalroRo.Framework.FactoryClasses;

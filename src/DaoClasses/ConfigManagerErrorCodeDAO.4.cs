@@ -27,7 +27,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <summary>Retrieves in the calling ConfigManagerErrorCodeCollection object all ConfigManagerErrorCodeEntity objects which are related via the relation 'MediaTypeEntityUsingMediaTypeIDLogicalDiskEntity' to the specified entity. If the fetch is successful (at least 1 row found) the related Entity is set as the parent object of the ConfigManagerErrorCodeEntity object. </summary>
 		public bool GetMultiUsingMediaType(ITransaction containingTransaction, IEntityCollection collectionToFill, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IEntityFactory entityFactoryToUse, IValidator validatorToUse, ElreNex.GalroRo.Framework.EntityClasses.MediaTypeEntityBase mediaTypeInstance, int pageNumber, int pageSize)
 		{
-			IEntityFields fieldsToReturn = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.HelperClasses.EntityType.ConfigManagerErrorCodeEntity);
+			IEntityFields fieldsToReturn = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity);
 			RelationCollection relations = new RelationCollection();
 			// The error code is reached only through a joined logical disk, so an error code with
 			// no disk row is never returned by this method.
@@ -45,7 +45,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			
 			// Paging is left to the base query. pageNumber and pageSize go through unchanged, and
 			// maxNumberOfItemsToReturn caps the rows in the same call.
-			base.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, pageNumber, pageSize);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, pageNumber, pageSize);
 			// This returns true whether zero or many rows were found. Callers must check the
 			// collection's count, not this result, to learn if anything matched.
 			return true;
@@ -57,7 +57,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <summary>Retrieves in the calling ConfigManagerErrorCodeCollection object all ConfigManagerErrorCodeEntity objects which are related via the relation 'MediaTypeEntityUsingMediaTypeIDLogicalDiskEntity' to the specified entity. If the fetch is successful (at least 1 row found) the related Entity is set as the parent object of the ConfigManagerErrorCodeEntity object. Uses the specified prefetch path. </summary>
 		public bool GetMultiUsingMediaType(ITransaction containingTransaction, IEntityCollection collectionToFill, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IEntityFactory entityFactoryToUse, IValidator validatorToUse, ElreNex.GalroRo.Framework.EntityClasses.MediaTypeEntityBase mediaTypeInstance, IPrefetchPath prefetchPathToUse)
 		{
-			IEntityFields fieldsToReturn = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.HelperClasses.EntityType.ConfigManagerErrorCodeEntity);
+			IEntityFields fieldsToReturn = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity);
 			RelationCollection relations = new RelationCollection();
 			// Same join chain as the paged overload above. Both overloads must stay in step so
 			// that they return the same rows.
@@ -70,7 +70,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// Paging is switched off with 0, 0, so every matching row up to
 			// maxNumberOfItemsToReturn is loaded. The prefetch below reads the related rows for
 			// the whole root set, which is why this overload takes no page arguments.
-			base.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, 0, 0);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, 0, 0);
 			// This must run after the root query, because it fills related entities into the
 			// objects already in collectionToFill. It is given the same filter, relations, limit
 			// and sort as the root query, so the related rows it loads match the root set. If
@@ -87,7 +87,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <summary>Retrieves in the calling ConfigManagerErrorCodeCollection object all ConfigManagerErrorCodeEntity objects which are related via the relation 'StatusInfoEntityUsingStatusInfoIDLogicalDiskEntity' to the specified entity. If the fetch is successful (at least 1 row found) the related Entity is set as the parent object of the ConfigManagerErrorCodeEntity object. </summary>
 		public bool GetMultiUsingStatusInfo___(ITransaction containingTransaction, IEntityCollection collectionToFill, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IEntityFactory entityFactoryToUse, IValidator validatorToUse, ElreNex.GalroRo.Framework.EntityClasses.StatusInfoEntityBase statusInfoInstance, int pageNumber, int pageSize)
 		{
-			IEntityFields fieldsToReturn = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.HelperClasses.EntityType.ConfigManagerErrorCodeEntity);
+			IEntityFields fieldsToReturn = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity);
 			RelationCollection relations = new RelationCollection();
 			// The alias must match the one on the next relation so that both joins use the same
 			// logical disk instance.
@@ -100,7 +100,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// A null statusInfoInstance throws here, before the query.
 			selectFilter.Add(new FieldCompareValuePredicate(statusInfoInstance.Fields[(int)StatusInfoFieldIndex.StatusInfoID], ComparisonOperator.Equal, statusInfoInstance.StatusInfoID));
 			
-			base.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, pageNumber, pageSize);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, pageNumber, pageSize);
 			// The result is always true, even when no row matches.
 			return true;
 		}
@@ -111,7 +111,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <summary>Retrieves in the calling ConfigManagerErrorCodeCollection object all ConfigManagerErrorCodeEntity objects which are related via the relation 'StatusInfoEntityUsingStatusInfoIDLogicalDiskEntity' to the specified entity. If the fetch is successful (at least 1 row found) the related Entity is set as the parent object of the ConfigManagerErrorCodeEntity object. Uses the specified prefetch path. </summary>
 		public bool GetMultiUsingStatusInfo___(ITransaction containingTransaction, IEntityCollection collectionToFill, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IEntityFactory entityFactoryToUse, IValidator validatorToUse, ElreNex.GalroRo.Framework.EntityClasses.StatusInfoEntityBase statusInfoInstance, IPrefetchPath prefetchPathToUse)
 		{
-			IEntityFields fieldsToReturn = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.HelperClasses.EntityType.ConfigManagerErrorCodeEntity);
+			IEntityFields fieldsToReturn = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity);
 			RelationCollection relations = new RelationCollection();
 			relations.Add(ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntityBase.Relations.LogicalDiskEntityUsingConfigManagerErrorCodeID, "LogicalDisk__ALIAS");
 			relations.Add(ElreNex.GalroRo.Framework.EntityClasses.LogicalDiskEntityBase.Relations.StatusInfoEntityUsingStatusInfoID, "LogicalDisk__ALIAS", string.Empty, JoinHint.None);
@@ -120,7 +120,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			
 
 			// Paging is disabled with 0, 0 so that the prefetch covers the whole root set.
-			base.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, 0, 0);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, 0, 0);
 			// This runs after the root fetch and reuses its filter, relations, limit and sort, so
 			// the related data lines up with the loaded error codes.
 			base.FetchPrefetchPath(collectionToFill, selectFilter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
@@ -133,7 +133,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <summary>Retrieves in the calling ConfigManagerErrorCodeCollection object all ConfigManagerErrorCodeEntity objects which are related via the relation 'AvailabilityEntityUsingAvailabilityIDNetworkAdapterEntity' to the specified entity. If the fetch is successful (at least 1 row found) the related Entity is set as the parent object of the ConfigManagerErrorCodeEntity object. </summary>
 		public bool GetMultiUsingAvailability__________________(ITransaction containingTransaction, IEntityCollection collectionToFill, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IEntityFactory entityFactoryToUse, IValidator validatorToUse, ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntityBase availabilityInstance, int pageNumber, int pageSize)
 		{
-			IEntityFields fieldsToReturn = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.HelperClasses.EntityType.ConfigManagerErrorCodeEntity);
+			IEntityFields fieldsToReturn = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity);
 			RelationCollection relations = new RelationCollection();
 			// The lookup goes through network adapters, so error codes that have no adapter are
 			// left out.
@@ -146,7 +146,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// throws here.
 			selectFilter.Add(new FieldCompareValuePredicate(availabilityInstance.Fields[(int)AvailabilityFieldIndex.AvailabilityID], ComparisonOperator.Equal, availabilityInstance.AvailabilityID));
 			
-			base.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, pageNumber, pageSize);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, pageNumber, pageSize);
 			// This returns true regardless of the row count.
 			return true;
 		}
@@ -157,7 +157,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <summary>Retrieves in the calling ConfigManagerErrorCodeCollection object all ConfigManagerErrorCodeEntity objects which are related via the relation 'AvailabilityEntityUsingAvailabilityIDNetworkAdapterEntity' to the specified entity. If the fetch is successful (at least 1 row found) the related Entity is set as the parent object of the ConfigManagerErrorCodeEntity object. Uses the specified prefetch path. </summary>
 		public bool GetMultiUsingAvailability__________________(ITransaction containingTransaction, IEntityCollection collectionToFill, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IEntityFactory entityFactoryToUse, IValidator validatorToUse, ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntityBase availabilityInstance, IPrefetchPath prefetchPathToUse)
 		{
-			IEntityFields fieldsToReturn = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.HelperClasses.EntityType.ConfigManagerErrorCodeEntity);
+			IEntityFields fieldsToReturn = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity);
 			RelationCollection relations = new RelationCollection();
 			relations.Add(ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntityBase.Relations.NetworkAdapterEntityUsingConfigManagerErrorCodeID, "NetworkAdapter__ALIAS");
 			relations.Add(ElreNex.GalroRo.Framework.EntityClasses.NetworkAdapterEntityBase.Relations.AvailabilityEntityUsingAvailabilityID, "NetworkAdapter__ALIAS", string.Empty, JoinHint.None);
@@ -166,7 +166,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			
 
 			// Paging is disabled with 0, 0 so that the prefetch below sees every root row.
-			base.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, 0, 0);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, 0, 0);
 			// This must follow the root fetch and use the same filter and relations as that fetch.
 			base.FetchPrefetchPath(collectionToFill, selectFilter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
 			return true;
@@ -178,7 +178,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <summary>Retrieves in the calling ConfigManagerErrorCodeCollection object all ConfigManagerErrorCodeEntity objects which are related via the relation 'ComputerSystemEntityUsingComputerSystemIDNetworkAdapterEntity' to the specified entity. If the fetch is successful (at least 1 row found) the related Entity is set as the parent object of the ConfigManagerErrorCodeEntity object. </summary>
 		public bool GetMultiUsingComputerSystem__________________(ITransaction containingTransaction, IEntityCollection collectionToFill, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IEntityFactory entityFactoryToUse, IValidator validatorToUse, ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntityBase computerSystemInstance, int pageNumber, int pageSize)
 		{
-			IEntityFields fieldsToReturn = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.HelperClasses.EntityType.ConfigManagerErrorCodeEntity);
+			IEntityFields fieldsToReturn = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity);
 			RelationCollection relations = new RelationCollection();
 			relations.Add(ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntityBase.Relations.NetworkAdapterEntityUsingConfigManagerErrorCodeID, "NetworkAdapter__ALIAS");
 			// The adapter alias here must equal the alias added just above.
@@ -188,7 +188,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// here.
 			selectFilter.Add(new FieldCompareValuePredicate(computerSystemInstance.Fields[(int)ComputerSystemFieldIndex.ComputerSystemID], ComparisonOperator.Equal, computerSystemInstance.ComputerSystemID));
 			
-			base.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, pageNumber, pageSize);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, pageNumber, pageSize);
 			// The result is always true. Emptiness shows only in collectionToFill.
 			return true;
 		}
@@ -199,7 +199,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <summary>Retrieves in the calling ConfigManagerErrorCodeCollection object all ConfigManagerErrorCodeEntity objects which are related via the relation 'ComputerSystemEntityUsingComputerSystemIDNetworkAdapterEntity' to the specified entity. If the fetch is successful (at least 1 row found) the related Entity is set as the parent object of the ConfigManagerErrorCodeEntity object. Uses the specified prefetch path. </summary>
 		public bool GetMultiUsingComputerSystem__________________(ITransaction containingTransaction, IEntityCollection collectionToFill, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IEntityFactory entityFactoryToUse, IValidator validatorToUse, ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntityBase computerSystemInstance, IPrefetchPath prefetchPathToUse)
 		{
-			IEntityFields fieldsToReturn = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.HelperClasses.EntityType.ConfigManagerErrorCodeEntity);
+			IEntityFields fieldsToReturn = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity);
 			RelationCollection relations = new RelationCollection();
 			relations.Add(ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntityBase.Relations.NetworkAdapterEntityUsingConfigManagerErrorCodeID, "NetworkAdapter__ALIAS");
 			relations.Add(ElreNex.GalroRo.Framework.EntityClasses.NetworkAdapterEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID, "NetworkAdapter__ALIAS", string.Empty, JoinHint.None);
@@ -208,7 +208,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			
 
 			// Paging is disabled with 0, 0 because a prefetch applies to the full root set.
-			base.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, 0, 0);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, 0, 0);
 			// This runs after the root query, with the same filter, relations, limit and sort.
 			base.FetchPrefetchPath(collectionToFill, selectFilter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
 			return true;
@@ -220,7 +220,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <summary>Retrieves in the calling ConfigManagerErrorCodeCollection object all ConfigManagerErrorCodeEntity objects which are related via the relation 'NetConnectionStatusEntityUsingNetConnectionStatusIDNetworkAdapterEntity' to the specified entity. If the fetch is successful (at least 1 row found) the related Entity is set as the parent object of the ConfigManagerErrorCodeEntity object. </summary>
 		public bool GetMultiUsingNetConnectionStatus_(ITransaction containingTransaction, IEntityCollection collectionToFill, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IEntityFactory entityFactoryToUse, IValidator validatorToUse, ElreNex.GalroRo.Framework.EntityClasses.NetConnectionStatusEntityBase netConnectionStatusInstance, int pageNumber, int pageSize)
 		{
-			IEntityFields fieldsToReturn = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.HelperClasses.EntityType.ConfigManagerErrorCodeEntity);
+			IEntityFields fieldsToReturn = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity);
 			RelationCollection relations = new RelationCollection();
 			relations.Add(ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntityBase.Relations.NetworkAdapterEntityUsingConfigManagerErrorCodeID, "NetworkAdapter__ALIAS");
 			// The start alias must match the adapter alias from the relation above.
@@ -230,7 +230,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// throws here.
 			selectFilter.Add(new FieldCompareValuePredicate(netConnectionStatusInstance.Fields[(int)NetConnectionStatusFieldIndex.NetConnectionStatusID], ComparisonOperator.Equal, netConnectionStatusInstance.NetConnectionStatusID));
 			
-			base.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, pageNumber, pageSize);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, pageNumber, pageSize);
 			// This returns true even when no rows are found.
 			return true;
 		}
@@ -241,7 +241,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <summary>Retrieves in the calling ConfigManagerErrorCodeCollection object all ConfigManagerErrorCodeEntity objects which are related via the relation 'NetConnectionStatusEntityUsingNetConnectionStatusIDNetworkAdapterEntity' to the specified entity. If the fetch is successful (at least 1 row found) the related Entity is set as the parent object of the ConfigManagerErrorCodeEntity object. Uses the specified prefetch path. </summary>
 		public bool GetMultiUsingNetConnectionStatus_(ITransaction containingTransaction, IEntityCollection collectionToFill, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IEntityFactory entityFactoryToUse, IValidator validatorToUse, ElreNex.GalroRo.Framework.EntityClasses.NetConnectionStatusEntityBase netConnectionStatusInstance, IPrefetchPath prefetchPathToUse)
 		{
-			IEntityFields fieldsToReturn = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.HelperClasses.EntityType.ConfigManagerErrorCodeEntity);
+			IEntityFields fieldsToReturn = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity);
 			RelationCollection relations = new RelationCollection();
 			relations.Add(ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntityBase.Relations.NetworkAdapterEntityUsingConfigManagerErrorCodeID, "NetworkAdapter__ALIAS");
 			relations.Add(ElreNex.GalroRo.Framework.EntityClasses.NetworkAdapterEntityBase.Relations.NetConnectionStatusEntityUsingNetConnectionStatusID, "NetworkAdapter__ALIAS", string.Empty, JoinHint.None);
@@ -250,7 +250,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			
 
 			// Paging is disabled with 0, 0 so that the prefetch covers every loaded error code.
-			base.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, 0, 0);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, 0, 0);
 			// This must follow the root fetch and reuse its arguments, so the related data matches
 			// the root set.
 			base.FetchPrefetchPath(collectionToFill, selectFilter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
@@ -263,7 +263,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <summary>Retrieves in the calling ConfigManagerErrorCodeCollection object all ConfigManagerErrorCodeEntity objects which are related via the relation 'StatusInfoEntityUsingStatusInfoIDNetworkAdapterEntity' to the specified entity. If the fetch is successful (at least 1 row found) the related Entity is set as the parent object of the ConfigManagerErrorCodeEntity object. </summary>
 		public bool GetMultiUsingStatusInfo__________________(ITransaction containingTransaction, IEntityCollection collectionToFill, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IEntityFactory entityFactoryToUse, IValidator validatorToUse, ElreNex.GalroRo.Framework.EntityClasses.StatusInfoEntityBase statusInfoInstance, int pageNumber, int pageSize)
 		{
-			IEntityFields fieldsToReturn = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.HelperClasses.EntityType.ConfigManagerErrorCodeEntity);
+			IEntityFields fieldsToReturn = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity);
 			RelationCollection relations = new RelationCollection();
 			relations.Add(ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntityBase.Relations.NetworkAdapterEntityUsingConfigManagerErrorCodeID, "NetworkAdapter__ALIAS");
 			// This path goes through the network adapter, unlike the disk-based StatusInfo lookup
@@ -273,7 +273,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// A null statusInfoInstance throws here, before the query.
 			selectFilter.Add(new FieldCompareValuePredicate(statusInfoInstance.Fields[(int)StatusInfoFieldIndex.StatusInfoID], ComparisonOperator.Equal, statusInfoInstance.StatusInfoID));
 			
-			base.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, pageNumber, pageSize);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, pageNumber, pageSize);
 			// The result is always true. Check the count of collectionToFill.
 			return true;
 		}
@@ -284,7 +284,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <summary>Retrieves in the calling ConfigManagerErrorCodeCollection object all ConfigManagerErrorCodeEntity objects which are related via the relation 'StatusInfoEntityUsingStatusInfoIDNetworkAdapterEntity' to the specified entity. If the fetch is successful (at least 1 row found) the related Entity is set as the parent object of the ConfigManagerErrorCodeEntity object. Uses the specified prefetch path. </summary>
 		public bool GetMultiUsingStatusInfo__________________(ITransaction containingTransaction, IEntityCollection collectionToFill, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IEntityFactory entityFactoryToUse, IValidator validatorToUse, ElreNex.GalroRo.Framework.EntityClasses.StatusInfoEntityBase statusInfoInstance, IPrefetchPath prefetchPathToUse)
 		{
-			IEntityFields fieldsToReturn = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.HelperClasses.EntityType.ConfigManagerErrorCodeEntity);
+			IEntityFields fieldsToReturn = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity);
 			RelationCollection relations = new RelationCollection();
 			relations.Add(ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntityBase.Relations.NetworkAdapterEntityUsingConfigManagerErrorCodeID, "NetworkAdapter__ALIAS");
 			relations.Add(ElreNex.GalroRo.Framework.EntityClasses.NetworkAdapterEntityBase.Relations.StatusInfoEntityUsingStatusInfoID, "NetworkAdapter__ALIAS", string.Empty, JoinHint.None);
@@ -293,7 +293,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			
 
 			// Paging is disabled with 0, 0 so that the prefetch applies to all root rows.
-			base.CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, 0, 0);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, 0, 0);
 			// This runs after the root fetch, with the same filter and relations, so the related
 			// rows match the loaded error codes.
 			base.FetchPrefetchPath(collectionToFill, selectFilter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());

@@ -129,7 +129,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 				// FetchPrefetchPath works on a collection, so the single entity is wrapped in a
 				// one-item collection.
 				ElreNex.GalroRo.Framework.CollectionClasses.DialTypeCollection tempCollection = new ElreNex.GalroRo.Framework.CollectionClasses.DialTypeCollection();
-				tempCollection.Add((DialTypeEntity)entityToFetch);
+				tempCollection.Add((ElreNex.GalroRo.Framework.EntityClasses.DialTypeEntity)entityToFetch);
 				// Passing the PK filter with no relations and a maximum of 0 keeps the related
 				// fetch tied to this one DialType row.
 				this.FetchPrefetchPath(tempCollection, filter, null, 0, null, prefetchPathToUse, containingTransaction, new TypedListDAO());

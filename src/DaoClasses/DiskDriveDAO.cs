@@ -521,8 +521,8 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			if(configManagerErrorCodeInstance != null)
 			{
 				// The error-code instance is matched on its ConfigManagerErrorCodeID against the
-				// ConfigManagerErrorCode field of DiskDrive.
-				selectFilter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)DiskDriveFieldIndex.ConfigManagerErrorCode], ComparisonOperator.Equal, configManagerErrorCodeInstance.ConfigManagerErrorCodeID));
+				// ConfigManagerErrorCodeID field of DiskDrive.
+				selectFilter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)DiskDriveFieldIndex.ConfigManagerErrorCodeID], ComparisonOperator.Equal, configManagerErrorCodeInstance.ConfigManagerErrorCodeID));
 			}
 			if(statusInfoInstance != null)
 			{

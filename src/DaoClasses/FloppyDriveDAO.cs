@@ -649,9 +649,9 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// Associated entity: StatusInfoEntity, PK: StatusInfoID, FK: StatusInfo
 			if(statusInfoInstance!=null)
 			{
-				// The foreign key field here is StatusInfo, not StatusInfoID. It is compared with
-				// the given entity's StatusInfoID.
-				filter.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(fieldsToReturn[(int)FloppyDriveFieldIndex.StatusInfo], SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, statusInfoInstance.StatusInfoID));
+				// The foreign key field StatusInfoID is compared with the given entity's
+				// StatusInfoID.
+				filter.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(fieldsToReturn[(int)FloppyDriveFieldIndex.StatusInfoID], SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, statusInfoInstance.StatusInfoID));
 			}
 			// Predicates added with Add are ANDed. For example, passing both a computer system and
 			// an availability instance keeps only rows matching both keys.

@@ -549,19 +549,19 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			{
 				// The lookup entities are matched by their own ID against the PhysicalMemory
 				// column that holds the lookup value.
-				filter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)PhysicalMemoryFieldIndex.FormFactor], ComparisonOperator.Equal, formFactorInstance.FormFactorID));
+				filter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)PhysicalMemoryFieldIndex.FormFactorID], ComparisonOperator.Equal, formFactorInstance.FormFactorID));
 			}
 			if(interleavePositionInstance!=null)
 			{
-				filter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)PhysicalMemoryFieldIndex.InterleavePosition], ComparisonOperator.Equal, interleavePositionInstance.InterleavePositionID));
+				filter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)PhysicalMemoryFieldIndex.InterleavePositionID], ComparisonOperator.Equal, interleavePositionInstance.InterleavePositionID));
 			}
 			if(memoryTypeInstance!=null)
 			{
-				filter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)PhysicalMemoryFieldIndex.MemoryType], ComparisonOperator.Equal, memoryTypeInstance.MemoryTypeID));
+				filter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)PhysicalMemoryFieldIndex.MemoryTypeID], ComparisonOperator.Equal, memoryTypeInstance.MemoryTypeID));
 			}
 			if(typeDetailInstance!=null)
 			{
-				filter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)PhysicalMemoryFieldIndex.TypeDetail], ComparisonOperator.Equal, typeDetailInstance.TypeDetailID));
+				filter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)PhysicalMemoryFieldIndex.TypeDetailID], ComparisonOperator.Equal, typeDetailInstance.TypeDetailID));
 			}
 			// All added predicates are combined with And, and null instances add nothing to the
 			// filter.

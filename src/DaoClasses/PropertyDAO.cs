@@ -148,7 +148,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 				// temporary one-item collection. The same key filter is passed along so the
 				// related queries are scoped to this one Property. A limit of 0 means no row
 				// limit, and null means no sorting.
-				PropertyCollection tempCollection = new PropertyCollection();
+				ElreNex.GalroRo.Framework.CollectionClasses.PropertyCollection tempCollection = new ElreNex.GalroRo.Framework.CollectionClasses.PropertyCollection();
 				tempCollection.Add(entityToFetch);
 				FetchPrefetchPath(tempCollection, filter, null, 0, null, prefetchPathToUse, containingTransaction, new TypedListDAO());
 			}

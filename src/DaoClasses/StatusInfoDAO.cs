@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.EnterpriseServices;
 
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using SD.LLBLGen.Pro.DQE.SqlServer;
@@ -12,7 +11,7 @@ using ElreNex.GalroRo.Framework.FactoryClasses;
 namespace ElreNex.GalroRo.Framework.DaoClasses
 {
 	/// <summary>Generic DAO class for the StatusInfo Entity.</summary>
-	public class StatusInfoDAO : DaoBase
+	public partial class StatusInfoDAO : DaoBase
 	{
 		/// <summary>CTor</summary>
 		public StatusInfoDAO() : base ()

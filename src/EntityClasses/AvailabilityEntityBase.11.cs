@@ -424,6 +424,114 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				}
 		}
 		
+		/// <summary>Returns prefetch path which fetches all related entities of the type ComputerSystemEntity using relation SoundDeviceEntityUsingAvailabilityID.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathComputerSystem____________
+		{
+			get 
+			{
+				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
+				relations.Add(Relations.SoundDeviceEntityUsingAvailabilityID);
+				relations.Add(SoundDeviceEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new CollectionClasses.ComputerSystemCollection(), Relations.SoundDeviceEntityUsingAvailabilityID, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, 0, null, null, relations, "ComputerSystem____________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+			}
+		}
+		
+		/// <summary>Returns prefetch path which fetches all related entities of the type ConfigManagerErrorCodeEntity using relation SoundDeviceEntityUsingAvailabilityID.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathConfigManagerErrorCode_____
+		{
+			get 
+			{
+				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
+				relations.Add(Relations.SoundDeviceEntityUsingAvailabilityID);
+				relations.Add(SoundDeviceEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new CollectionClasses.ConfigManagerErrorCodeCollection(), Relations.SoundDeviceEntityUsingAvailabilityID, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, 0, null, null, relations, "ConfigManagerErrorCode_____", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+			}
+		}
+		
+		/// <summary>Returns prefetch path which fetches all related entities of the type StatusInfoEntity using relation SoundDeviceEntityUsingAvailabilityID.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathStatusInfo____________
+		{
+			get 
+			{
+				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
+				relations.Add(Relations.SoundDeviceEntityUsingAvailabilityID);
+				relations.Add(SoundDeviceEntityBase.Relations.StatusInfoEntityUsingStatusInfoID);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new CollectionClasses.StatusInfoCollection(), Relations.SoundDeviceEntityUsingAvailabilityID, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, 0, null, null, relations, "StatusInfo____________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+			}
+		}
+		
+		/// <summary>Returns prefetch path which fetches all related entities of the type ComputerSystemEntity using relation VideoControllerEntityUsingAvailabilityID.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathComputerSystem________
+		{
+			get 
+			{
+				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
+				relations.Add(Relations.VideoControllerEntityUsingAvailabilityID);
+				relations.Add(VideoControllerEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new CollectionClasses.ComputerSystemCollection(), Relations.VideoControllerEntityUsingAvailabilityID, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, 0, null, null, relations, "ComputerSystem________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+			}
+		}
+		
+		/// <summary>Returns prefetch path which fetches all related entities of the type ConfigManagerErrorCodeEntity using relation VideoControllerEntityUsingAvailabilityID.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathConfigManagerErrorCode____________
+		{
+			get 
+			{
+				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
+				relations.Add(Relations.VideoControllerEntityUsingAvailabilityID);
+				relations.Add(VideoControllerEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new CollectionClasses.ConfigManagerErrorCodeCollection(), Relations.VideoControllerEntityUsingAvailabilityID, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, 0, null, null, relations, "ConfigManagerErrorCode____________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+			}
+		}
+		
+		/// <summary>Returns prefetch path which fetches all related entities of the type CurrentScanModeEntity using relation VideoControllerEntityUsingAvailabilityID.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathCurrentScanMode_
+		{
+			get 
+			{
+				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
+				relations.Add(Relations.VideoControllerEntityUsingAvailabilityID);
+				relations.Add(VideoControllerEntityBase.Relations.CurrentScanModeEntityUsingCurrentScanModeID);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new CollectionClasses.CurrentScanModeCollection(), Relations.VideoControllerEntityUsingAvailabilityID, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, (int)ElreNex.GalroRo.Framework.EntityType.CurrentScanModeEntity, 0, null, null, relations, "CurrentScanMode_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+			}
+		}
+		
+		/// <summary>Returns prefetch path which fetches all related entities of the type StatusInfoEntity using relation VideoControllerEntityUsingAvailabilityID.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathStatusInfo___________
+		{
+			get 
+			{
+				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
+				relations.Add(Relations.VideoControllerEntityUsingAvailabilityID);
+				relations.Add(VideoControllerEntityBase.Relations.StatusInfoEntityUsingStatusInfoID);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new CollectionClasses.StatusInfoCollection(), Relations.VideoControllerEntityUsingAvailabilityID, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, 0, null, null, relations, "StatusInfo___________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+			}
+		}
+		
+		/// <summary>Returns prefetch path which fetches all related entities of the type VideoArchitectureEntity using relation VideoControllerEntityUsingAvailabilityID.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathVideoArchitecture_
+		{
+			get 
+			{
+				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
+				relations.Add(Relations.VideoControllerEntityUsingAvailabilityID);
+				relations.Add(VideoControllerEntityBase.Relations.VideoArchitectureEntityUsingVideoArchitectureID);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new CollectionClasses.VideoArchitectureCollection(), Relations.VideoControllerEntityUsingAvailabilityID, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, (int)ElreNex.GalroRo.Framework.EntityType.VideoArchitectureEntity, 0, null, null, relations, "VideoArchitecture_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+			}
+		}
+		
+		/// <summary>Returns prefetch path which fetches all related entities of the type VideoMemoryTypeEntity using relation VideoControllerEntityUsingAvailabilityID.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathVideoMemoryType_
+		{
+			get 
+			{
+				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
+				relations.Add(Relations.VideoControllerEntityUsingAvailabilityID);
+				relations.Add(VideoControllerEntityBase.Relations.VideoMemoryTypeEntityUsingVideoMemoryTypeID);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new CollectionClasses.VideoMemoryTypeCollection(), Relations.VideoControllerEntityUsingAvailabilityID, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, (int)ElreNex.GalroRo.Framework.EntityType.VideoMemoryTypeEntity, 0, null, null, relations, "VideoMemoryType_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+			}
+		}
+		
 		#endregion
 	}
 }

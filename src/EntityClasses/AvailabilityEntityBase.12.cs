@@ -17,7 +17,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 
 using ElreNex.GalroRo.Framework.HelperClasses;
 using ElreNex.GalroRo.Framework.FactoryClasses;
-using ElreNex.GalroRo.Framework.ValidationClasses;
 using ElreNex.GalroRo.Framework.RelationClasses;
 using ElreNex.GalroRo.Framework;
 	
@@ -29,6 +28,258 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 	public abstract partial class AvailabilityEntityBase : EntityBase, ISerializable
 	{
 		#region Class Property Declarations
+		/// <summary>The availabilityID property of the Entity Availability<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "Availability"."AvailabilityID".<br/>Table field type characteristics (type, precision, scale, length): SmallInt, 5, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, true, false</remarks>
+		public virtual System.Int16 AvailabilityID
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)AvailabilityFieldIndex.AvailabilityID);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.Int16));
+				}
+				return (System.Int16)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)AvailabilityFieldIndex.AvailabilityID, value)) { OnAvailabilityIDChanged(); }}
+		}
+		/// <summary>The availability property of the Entity Availability<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "Availability"."Availability".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String Availability
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)AvailabilityFieldIndex.Availability);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)AvailabilityFieldIndex.Availability, value)) { OnAvailabilityChanged(); }}
+		}
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'CDROMDrive'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.CDROMDriveCollection CDROMDrive { get { return GetMultiCDROMDrive(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchCDROMDrive { get { return _alwaysFetchCDROMDrive; } set { _alwaysFetchCDROMDrive = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'DesktopMonitor'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.DesktopMonitorCollection DesktopMonitor { get { return GetMultiDesktopMonitor(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchDesktopMonitor { get { return _alwaysFetchDesktopMonitor; } set { _alwaysFetchDesktopMonitor = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'DiskDrive'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.DiskDriveCollection DiskDrive { get { return GetMultiDiskDrive(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchDiskDrive { get { return _alwaysFetchDiskDrive; } set { _alwaysFetchDiskDrive = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'FloppyDrive'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.FloppyDriveCollection FloppyDrive { get { return GetMultiFloppyDrive(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchFloppyDrive { get { return _alwaysFetchFloppyDrive; } set { _alwaysFetchFloppyDrive = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'LogicalDisk'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.LogicalDiskCollection LogicalDisk { get { return GetMultiLogicalDisk(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchLogicalDisk { get { return _alwaysFetchLogicalDisk; } set { _alwaysFetchLogicalDisk = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'NetworkAdapter'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.NetworkAdapterCollection NetworkAdapter { get { return GetMultiNetworkAdapter(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchNetworkAdapter { get { return _alwaysFetchNetworkAdapter; } set { _alwaysFetchNetworkAdapter = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'POTSModem'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.POTSModemCollection POTSModem { get { return GetMultiPOTSModem(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchPOTSModem { get { return _alwaysFetchPOTSModem; } set { _alwaysFetchPOTSModem = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'Printer'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.PrinterCollection Printer { get { return GetMultiPrinter(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchPrinter { get { return _alwaysFetchPrinter; } set { _alwaysFetchPrinter = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'Processor'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ProcessorCollection Processor { get { return GetMultiProcessor(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchProcessor { get { return _alwaysFetchProcessor; } set { _alwaysFetchProcessor = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'SoundDevice'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.SoundDeviceCollection SoundDevice { get { return GetMultiSoundDevice(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchSoundDevice { get { return _alwaysFetchSoundDevice; } set { _alwaysFetchSoundDevice = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'VideoController'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.VideoControllerCollection VideoController { get { return GetMultiVideoController(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchVideoController { get { return _alwaysFetchVideoController; } set { _alwaysFetchVideoController = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'ComputerSystem________________'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection ComputerSystem________________ { get { return GetMultiComputerSystem________________(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchComputerSystem________________ { get { return _alwaysFetchComputerSystem________________; } set { _alwaysFetchComputerSystem________________ = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'ConfigManagerErrorCode________________'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection ConfigManagerErrorCode________________ { get { return GetMultiConfigManagerErrorCode________________(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchConfigManagerErrorCode________________ { get { return _alwaysFetchConfigManagerErrorCode________________; } set { _alwaysFetchConfigManagerErrorCode________________ = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'FileSystemFlagsEx_'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.FileSystemFlagsExCollection FileSystemFlagsEx_ { get { return GetMultiFileSystemFlagsEx_(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchFileSystemFlagsEx_ { get { return _alwaysFetchFileSystemFlagsEx_; } set { _alwaysFetchFileSystemFlagsEx_ = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'StatusInfo________________'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection StatusInfo________________ { get { return GetMultiStatusInfo________________(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchStatusInfo________________ { get { return _alwaysFetchStatusInfo________________; } set { _alwaysFetchStatusInfo________________ = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'ComputerSystem'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection ComputerSystem { get { return GetMultiComputerSystem(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchComputerSystem { get { return _alwaysFetchComputerSystem; } set { _alwaysFetchComputerSystem = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'ConfigManagerErrorCode'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection ConfigManagerErrorCode { get { return GetMultiConfigManagerErrorCode(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchConfigManagerErrorCode { get { return _alwaysFetchConfigManagerErrorCode; } set { _alwaysFetchConfigManagerErrorCode = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'StatusInfo'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection StatusInfo { get { return GetMultiStatusInfo(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchStatusInfo { get { return _alwaysFetchStatusInfo; } set { _alwaysFetchStatusInfo = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'ComputerSystem__________'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection ComputerSystem__________ { get { return GetMultiComputerSystem__________(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchComputerSystem__________ { get { return _alwaysFetchComputerSystem__________; } set { _alwaysFetchComputerSystem__________ = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'ConfigManagerErrorCode_'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection ConfigManagerErrorCode_ { get { return GetMultiConfigManagerErrorCode_(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchConfigManagerErrorCode_ { get { return _alwaysFetchConfigManagerErrorCode_; } set { _alwaysFetchConfigManagerErrorCode_ = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'StatusInfo_'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection StatusInfo_ { get { return GetMultiStatusInfo_(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchStatusInfo_ { get { return _alwaysFetchStatusInfo_; } set { _alwaysFetchStatusInfo_ = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'ComputerSystem_'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection ComputerSystem_ { get { return GetMultiComputerSystem_(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchComputerSystem_ { get { return _alwaysFetchComputerSystem_; } set { _alwaysFetchComputerSystem_ = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'ConfigManagerErrorCode__'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection ConfigManagerErrorCode__ { get { return GetMultiConfigManagerErrorCode__(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchConfigManagerErrorCode__ { get { return _alwaysFetchConfigManagerErrorCode__; } set { _alwaysFetchConfigManagerErrorCode__ = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'StatusInfo__'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection StatusInfo__ { get { return GetMultiStatusInfo__(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchStatusInfo__ { get { return _alwaysFetchStatusInfo__; } set { _alwaysFetchStatusInfo__ = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'ComputerSystem__'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection ComputerSystem__ { get { return GetMultiComputerSystem__(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchComputerSystem__ { get { return _alwaysFetchComputerSystem__; } set { _alwaysFetchComputerSystem__ = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'ConfigManagerErrorCode___'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection ConfigManagerErrorCode___ { get { return GetMultiConfigManagerErrorCode___(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchConfigManagerErrorCode___ { get { return _alwaysFetchConfigManagerErrorCode___; } set { _alwaysFetchConfigManagerErrorCode___ = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'DriveType'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.DriveTypeCollection DriveType { get { return GetMultiDriveType(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchDriveType { get { return _alwaysFetchDriveType; } set { _alwaysFetchDriveType = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'MediaType'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.MediaTypeCollection MediaType { get { return GetMultiMediaType(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchMediaType { get { return _alwaysFetchMediaType; } set { _alwaysFetchMediaType = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'StatusInfo___'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection StatusInfo___ { get { return GetMultiStatusInfo___(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchStatusInfo___ { get { return _alwaysFetchStatusInfo___; } set { _alwaysFetchStatusInfo___ = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'ComputerSystem__________________'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection ComputerSystem__________________ { get { return GetMultiComputerSystem__________________(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchComputerSystem__________________ { get { return _alwaysFetchComputerSystem__________________; } set { _alwaysFetchComputerSystem__________________ = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'ConfigManagerErrorCode__________________'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection ConfigManagerErrorCode__________________ { get { return GetMultiConfigManagerErrorCode__________________(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchConfigManagerErrorCode__________________ { get { return _alwaysFetchConfigManagerErrorCode__________________; } set { _alwaysFetchConfigManagerErrorCode__________________ = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'NetConnectionStatus_'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.NetConnectionStatusCollection NetConnectionStatus_ { get { return GetMultiNetConnectionStatus_(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchNetConnectionStatus_ { get { return _alwaysFetchNetConnectionStatus_; } set { _alwaysFetchNetConnectionStatus_ = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'StatusInfo__________________'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection StatusInfo__________________ { get { return GetMultiStatusInfo__________________(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchStatusInfo__________________ { get { return _alwaysFetchStatusInfo__________________; } set { _alwaysFetchStatusInfo__________________ = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'CompressionInfo_'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.CompressionInfoCollection CompressionInfo_ { get { return GetMultiCompressionInfo_(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchCompressionInfo_ { get { return _alwaysFetchCompressionInfo_; } set { _alwaysFetchCompressionInfo_ = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'ComputerSystem____________________'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection ComputerSystem____________________ { get { return GetMultiComputerSystem____________________(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchComputerSystem____________________ { get { return _alwaysFetchComputerSystem____________________; } set { _alwaysFetchComputerSystem____________________ = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'ConfigManagerErrorCode____________________'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection ConfigManagerErrorCode____________________ { get { return GetMultiConfigManagerErrorCode____________________(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchConfigManagerErrorCode____________________ { get { return _alwaysFetchConfigManagerErrorCode____________________; } set { _alwaysFetchConfigManagerErrorCode____________________ = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'DialType_'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.DialTypeCollection DialType_ { get { return GetMultiDialType_(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchDialType_ { get { return _alwaysFetchDialType_; } set { _alwaysFetchDialType_ = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'ErrorControlInfo_'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ErrorControlInfoCollection ErrorControlInfo_ { get { return GetMultiErrorControlInfo_(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchErrorControlInfo_ { get { return _alwaysFetchErrorControlInfo_; } set { _alwaysFetchErrorControlInfo_ = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'ModulationScheme_'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ModulationSchemeCollection ModulationScheme_ { get { return GetMultiModulationScheme_(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchModulationScheme_ { get { return _alwaysFetchModulationScheme_; } set { _alwaysFetchModulationScheme_ = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'PortSubClass_'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.PortSubClassCollection PortSubClass_ { get { return GetMultiPortSubClass_(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchPortSubClass_ { get { return _alwaysFetchPortSubClass_; } set { _alwaysFetchPortSubClass_ = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'SpeakerVolumeInfo_'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.SpeakerVolumeInfoCollection SpeakerVolumeInfo_ { get { return GetMultiSpeakerVolumeInfo_(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchSpeakerVolumeInfo_ { get { return _alwaysFetchSpeakerVolumeInfo_; } set { _alwaysFetchSpeakerVolumeInfo_ = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'StatusInfo____________________'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection StatusInfo____________________ { get { return GetMultiStatusInfo____________________(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchStatusInfo____________________ { get { return _alwaysFetchStatusInfo____________________; } set { _alwaysFetchStatusInfo____________________ = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'Attributes_'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.AttributesCollection Attributes_ { get { return GetMultiAttributes_(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchAttributes_ { get { return _alwaysFetchAttributes_; } set { _alwaysFetchAttributes_ = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'ComputerSystem___________________'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection ComputerSystem___________________ { get { return GetMultiComputerSystem___________________(false); } }
+		/// <summary> Gets / sets the lazy loading flag. </summary>
+		[Browsable(false)]
+		public bool AlwaysFetchComputerSystem___________________ { get { return _alwaysFetchComputerSystem___________________; } set { _alwaysFetchComputerSystem___________________ = value; } }	
+		/// <summary> Gets (or creates and gets) the collection of related entities of type 'ConfigManagerErrorCode___________________'</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection ConfigManagerErrorCode___________________ { get { return GetMultiConfigManagerErrorCode___________________(false); } }
 		/// <summary> Gets / sets the lazy loading flag. </summary>
 		[Browsable(false)]
 		public bool AlwaysFetchConfigManagerErrorCode___________________ { get { return _alwaysFetchConfigManagerErrorCode___________________; } set { _alwaysFetchConfigManagerErrorCode___________________ = value; } }	

@@ -769,5 +769,478 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			// argument.
 			return GetMultiCDROMDrive(forceFetch, _cDROMDrive.EntityFactoryToUse, null);
 		}
+
+		/// <summary> Retrieves in memory the related entities of type 'CDROMDriveEntity' to this entity using a relation of type '1:n'</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the in-memory collection of the entity and fetch a new one from the persistent storage.</param>
+		/// <param name="entityFactoryToUse">The EntityFactory instance to use for the entities in the retrieved collection.</param>
+		/// <param name="filter">Extra filter to limit the resultset.</param>
+		/// <returns>A filled collection containing the referenced entities of type 'CDROMDriveEntity'</returns>
+		public virtual CollectionClasses.CDROMDriveCollection GetMultiCDROMDrive(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if( ( !_alreadyFetchedCDROMDrive || forceFetch || _alwaysFetchCDROMDrive) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				if(base.ParticipatesInTransaction)
+				{
+					if(!_cDROMDrive.ParticipatesInTransaction)
+					{
+						base.Transaction.Add(_cDROMDrive);
+					}
+				}
+				_cDROMDrive.SuppressClearInGetMulti=!forceFetch;
+				_cDROMDrive.EntityFactoryToUse = entityFactoryToUse;
+				_cDROMDrive.GetMultiManyToOne(this, (ComputerSystemEntityBase)null, (ConfigManagerErrorCodeEntityBase)null, (FileSystemFlagsExEntityBase)null, (StatusInfoEntityBase)null, filter);
+				_cDROMDrive.SuppressClearInGetMulti=false;
+				_alreadyFetchedCDROMDrive = true;
+			}
+			return _cDROMDrive;
+		}
+
+		/// <summary> Sets the collection parameters for the collection for 'CDROMDrive'. These settings will be taken into account
+		/// when the property CDROMDrive is requested or GetMultiCDROMDrive is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return with this retrieval query.</param>
+		/// <param name="sortClauses">The order by specifications for the sorting of the resultset.</param>
+		public virtual void SetCollectionParametersCDROMDrive(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_cDROMDrive.SortClauses=sortClauses;
+			_cDROMDrive.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary> Retrieves in memory the related entities of type 'DesktopMonitorEntity' to this entity using a relation of type '1:n'</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the in-memory collection of the entity and fetch a new one from the persistent storage.</param>
+		/// <returns>A filled collection containing the referenced entities of type 'DesktopMonitorEntity'</returns>
+		public virtual CollectionClasses.DesktopMonitorCollection GetMultiDesktopMonitor(bool forceFetch)
+		{
+			return GetMultiDesktopMonitor(forceFetch, _desktopMonitor.EntityFactoryToUse, null);
+		}
+
+		/// <summary> Retrieves in memory the related entities of type 'DesktopMonitorEntity' to this entity using a relation of type '1:n'</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the in-memory collection of the entity and fetch a new one from the persistent storage.</param>
+		/// <param name="entityFactoryToUse">The EntityFactory instance to use for the entities in the retrieved collection.</param>
+		/// <param name="filter">Extra filter to limit the resultset.</param>
+		/// <returns>A filled collection containing the referenced entities of type 'DesktopMonitorEntity'</returns>
+		public virtual CollectionClasses.DesktopMonitorCollection GetMultiDesktopMonitor(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if( ( !_alreadyFetchedDesktopMonitor || forceFetch || _alwaysFetchDesktopMonitor) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				if(base.ParticipatesInTransaction)
+				{
+					if(!_desktopMonitor.ParticipatesInTransaction)
+					{
+						base.Transaction.Add(_desktopMonitor);
+					}
+				}
+				_desktopMonitor.SuppressClearInGetMulti=!forceFetch;
+				_desktopMonitor.EntityFactoryToUse = entityFactoryToUse;
+				_desktopMonitor.GetMultiManyToOne(this, (ComputerSystemEntityBase)null, (ConfigManagerErrorCodeEntityBase)null, (StatusInfoEntityBase)null, filter);
+				_desktopMonitor.SuppressClearInGetMulti=false;
+				_alreadyFetchedDesktopMonitor = true;
+			}
+			return _desktopMonitor;
+		}
+
+		/// <summary> Sets the collection parameters for the collection for 'DesktopMonitor'. These settings will be taken into account
+		/// when the property DesktopMonitor is requested or GetMultiDesktopMonitor is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return with this retrieval query.</param>
+		/// <param name="sortClauses">The order by specifications for the sorting of the resultset.</param>
+		public virtual void SetCollectionParametersDesktopMonitor(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_desktopMonitor.SortClauses=sortClauses;
+			_desktopMonitor.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary> Retrieves in memory the related entities of type 'DiskDriveEntity' to this entity using a relation of type '1:n'</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the in-memory collection of the entity and fetch a new one from the persistent storage.</param>
+		/// <returns>A filled collection containing the referenced entities of type 'DiskDriveEntity'</returns>
+		public virtual CollectionClasses.DiskDriveCollection GetMultiDiskDrive(bool forceFetch)
+		{
+			return GetMultiDiskDrive(forceFetch, _diskDrive.EntityFactoryToUse, null);
+		}
+
+		/// <summary> Retrieves in memory the related entities of type 'DiskDriveEntity' to this entity using a relation of type '1:n'</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the in-memory collection of the entity and fetch a new one from the persistent storage.</param>
+		/// <param name="entityFactoryToUse">The EntityFactory instance to use for the entities in the retrieved collection.</param>
+		/// <param name="filter">Extra filter to limit the resultset.</param>
+		/// <returns>A filled collection containing the referenced entities of type 'DiskDriveEntity'</returns>
+		public virtual CollectionClasses.DiskDriveCollection GetMultiDiskDrive(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if( ( !_alreadyFetchedDiskDrive || forceFetch || _alwaysFetchDiskDrive) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				if(base.ParticipatesInTransaction)
+				{
+					if(!_diskDrive.ParticipatesInTransaction)
+					{
+						base.Transaction.Add(_diskDrive);
+					}
+				}
+				_diskDrive.SuppressClearInGetMulti=!forceFetch;
+				_diskDrive.EntityFactoryToUse = entityFactoryToUse;
+				_diskDrive.GetMultiManyToOne(this, (ComputerSystemEntityBase)null, (ConfigManagerErrorCodeEntityBase)null, (StatusInfoEntityBase)null, filter);
+				_diskDrive.SuppressClearInGetMulti=false;
+				_alreadyFetchedDiskDrive = true;
+			}
+			return _diskDrive;
+		}
+
+		/// <summary> Sets the collection parameters for the collection for 'DiskDrive'. These settings will be taken into account
+		/// when the property DiskDrive is requested or GetMultiDiskDrive is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return with this retrieval query.</param>
+		/// <param name="sortClauses">The order by specifications for the sorting of the resultset.</param>
+		public virtual void SetCollectionParametersDiskDrive(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_diskDrive.SortClauses=sortClauses;
+			_diskDrive.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary> Retrieves in memory the related entities of type 'FloppyDriveEntity' to this entity using a relation of type '1:n'</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the in-memory collection of the entity and fetch a new one from the persistent storage.</param>
+		/// <returns>A filled collection containing the referenced entities of type 'FloppyDriveEntity'</returns>
+		public virtual CollectionClasses.FloppyDriveCollection GetMultiFloppyDrive(bool forceFetch)
+		{
+			return GetMultiFloppyDrive(forceFetch, _floppyDrive.EntityFactoryToUse, null);
+		}
+
+		/// <summary> Retrieves in memory the related entities of type 'FloppyDriveEntity' to this entity using a relation of type '1:n'</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the in-memory collection of the entity and fetch a new one from the persistent storage.</param>
+		/// <param name="entityFactoryToUse">The EntityFactory instance to use for the entities in the retrieved collection.</param>
+		/// <param name="filter">Extra filter to limit the resultset.</param>
+		/// <returns>A filled collection containing the referenced entities of type 'FloppyDriveEntity'</returns>
+		public virtual CollectionClasses.FloppyDriveCollection GetMultiFloppyDrive(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if( ( !_alreadyFetchedFloppyDrive || forceFetch || _alwaysFetchFloppyDrive) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				if(base.ParticipatesInTransaction)
+				{
+					if(!_floppyDrive.ParticipatesInTransaction)
+					{
+						base.Transaction.Add(_floppyDrive);
+					}
+				}
+				_floppyDrive.SuppressClearInGetMulti=!forceFetch;
+				_floppyDrive.EntityFactoryToUse = entityFactoryToUse;
+				_floppyDrive.GetMultiManyToOne(this, (ComputerSystemEntityBase)null, (ConfigManagerErrorCodeEntityBase)null, (StatusInfoEntityBase)null, filter);
+				_floppyDrive.SuppressClearInGetMulti=false;
+				_alreadyFetchedFloppyDrive = true;
+			}
+			return _floppyDrive;
+		}
+
+		/// <summary> Sets the collection parameters for the collection for 'FloppyDrive'. These settings will be taken into account
+		/// when the property FloppyDrive is requested or GetMultiFloppyDrive is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return with this retrieval query.</param>
+		/// <param name="sortClauses">The order by specifications for the sorting of the resultset.</param>
+		public virtual void SetCollectionParametersFloppyDrive(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_floppyDrive.SortClauses=sortClauses;
+			_floppyDrive.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary> Retrieves in memory the related entities of type 'LogicalDiskEntity' to this entity using a relation of type '1:n'</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the in-memory collection of the entity and fetch a new one from the persistent storage.</param>
+		/// <returns>A filled collection containing the referenced entities of type 'LogicalDiskEntity'</returns>
+		public virtual CollectionClasses.LogicalDiskCollection GetMultiLogicalDisk(bool forceFetch)
+		{
+			return GetMultiLogicalDisk(forceFetch, _logicalDisk.EntityFactoryToUse, null);
+		}
+
+		/// <summary> Retrieves in memory the related entities of type 'LogicalDiskEntity' to this entity using a relation of type '1:n'</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the in-memory collection of the entity and fetch a new one from the persistent storage.</param>
+		/// <param name="entityFactoryToUse">The EntityFactory instance to use for the entities in the retrieved collection.</param>
+		/// <param name="filter">Extra filter to limit the resultset.</param>
+		/// <returns>A filled collection containing the referenced entities of type 'LogicalDiskEntity'</returns>
+		public virtual CollectionClasses.LogicalDiskCollection GetMultiLogicalDisk(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if( ( !_alreadyFetchedLogicalDisk || forceFetch || _alwaysFetchLogicalDisk) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				if(base.ParticipatesInTransaction)
+				{
+					if(!_logicalDisk.ParticipatesInTransaction)
+					{
+						base.Transaction.Add(_logicalDisk);
+					}
+				}
+				_logicalDisk.SuppressClearInGetMulti=!forceFetch;
+				_logicalDisk.EntityFactoryToUse = entityFactoryToUse;
+				_logicalDisk.GetMultiManyToOne(this, (ComputerSystemEntityBase)null, (ConfigManagerErrorCodeEntityBase)null, (DriveTypeEntityBase)null, (MediaTypeEntityBase)null, (StatusInfoEntityBase)null, filter);
+				_logicalDisk.SuppressClearInGetMulti=false;
+				_alreadyFetchedLogicalDisk = true;
+			}
+			return _logicalDisk;
+		}
+
+		/// <summary> Sets the collection parameters for the collection for 'LogicalDisk'. These settings will be taken into account
+		/// when the property LogicalDisk is requested or GetMultiLogicalDisk is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return with this retrieval query.</param>
+		/// <param name="sortClauses">The order by specifications for the sorting of the resultset.</param>
+		public virtual void SetCollectionParametersLogicalDisk(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_logicalDisk.SortClauses=sortClauses;
+			_logicalDisk.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary> Retrieves in memory the related entities of type 'NetworkAdapterEntity' to this entity using a relation of type '1:n'</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the in-memory collection of the entity and fetch a new one from the persistent storage.</param>
+		/// <returns>A filled collection containing the referenced entities of type 'NetworkAdapterEntity'</returns>
+		public virtual CollectionClasses.NetworkAdapterCollection GetMultiNetworkAdapter(bool forceFetch)
+		{
+			return GetMultiNetworkAdapter(forceFetch, _networkAdapter.EntityFactoryToUse, null);
+		}
+
+		/// <summary> Retrieves in memory the related entities of type 'NetworkAdapterEntity' to this entity using a relation of type '1:n'</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the in-memory collection of the entity and fetch a new one from the persistent storage.</param>
+		/// <param name="entityFactoryToUse">The EntityFactory instance to use for the entities in the retrieved collection.</param>
+		/// <param name="filter">Extra filter to limit the resultset.</param>
+		/// <returns>A filled collection containing the referenced entities of type 'NetworkAdapterEntity'</returns>
+		public virtual CollectionClasses.NetworkAdapterCollection GetMultiNetworkAdapter(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if( ( !_alreadyFetchedNetworkAdapter || forceFetch || _alwaysFetchNetworkAdapter) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				if(base.ParticipatesInTransaction)
+				{
+					if(!_networkAdapter.ParticipatesInTransaction)
+					{
+						base.Transaction.Add(_networkAdapter);
+					}
+				}
+				_networkAdapter.SuppressClearInGetMulti=!forceFetch;
+				_networkAdapter.EntityFactoryToUse = entityFactoryToUse;
+				_networkAdapter.GetMultiManyToOne(this, (ComputerSystemEntityBase)null, (ConfigManagerErrorCodeEntityBase)null, (NetConnectionStatusEntityBase)null, (StatusInfoEntityBase)null, filter);
+				_networkAdapter.SuppressClearInGetMulti=false;
+				_alreadyFetchedNetworkAdapter = true;
+			}
+			return _networkAdapter;
+		}
+
+		/// <summary> Sets the collection parameters for the collection for 'NetworkAdapter'. These settings will be taken into account
+		/// when the property NetworkAdapter is requested or GetMultiNetworkAdapter is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return with this retrieval query.</param>
+		/// <param name="sortClauses">The order by specifications for the sorting of the resultset.</param>
+		public virtual void SetCollectionParametersNetworkAdapter(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_networkAdapter.SortClauses=sortClauses;
+			_networkAdapter.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary> Retrieves in memory the related entities of type 'POTSModemEntity' to this entity using a relation of type '1:n'</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the in-memory collection of the entity and fetch a new one from the persistent storage.</param>
+		/// <returns>A filled collection containing the referenced entities of type 'POTSModemEntity'</returns>
+		public virtual CollectionClasses.POTSModemCollection GetMultiPOTSModem(bool forceFetch)
+		{
+			return GetMultiPOTSModem(forceFetch, _pOTSModem.EntityFactoryToUse, null);
+		}
+
+		/// <summary> Retrieves in memory the related entities of type 'POTSModemEntity' to this entity using a relation of type '1:n'</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the in-memory collection of the entity and fetch a new one from the persistent storage.</param>
+		/// <param name="entityFactoryToUse">The EntityFactory instance to use for the entities in the retrieved collection.</param>
+		/// <param name="filter">Extra filter to limit the resultset.</param>
+		/// <returns>A filled collection containing the referenced entities of type 'POTSModemEntity'</returns>
+		public virtual CollectionClasses.POTSModemCollection GetMultiPOTSModem(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if( ( !_alreadyFetchedPOTSModem || forceFetch || _alwaysFetchPOTSModem) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				if(base.ParticipatesInTransaction)
+				{
+					if(!_pOTSModem.ParticipatesInTransaction)
+					{
+						base.Transaction.Add(_pOTSModem);
+					}
+				}
+				_pOTSModem.SuppressClearInGetMulti=!forceFetch;
+				_pOTSModem.EntityFactoryToUse = entityFactoryToUse;
+				_pOTSModem.GetMultiManyToOne(this, (CompressionInfoEntityBase)null, (ComputerSystemEntityBase)null, (ConfigManagerErrorCodeEntityBase)null, (DialTypeEntityBase)null, (ErrorControlInfoEntityBase)null, (ModulationSchemeEntityBase)null, (PortSubClassEntityBase)null, (SpeakerVolumeInfoEntityBase)null, (StatusInfoEntityBase)null, filter);
+				_pOTSModem.SuppressClearInGetMulti=false;
+				_alreadyFetchedPOTSModem = true;
+			}
+			return _pOTSModem;
+		}
+
+		/// <summary> Sets the collection parameters for the collection for 'POTSModem'. These settings will be taken into account
+		/// when the property POTSModem is requested or GetMultiPOTSModem is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return with this retrieval query.</param>
+		/// <param name="sortClauses">The order by specifications for the sorting of the resultset.</param>
+		public virtual void SetCollectionParametersPOTSModem(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_pOTSModem.SortClauses=sortClauses;
+			_pOTSModem.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary> Retrieves in memory the related entities of type 'PrinterEntity' to this entity using a relation of type '1:n'</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the in-memory collection of the entity and fetch a new one from the persistent storage.</param>
+		/// <returns>A filled collection containing the referenced entities of type 'PrinterEntity'</returns>
+		public virtual CollectionClasses.PrinterCollection GetMultiPrinter(bool forceFetch)
+		{
+			return GetMultiPrinter(forceFetch, _printer.EntityFactoryToUse, null);
+		}
+
+		/// <summary> Retrieves in memory the related entities of type 'PrinterEntity' to this entity using a relation of type '1:n'</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the in-memory collection of the entity and fetch a new one from the persistent storage.</param>
+		/// <param name="entityFactoryToUse">The EntityFactory instance to use for the entities in the retrieved collection.</param>
+		/// <param name="filter">Extra filter to limit the resultset.</param>
+		/// <returns>A filled collection containing the referenced entities of type 'PrinterEntity'</returns>
+		public virtual CollectionClasses.PrinterCollection GetMultiPrinter(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if( ( !_alreadyFetchedPrinter || forceFetch || _alwaysFetchPrinter) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				if(base.ParticipatesInTransaction)
+				{
+					if(!_printer.ParticipatesInTransaction)
+					{
+						base.Transaction.Add(_printer);
+					}
+				}
+				_printer.SuppressClearInGetMulti=!forceFetch;
+				_printer.EntityFactoryToUse = entityFactoryToUse;
+				_printer.GetMultiManyToOne((AttributesEntityBase)null, this, (ComputerSystemEntityBase)null, (ConfigManagerErrorCodeEntityBase)null, (DetectedErrorStateEntityBase)null, (ExtendedDetectedErrorStateEntityBase)null, (ExtendedPrinterStatusEntityBase)null, (PrinterStatusEntityBase)null, (StatusInfoEntityBase)null, filter);
+				_printer.SuppressClearInGetMulti=false;
+				_alreadyFetchedPrinter = true;
+			}
+			return _printer;
+		}
+
+		/// <summary> Sets the collection parameters for the collection for 'Printer'. These settings will be taken into account
+		/// when the property Printer is requested or GetMultiPrinter is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return with this retrieval query.</param>
+		/// <param name="sortClauses">The order by specifications for the sorting of the resultset.</param>
+		public virtual void SetCollectionParametersPrinter(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_printer.SortClauses=sortClauses;
+			_printer.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary> Retrieves in memory the related entities of type 'ProcessorEntity' to this entity using a relation of type '1:n'</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the in-memory collection of the entity and fetch a new one from the persistent storage.</param>
+		/// <returns>A filled collection containing the referenced entities of type 'ProcessorEntity'</returns>
+		public virtual CollectionClasses.ProcessorCollection GetMultiProcessor(bool forceFetch)
+		{
+			return GetMultiProcessor(forceFetch, _processor.EntityFactoryToUse, null);
+		}
+
+		/// <summary> Retrieves in memory the related entities of type 'ProcessorEntity' to this entity using a relation of type '1:n'</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the in-memory collection of the entity and fetch a new one from the persistent storage.</param>
+		/// <param name="entityFactoryToUse">The EntityFactory instance to use for the entities in the retrieved collection.</param>
+		/// <param name="filter">Extra filter to limit the resultset.</param>
+		/// <returns>A filled collection containing the referenced entities of type 'ProcessorEntity'</returns>
+		public virtual CollectionClasses.ProcessorCollection GetMultiProcessor(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if( ( !_alreadyFetchedProcessor || forceFetch || _alwaysFetchProcessor) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				if(base.ParticipatesInTransaction)
+				{
+					if(!_processor.ParticipatesInTransaction)
+					{
+						base.Transaction.Add(_processor);
+					}
+				}
+				_processor.SuppressClearInGetMulti=!forceFetch;
+				_processor.EntityFactoryToUse = entityFactoryToUse;
+				_processor.GetMultiManyToOne((ArchitectureEntityBase)null, this, (ComputerSystemEntityBase)null, (ConfigManagerErrorCodeEntityBase)null, (CpuStatusEntityBase)null, (FamilyEntityBase)null, (ProcessorTypeEntityBase)null, (StatusInfoEntityBase)null, (UpgradeMethodEntityBase)null, filter);
+				_processor.SuppressClearInGetMulti=false;
+				_alreadyFetchedProcessor = true;
+			}
+			return _processor;
+		}
+
+		/// <summary> Sets the collection parameters for the collection for 'Processor'. These settings will be taken into account
+		/// when the property Processor is requested or GetMultiProcessor is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return with this retrieval query.</param>
+		/// <param name="sortClauses">The order by specifications for the sorting of the resultset.</param>
+		public virtual void SetCollectionParametersProcessor(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_processor.SortClauses=sortClauses;
+			_processor.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary> Retrieves in memory the related entities of type 'SoundDeviceEntity' to this entity using a relation of type '1:n'</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the in-memory collection of the entity and fetch a new one from the persistent storage.</param>
+		/// <returns>A filled collection containing the referenced entities of type 'SoundDeviceEntity'</returns>
+		public virtual CollectionClasses.SoundDeviceCollection GetMultiSoundDevice(bool forceFetch)
+		{
+			return GetMultiSoundDevice(forceFetch, _soundDevice.EntityFactoryToUse, null);
+		}
+
+		/// <summary> Retrieves in memory the related entities of type 'SoundDeviceEntity' to this entity using a relation of type '1:n'</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the in-memory collection of the entity and fetch a new one from the persistent storage.</param>
+		/// <param name="entityFactoryToUse">The EntityFactory instance to use for the entities in the retrieved collection.</param>
+		/// <param name="filter">Extra filter to limit the resultset.</param>
+		/// <returns>A filled collection containing the referenced entities of type 'SoundDeviceEntity'</returns>
+		public virtual CollectionClasses.SoundDeviceCollection GetMultiSoundDevice(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if( ( !_alreadyFetchedSoundDevice || forceFetch || _alwaysFetchSoundDevice) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				if(base.ParticipatesInTransaction)
+				{
+					if(!_soundDevice.ParticipatesInTransaction)
+					{
+						base.Transaction.Add(_soundDevice);
+					}
+				}
+				_soundDevice.SuppressClearInGetMulti=!forceFetch;
+				_soundDevice.EntityFactoryToUse = entityFactoryToUse;
+				_soundDevice.GetMultiManyToOne(this, (ComputerSystemEntityBase)null, (ConfigManagerErrorCodeEntityBase)null, (StatusInfoEntityBase)null, filter);
+				_soundDevice.SuppressClearInGetMulti=false;
+				_alreadyFetchedSoundDevice = true;
+			}
+			return _soundDevice;
+		}
+
+		/// <summary> Sets the collection parameters for the collection for 'SoundDevice'. These settings will be taken into account
+		/// when the property SoundDevice is requested or GetMultiSoundDevice is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return with this retrieval query.</param>
+		/// <param name="sortClauses">The order by specifications for the sorting of the resultset.</param>
+		public virtual void SetCollectionParametersSoundDevice(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_soundDevice.SortClauses=sortClauses;
+			_soundDevice.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary> Retrieves in memory the related entities of type 'VideoControllerEntity' to this entity using a relation of type '1:n'</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the in-memory collection of the entity and fetch a new one from the persistent storage.</param>
+		/// <returns>A filled collection containing the referenced entities of type 'VideoControllerEntity'</returns>
+		public virtual CollectionClasses.VideoControllerCollection GetMultiVideoController(bool forceFetch)
+		{
+			return GetMultiVideoController(forceFetch, _videoController.EntityFactoryToUse, null);
+		}
+
+		/// <summary> Retrieves in memory the related entities of type 'VideoControllerEntity' to this entity using a relation of type '1:n'</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the in-memory collection of the entity and fetch a new one from the persistent storage.</param>
+		/// <param name="entityFactoryToUse">The EntityFactory instance to use for the entities in the retrieved collection.</param>
+		/// <param name="filter">Extra filter to limit the resultset.</param>
+		/// <returns>A filled collection containing the referenced entities of type 'VideoControllerEntity'</returns>
+		public virtual CollectionClasses.VideoControllerCollection GetMultiVideoController(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if( ( !_alreadyFetchedVideoController || forceFetch || _alwaysFetchVideoController) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				if(base.ParticipatesInTransaction)
+				{
+					if(!_videoController.ParticipatesInTransaction)
+					{
+						base.Transaction.Add(_videoController);
+					}
+				}
+				_videoController.SuppressClearInGetMulti=!forceFetch;
+				_videoController.EntityFactoryToUse = entityFactoryToUse;
+				_videoController.GetMultiManyToOne(this, (ComputerSystemEntityBase)null, (ConfigManagerErrorCodeEntityBase)null, (CurrentScanModeEntityBase)null, (StatusInfoEntityBase)null, (VideoArchitectureEntityBase)null, (VideoMemoryTypeEntityBase)null, filter);
+				_videoController.SuppressClearInGetMulti=false;
+				_alreadyFetchedVideoController = true;
+			}
+			return _videoController;
+		}
+
+		/// <summary> Sets the collection parameters for the collection for 'VideoController'. These settings will be taken into account
+		/// when the property VideoController is requested or GetMultiVideoController is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return with this retrieval query.</param>
+		/// <param name="sortClauses">The order by specifications for the sorting of the resultset.</param>
+		public virtual void SetCollectionParametersVideoController(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_videoController.SortClauses=sortClauses;
+			_videoController.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary> Retrieves in memory the related entities of type 'ComputerSystemEntity' to this entity using a relation of type 'm:n'</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the in-memory collection of the entity and fetch a new one from the persistent storage.</param>
+		/// <returns>A filled collection containing the referenced entities of type 'ComputerSystemEntity'</returns>
+		public virtual CollectionClasses.ComputerSystemCollection GetMultiComputerSystem________________(bool forceFetch)
+		{
+			return GetMultiComputerSystem________________(forceFetch, _computerSystem________________.EntityFactoryToUse);
+		}
 	}
 }

@@ -195,14 +195,19 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 
 		#region Custom .Net event related code
 
+		/// <summary>Triggers when the value of property AvailabilityID changes.</summary>
+		public event System.EventHandler AvailabilityIDChanged =null;
+		/// <summary>Triggers when the value of property Availability changes.</summary>
+		public event System.EventHandler AvailabilityChanged =null;
+
 		/// <summary PropertyChangedHandlerMethod="true">
 		/// Raises the AvailabilityID changed event
 		/// </summary>
 		protected virtual void OnAvailabilityIDChanged()
 		{
-			if(this.i!=null)
+			if(this.AvailabilityIDChanged!=null)
 			{
-				this.i(this, new System.EventArgs());
+				this.AvailabilityIDChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary PropertyChangedHandlerMethod="true">
@@ -210,9 +215,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		/// </summary>
 		protected virtual void OnAvailabilityChanged()
 		{
-			if(this.j!=null)
+			if(this.AvailabilityChanged!=null)
 			{
-				this.j(this, new System.EventArgs());
+				this.AvailabilityChanged(this, new System.EventArgs());
 			}
 		}
 

@@ -2,8 +2,183 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 {
     public abstract partial class AvailabilityEntityBase : SD.LLBLGen.Pro.ORMSupportClasses.EntityBase, System.Runtime.Serialization.ISerializable
     {
+		private ElreNex.GalroRo.Framework.CollectionClasses.CDROMDriveCollection	_cDROMDrive;
+		private bool	_alwaysFetchCDROMDrive, _alreadyFetchedCDROMDrive;
+		private ElreNex.GalroRo.Framework.CollectionClasses.DesktopMonitorCollection	_desktopMonitor;
+		private bool	_alwaysFetchDesktopMonitor, _alreadyFetchedDesktopMonitor;
+		private ElreNex.GalroRo.Framework.CollectionClasses.DiskDriveCollection	_diskDrive;
+		private bool	_alwaysFetchDiskDrive, _alreadyFetchedDiskDrive;
+		private ElreNex.GalroRo.Framework.CollectionClasses.FloppyDriveCollection	_floppyDrive;
+		private bool	_alwaysFetchFloppyDrive, _alreadyFetchedFloppyDrive;
+		private ElreNex.GalroRo.Framework.CollectionClasses.LogicalDiskCollection	_logicalDisk;
+		private bool	_alwaysFetchLogicalDisk, _alreadyFetchedLogicalDisk;
+		private ElreNex.GalroRo.Framework.CollectionClasses.NetworkAdapterCollection	_networkAdapter;
+		private bool	_alwaysFetchNetworkAdapter, _alreadyFetchedNetworkAdapter;
+		private ElreNex.GalroRo.Framework.CollectionClasses.POTSModemCollection	_pOTSModem;
+		private bool	_alwaysFetchPOTSModem, _alreadyFetchedPOTSModem;
+		private ElreNex.GalroRo.Framework.CollectionClasses.PrinterCollection	_printer;
+		private bool	_alwaysFetchPrinter, _alreadyFetchedPrinter;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ProcessorCollection	_processor;
+		private bool	_alwaysFetchProcessor, _alreadyFetchedProcessor;
+		private ElreNex.GalroRo.Framework.CollectionClasses.SoundDeviceCollection	_soundDevice;
+		private bool	_alwaysFetchSoundDevice, _alreadyFetchedSoundDevice;
+		private ElreNex.GalroRo.Framework.CollectionClasses.VideoControllerCollection	_videoController;
+		private bool	_alwaysFetchVideoController, _alreadyFetchedVideoController;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection	_computerSystem________________;
+		private bool	_alwaysFetchComputerSystem________________, _alreadyFetchedComputerSystem________________;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection	_configManagerErrorCode________________;
+		private bool	_alwaysFetchConfigManagerErrorCode________________, _alreadyFetchedConfigManagerErrorCode________________;
+		private ElreNex.GalroRo.Framework.CollectionClasses.FileSystemFlagsExCollection	_fileSystemFlagsEx_;
+		private bool	_alwaysFetchFileSystemFlagsEx_, _alreadyFetchedFileSystemFlagsEx_;
+		private ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection	_statusInfo________________;
+		private bool	_alwaysFetchStatusInfo________________, _alreadyFetchedStatusInfo________________;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection	_computerSystem;
+		private bool	_alwaysFetchComputerSystem, _alreadyFetchedComputerSystem;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection	_configManagerErrorCode;
+		private bool	_alwaysFetchConfigManagerErrorCode, _alreadyFetchedConfigManagerErrorCode;
+		private ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection	_statusInfo;
+		private bool	_alwaysFetchStatusInfo, _alreadyFetchedStatusInfo;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection	_computerSystem__________;
+		private bool	_alwaysFetchComputerSystem__________, _alreadyFetchedComputerSystem__________;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection	_configManagerErrorCode_;
+		private bool	_alwaysFetchConfigManagerErrorCode_, _alreadyFetchedConfigManagerErrorCode_;
+		private ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection	_statusInfo_;
+		private bool	_alwaysFetchStatusInfo_, _alreadyFetchedStatusInfo_;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection	_computerSystem_;
+		private bool	_alwaysFetchComputerSystem_, _alreadyFetchedComputerSystem_;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection	_configManagerErrorCode__;
+		private bool	_alwaysFetchConfigManagerErrorCode__, _alreadyFetchedConfigManagerErrorCode__;
+		private ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection	_statusInfo__;
+		private bool	_alwaysFetchStatusInfo__, _alreadyFetchedStatusInfo__;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection	_computerSystem__;
+		private bool	_alwaysFetchComputerSystem__, _alreadyFetchedComputerSystem__;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection	_configManagerErrorCode___;
+		private bool	_alwaysFetchConfigManagerErrorCode___, _alreadyFetchedConfigManagerErrorCode___;
+		private ElreNex.GalroRo.Framework.CollectionClasses.DriveTypeCollection	_driveType;
+		private bool	_alwaysFetchDriveType, _alreadyFetchedDriveType;
+		private ElreNex.GalroRo.Framework.CollectionClasses.MediaTypeCollection	_mediaType;
+		private bool	_alwaysFetchMediaType, _alreadyFetchedMediaType;
+		private ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection	_statusInfo___;
+		private bool	_alwaysFetchStatusInfo___, _alreadyFetchedStatusInfo___;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection	_computerSystem__________________;
+		private bool	_alwaysFetchComputerSystem__________________, _alreadyFetchedComputerSystem__________________;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection	_configManagerErrorCode__________________;
+		private bool	_alwaysFetchConfigManagerErrorCode__________________, _alreadyFetchedConfigManagerErrorCode__________________;
+		private ElreNex.GalroRo.Framework.CollectionClasses.NetConnectionStatusCollection	_netConnectionStatus_;
+		private bool	_alwaysFetchNetConnectionStatus_, _alreadyFetchedNetConnectionStatus_;
+		private ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection	_statusInfo__________________;
+		private bool	_alwaysFetchStatusInfo__________________, _alreadyFetchedStatusInfo__________________;
+		private ElreNex.GalroRo.Framework.CollectionClasses.CompressionInfoCollection	_compressionInfo_;
+		private bool	_alwaysFetchCompressionInfo_, _alreadyFetchedCompressionInfo_;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection	_computerSystem____________________;
+		private bool	_alwaysFetchComputerSystem____________________, _alreadyFetchedComputerSystem____________________;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection	_configManagerErrorCode____________________;
+		private bool	_alwaysFetchConfigManagerErrorCode____________________, _alreadyFetchedConfigManagerErrorCode____________________;
+		private ElreNex.GalroRo.Framework.CollectionClasses.DialTypeCollection	_dialType_;
+		private bool	_alwaysFetchDialType_, _alreadyFetchedDialType_;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ErrorControlInfoCollection	_errorControlInfo_;
+		private bool	_alwaysFetchErrorControlInfo_, _alreadyFetchedErrorControlInfo_;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ModulationSchemeCollection	_modulationScheme_;
+		private bool	_alwaysFetchModulationScheme_, _alreadyFetchedModulationScheme_;
+		private ElreNex.GalroRo.Framework.CollectionClasses.PortSubClassCollection	_portSubClass_;
+		private bool	_alwaysFetchPortSubClass_, _alreadyFetchedPortSubClass_;
+		private ElreNex.GalroRo.Framework.CollectionClasses.SpeakerVolumeInfoCollection	_speakerVolumeInfo_;
+		private bool	_alwaysFetchSpeakerVolumeInfo_, _alreadyFetchedSpeakerVolumeInfo_;
+		private ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection	_statusInfo____________________;
+		private bool	_alwaysFetchStatusInfo____________________, _alreadyFetchedStatusInfo____________________;
+		private ElreNex.GalroRo.Framework.CollectionClasses.AttributesCollection	_attributes_;
+		private bool	_alwaysFetchAttributes_, _alreadyFetchedAttributes_;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection	_computerSystem___________________;
+		private bool	_alwaysFetchComputerSystem___________________, _alreadyFetchedComputerSystem___________________;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection	_configManagerErrorCode___________________;
+		private bool	_alwaysFetchConfigManagerErrorCode___________________, _alreadyFetchedConfigManagerErrorCode___________________;
+		private ElreNex.GalroRo.Framework.CollectionClasses.DetectedErrorStateCollection	_detectedErrorState_;
+		private bool	_alwaysFetchDetectedErrorState_, _alreadyFetchedDetectedErrorState_;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ExtendedDetectedErrorStateCollection	_extendedDetectedErrorState;
+		private bool	_alwaysFetchExtendedDetectedErrorState, _alreadyFetchedExtendedDetectedErrorState;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ExtendedPrinterStatusCollection	_extendedPrinterStatus_;
+		private bool	_alwaysFetchExtendedPrinterStatus_, _alreadyFetchedExtendedPrinterStatus_;
+		private ElreNex.GalroRo.Framework.CollectionClasses.PrinterStatusCollection	_printerStatus_;
+		private bool	_alwaysFetchPrinterStatus_, _alreadyFetchedPrinterStatus_;
+		private ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection	_statusInfo___________________;
+		private bool	_alwaysFetchStatusInfo___________________, _alreadyFetchedStatusInfo___________________;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ArchitectureCollection	_architecture;
+		private bool	_alwaysFetchArchitecture, _alreadyFetchedArchitecture;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection	_computerSystem___;
+		private bool	_alwaysFetchComputerSystem___, _alreadyFetchedComputerSystem___;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection	_configManagerErrorCode____;
+		private bool	_alwaysFetchConfigManagerErrorCode____, _alreadyFetchedConfigManagerErrorCode____;
+		private ElreNex.GalroRo.Framework.CollectionClasses.CpuStatusCollection	_cpuStatus;
+		private bool	_alwaysFetchCpuStatus, _alreadyFetchedCpuStatus;
+		private ElreNex.GalroRo.Framework.CollectionClasses.FamilyCollection	_family;
+		private bool	_alwaysFetchFamily, _alreadyFetchedFamily;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ProcessorTypeCollection	_processorType;
+		private bool	_alwaysFetchProcessorType, _alreadyFetchedProcessorType;
+		private ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection	_statusInfo____;
+		private bool	_alwaysFetchStatusInfo____, _alreadyFetchedStatusInfo____;
+		private ElreNex.GalroRo.Framework.CollectionClasses.UpgradeMethodCollection	_upgradeMethod;
+		private bool	_alwaysFetchUpgradeMethod, _alreadyFetchedUpgradeMethod;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection	_computerSystem____________;
+		private bool	_alwaysFetchComputerSystem____________, _alreadyFetchedComputerSystem____________;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection	_configManagerErrorCode_____;
+		private bool	_alwaysFetchConfigManagerErrorCode_____, _alreadyFetchedConfigManagerErrorCode_____;
+		private ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection	_statusInfo____________;
+		private bool	_alwaysFetchStatusInfo____________, _alreadyFetchedStatusInfo____________;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection	_computerSystem________;
+		private bool	_alwaysFetchComputerSystem________, _alreadyFetchedComputerSystem________;
+		private ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection	_configManagerErrorCode____________;
+		private bool	_alwaysFetchConfigManagerErrorCode____________, _alreadyFetchedConfigManagerErrorCode____________;
+		private ElreNex.GalroRo.Framework.CollectionClasses.CurrentScanModeCollection	_currentScanMode_;
+		private bool	_alwaysFetchCurrentScanMode_, _alreadyFetchedCurrentScanMode_;
+		private ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection	_statusInfo___________;
+		private bool	_alwaysFetchStatusInfo___________, _alreadyFetchedStatusInfo___________;
+		private ElreNex.GalroRo.Framework.CollectionClasses.VideoArchitectureCollection	_videoArchitecture_;
+		private bool	_alwaysFetchVideoArchitecture_, _alreadyFetchedVideoArchitecture_;
+		private ElreNex.GalroRo.Framework.CollectionClasses.VideoMemoryTypeCollection	_videoMemoryType_;
+		private bool	_alwaysFetchVideoMemoryType_, _alreadyFetchedVideoMemoryType_;
+
+		private static System.Collections.Hashtable	_customProperties;
+		private static System.Collections.Hashtable	_fieldsCustomProperties;
+
+		#region Custom Property Hashtable Setup
+		/// <summary>Initializes the hashtables for the entity type and entity field custom properties.</summary>
+		static AvailabilityEntityBase()
+		{
+			SetupCustomPropertyHashtables();
+		}
+		#endregion
+
 
           #region Class Constructor
+		/// <summary> Initializes a new instance of the <see cref="AvailabilityEntityBase"/> class.</summary>
+		public AvailabilityEntityBase()
+		{
+			InitClassEmpty(new ElreNex.GalroRo.Framework.FactoryClasses.PropertyDescriptorFactory(), new ElreNex.GalroRo.Framework.FactoryClasses.AvailabilityEntityFactory());
+		}
+
+		/// <summary> Initializes a new instance of the <see cref="AvailabilityEntityBase"/> class.</summary>
+		/// <param name="availabilityID">PK value for Availability which data should be fetched into this Availability object</param>
+		public AvailabilityEntityBase(System.Int16 availabilityID)
+		{
+			InitClassFetch(availabilityID, new ElreNex.GalroRo.Framework.ValidatorClasses.AvailabilityValidator(), new ElreNex.GalroRo.Framework.FactoryClasses.PropertyDescriptorFactory(), new ElreNex.GalroRo.Framework.FactoryClasses.AvailabilityEntityFactory(), null);
+		}
+
+		/// <summary> Initializes a new instance of the <see cref="AvailabilityEntityBase"/> class.</summary>
+		/// <param name="availabilityID">PK value for Availability which data should be fetched into this Availability object</param>
+		/// <param name="prefetchPathToUse">The prefetch path to use for this fetch</param>
+		public AvailabilityEntityBase(System.Int16 availabilityID, SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPath prefetchPathToUse)
+		{
+			InitClassFetch(availabilityID, new ElreNex.GalroRo.Framework.ValidatorClasses.AvailabilityValidator(), new ElreNex.GalroRo.Framework.FactoryClasses.PropertyDescriptorFactory(), new ElreNex.GalroRo.Framework.FactoryClasses.AvailabilityEntityFactory(), prefetchPathToUse);
+		}
+
+		/// <summary> Initializes a new instance of the <see cref="AvailabilityEntityBase"/> class.</summary>
+		/// <param name="propertyDescriptorFactoryToUse">The IPropertyDescriptorFactory implementation to use for this entity.</param>
+		/// <param name="entityFactoryToUse">The entity factory to use when cloning the entity.</param>
+		public AvailabilityEntityBase(SD.LLBLGen.Pro.ORMSupportClasses.IPropertyDescriptorFactory propertyDescriptorFactoryToUse, SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory entityFactoryToUse)
+		{
+			InitClassEmpty(propertyDescriptorFactoryToUse, entityFactoryToUse);
+		}
+
         /// <summary>
         /// Deserialization constructor for the ISerializable pattern. The base constructor runs
         /// first and restores the inherited entity state, so by the time the related lists below

@@ -144,9 +144,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnAdminPasswordStatusIDChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(cm!=null)
+			if(AdminPasswordStatusIDChanged!=null)
 			{
-				cm(this, new System.EventArgs());
+				AdminPasswordStatusIDChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnAutomaticResetBootOptionChanged event. </summary>
@@ -154,9 +154,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnAutomaticResetBootOptionChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(cn!=null)
+			if(AutomaticResetBootOptionChanged!=null)
 			{
-				cn(this, new System.EventArgs());
+				AutomaticResetBootOptionChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnAutomaticResetCapabilityChanged event. </summary>
@@ -164,9 +164,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnAutomaticResetCapabilityChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(co!=null)
+			if(AutomaticResetCapabilityChanged!=null)
 			{
-				co(this, new System.EventArgs());
+				AutomaticResetCapabilityChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnBootROMSupportedChanged event. </summary>
@@ -174,9 +174,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnBootROMSupportedChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(cp!=null)
+			if(BootROMSupportedChanged!=null)
 			{
-				cp(this, new System.EventArgs());
+				BootROMSupportedChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnBootupStateChanged event. </summary>
@@ -184,9 +184,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnBootupStateChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(cq!=null)
+			if(BootupStateChanged!=null)
 			{
-				cq(this, new System.EventArgs());
+				BootupStateChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnCaptionChanged event. </summary>
@@ -194,9 +194,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnCaptionChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(cr!=null)
+			if(CaptionChanged!=null)
 			{
-				cr(this, new System.EventArgs());
+				CaptionChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnComputerSystemNameChanged event. </summary>
@@ -204,9 +204,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnComputerSystemNameChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(cs!=null)
+			if(ComputerSystemNameChanged!=null)
 			{
-				cs(this, new System.EventArgs());
+				ComputerSystemNameChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnCreationClassNameChanged event. </summary>
@@ -214,9 +214,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnCreationClassNameChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(ct!=null)
+			if(CreationClassNameChanged!=null)
 			{
-				ct(this, new System.EventArgs());
+				CreationClassNameChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnCurrentTimeZoneChanged event. </summary>
@@ -224,9 +224,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnCurrentTimeZoneChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(cu!=null)
+			if(CurrentTimeZoneChanged!=null)
 			{
-				cu(this, new System.EventArgs());
+				CurrentTimeZoneChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnDaylightInEffectChanged event. </summary>
@@ -234,9 +234,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnDaylightInEffectChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(cv!=null)
+			if(DaylightInEffectChanged!=null)
 			{
-				cv(this, new System.EventArgs());
+				DaylightInEffectChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnDescriptionChanged event. </summary>
@@ -244,9 +244,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnDescriptionChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(cw!=null)
+			if(DescriptionChanged!=null)
 			{
-				cw(this, new System.EventArgs());
+				DescriptionChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnDomainChanged event. </summary>
@@ -254,9 +254,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnDomainChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(cx!=null)
+			if(DomainChanged!=null)
 			{
-				cx(this, new System.EventArgs());
+				DomainChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnDomainRoleIDChanged event. </summary>
@@ -264,9 +264,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnDomainRoleIDChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(cy!=null)
+			if(DomainRoleIDChanged!=null)
 			{
-				cy(this, new System.EventArgs());
+				DomainRoleIDChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnEnableDaylightSavingsTimeChanged event. </summary>
@@ -274,9 +274,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnEnableDaylightSavingsTimeChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(cz!=null)
+			if(EnableDaylightSavingsTimeChanged!=null)
 			{
-				cz(this, new System.EventArgs());
+				EnableDaylightSavingsTimeChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnFrontPanelResetStatusIDChanged event. </summary>
@@ -284,9 +284,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnFrontPanelResetStatusIDChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(da!=null)
+			if(FrontPanelResetStatusIDChanged!=null)
 			{
-				da(this, new System.EventArgs());
+				FrontPanelResetStatusIDChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnInfraredSupportedChanged event. </summary>
@@ -294,9 +294,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnInfraredSupportedChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(db!=null)
+			if(InfraredSupportedChanged!=null)
 			{
-				db(this, new System.EventArgs());
+				InfraredSupportedChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnInstallDateChanged event. </summary>
@@ -304,9 +304,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnInstallDateChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(dc!=null)
+			if(InstallDateChanged!=null)
 			{
-				dc(this, new System.EventArgs());
+				InstallDateChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnLastUpdateChanged event. </summary>
@@ -314,9 +314,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnLastUpdateChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(dd!=null)
+			if(LastUpdateChanged!=null)
 			{
-				dd(this, new System.EventArgs());
+				LastUpdateChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnManufacturerChanged event. </summary>
@@ -324,9 +324,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnManufacturerChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(de!=null)
+			if(ManufacturerChanged!=null)
 			{
-				de(this, new System.EventArgs());
+				ManufacturerChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnModelChanged event. </summary>
@@ -334,9 +334,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnModelChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(df!=null)
+			if(ModelChanged!=null)
 			{
-				df(this, new System.EventArgs());
+				ModelChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnNetworkServerModeEnabledChanged event. </summary>
@@ -344,9 +344,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnNetworkServerModeEnabledChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(dg!=null)
+			if(NetworkServerModeEnabledChanged!=null)
 			{
-				dg(this, new System.EventArgs());
+				NetworkServerModeEnabledChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnNumberOfProcessorsChanged event. </summary>
@@ -354,9 +354,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnNumberOfProcessorsChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(dh!=null)
+			if(NumberOfProcessorsChanged!=null)
 			{
-				dh(this, new System.EventArgs());
+				NumberOfProcessorsChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnPartOfDomainChanged event. </summary>
@@ -364,9 +364,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnPartOfDomainChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(di!=null)
+			if(PartOfDomainChanged!=null)
 			{
-				di(this, new System.EventArgs());
+				PartOfDomainChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnPauseAfterResetChanged event. </summary>
@@ -374,9 +374,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnPauseAfterResetChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(dj!=null)
+			if(PauseAfterResetChanged!=null)
 			{
-				dj(this, new System.EventArgs());
+				PauseAfterResetChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnPowerManagementSupportedChanged event. </summary>
@@ -384,9 +384,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnPowerManagementSupportedChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(dk!=null)
+			if(PowerManagementSupportedChanged!=null)
 			{
-				dk(this, new System.EventArgs());
+				PowerManagementSupportedChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnPowerStateIDChanged event. </summary>
@@ -394,9 +394,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnPowerStateIDChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(dl!=null)
+			if(PowerStateIDChanged!=null)
 			{
-				dl(this, new System.EventArgs());
+				PowerStateIDChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnPowerSupplyStateIDChanged event. </summary>

@@ -16,7 +16,6 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 	/// <summary>Entity base class which represents the base class for the entity 'ComputerSystem'.<br/><br/>
 	/// The .NET base class of all user chosen entities. No name mangling is applied which means a Customer entity is just a Customer entity, written in code just as Customer.
 	/// </summary>
-	[Serializable]
 	public abstract partial class ComputerSystemEntityBase : SD.LLBLGen.Pro.ORMSupportClasses.EntityBase, ISerializable
 	{
 		#region Private Members

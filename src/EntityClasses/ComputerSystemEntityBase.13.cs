@@ -13,7 +13,6 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 	/// <summary>
 	/// Base class for the ComputerSystemEntity class.<br/><br/>
 	/// </summary>
-	[Serializable]
 	public abstract partial class ComputerSystemEntityBase : SD.LLBLGen.Pro.ORMSupportClasses.EntityBase, System.Runtime.Serialization.ISerializable
 		{
 		/// <summary>Removes the sync logic for member _adminPasswordStatus</summary>
@@ -315,6 +314,61 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 
 
 
+		/// <summary> Fetches the entity using the primary key field value.</summary>
+		/// <param name="computerSystemID">PK value for ComputerSystem which data should be fetched into this ComputerSystem object</param>
+		/// <returns>True if succeeded, false otherwise.</returns>
+		public bool FetchUsingPK(System.Int32 computerSystemID)
+		{
+			return FetchUsingPK(computerSystemID, (IPrefetchPath)null);
+		}
+
+		/// <summary> Fetches the entity using the primary key field value, together with the related entities of the prefetch path.</summary>
+		/// <param name="computerSystemID">PK value for ComputerSystem which data should be fetched into this ComputerSystem object</param>
+		/// <param name="prefetchPathToUse">The prefetch path to use for this fetch.</param>
+		/// <returns>True if succeeded, false otherwise.</returns>
+		public bool FetchUsingPK(System.Int32 computerSystemID, IPrefetchPath prefetchPathToUse)
+		{
+			return Fetch(computerSystemID, prefetchPathToUse);
+		}
+
+		/// <summary> Refetches this entity using its current primary key value.</summary>
+		/// <returns>True if succeeded, false otherwise.</returns>
+		public override bool Refetch()
+		{
+			return Fetch(this.ComputerSystemID, null);
+		}
+
+		/// <summary>Deletes this entity from the persistent storage, passing a predicate for limiting the actual delete query.
+		/// If the database action was successful, this entity will be marked as deleted, otherwise not.</summary>
+		/// <param name="deleteRestriction">A predicate containing an additional limiting clause for the delete query. Can be null.</param>
+		/// <returns>True if the delete action was successful, false otherwise.</returns>
+		public override bool Delete(IPredicate deleteRestriction)
+		{
+			ComputerSystemDAO dao = DAOFactory.CreateComputerSystemDAO();
+			bool success = dao.DeleteComputerSystem(this.Fields, this.Transaction, deleteRestriction);
+			if(success)
+			{
+				base.Delete(deleteRestriction);
+			}
+			return success;
+		}
+
+		/// <summary>Tests if the original value for the field fieldIndex is NULL.</summary>
+		/// <param name="fieldIndex">Index of the field to test</param>
+		/// <returns>true if NULL, false otherwise</returns>
+		public bool TestOriginalFieldValueForNull(ComputerSystemFieldIndex fieldIndex)
+		{
+			return this.Fields[(int)fieldIndex].IsNull;
+		}
+
+		/// <summary>Obsolete, use WriteXml instead. Creates the xml representation of this entity.</summary>
+		/// <returns>An XmlNode containing an xml representation of the entity.</returns>
+		[Obsolete("ToXml is obsolete. use WriteXml instead.")]
+		public override System.Xml.XmlNode ToXml()
+		{
+			return base.ToXml("ComputerSystemEntity");
+		}
+
 		#region Class Property Declarations
 		/// <summary>Returns a new, empty strong type instance of the Relations-class that is related to this entity.</summary>
 		public static ElreNex.GalroRo.Framework.RelationClasses.ComputerSystemRelations Relations
@@ -539,6 +593,42 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				// The name must match the underscore-suffixed property name exactly.
 				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection(), (IEntityRelation)ComputerSystemEntity.Relations.CDROMDriveEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, 0, null, null, relations, "StatusInfo________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
+		}
+
+		/// <summary> Creates a new PrefetchPathElement object which contains all the information to prefetch the related entity of type 'AdminPasswordStatusEntity' for this entity to fetch.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathAdminPasswordStatus
+		{
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AdminPasswordStatusCollection(), (IEntityRelation)ComputerSystemEntity.Relations.AdminPasswordStatusEntityUsingAdminPasswordStatusID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.AdminPasswordStatusEntity, 0, null, null, null, "AdminPasswordStatus", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+		}
+
+		/// <summary> Creates a new PrefetchPathElement object which contains all the information to prefetch the related entity of type 'DomainRoleEntity' for this entity to fetch.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathDomainRole
+		{
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.DomainRoleCollection(), (IEntityRelation)ComputerSystemEntity.Relations.DomainRoleEntityUsingDomainRoleID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.DomainRoleEntity, 0, null, null, null, "DomainRole", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+		}
+
+		/// <summary> Creates a new PrefetchPathElement object which contains all the information to prefetch the related entity of type 'FrontPanelResetStatusEntity' for this entity to fetch.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathFrontPanelResetStatus
+		{
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.FrontPanelResetStatusCollection(), (IEntityRelation)ComputerSystemEntity.Relations.FrontPanelResetStatusEntityUsingFrontPanelResetStatusID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.FrontPanelResetStatusEntity, 0, null, null, null, "FrontPanelResetStatus", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+		}
+
+		/// <summary> Creates a new PrefetchPathElement object which contains all the information to prefetch the related entity of type 'PowerStateEntity' for this entity to fetch.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathPowerState
+		{
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.PowerStateCollection(), (IEntityRelation)ComputerSystemEntity.Relations.PowerStateEntityUsingPowerStateID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.PowerStateEntity, 0, null, null, null, "PowerState", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+		}
+
+		/// <summary> Creates a new PrefetchPathElement object which contains all the information to prefetch the related entity of type 'PowerSupplyStateEntity' for this entity to fetch.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathPowerSupplyState
+		{
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.PowerSupplyStateCollection(), (IEntityRelation)ComputerSystemEntity.Relations.PowerSupplyStateEntityUsingPowerSupplyStateID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.PowerSupplyStateEntity, 0, null, null, null, "PowerSupplyState", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+		}
+
+		/// <summary> Creates a new PrefetchPathElement object which contains all the information to prefetch the related entity of type 'ThermalStateEntity' for this entity to fetch.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathThermalState
+		{
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ThermalStateCollection(), (IEntityRelation)ComputerSystemEntity.Relations.ThermalStateEntityUsingThermalStateID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.ThermalStateEntity, 0, null, null, null, "ThermalState", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		#endregion

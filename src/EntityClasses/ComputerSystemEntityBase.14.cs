@@ -19,9 +19,6 @@ using ElreNex.GalroRo.Framework;
 namespace ElreNex.GalroRo.Framework.EntityClasses
 {
 	/// <summary>Entity base class which represents the base class for the entity 'ComputerSystem'.<br/><br/></summary>
-#if !CF
-	[Serializable]
-#endif
 	public abstract partial class ComputerSystemEntityBase : SD.LLBLGen.Pro.ORMSupportClasses.EntityBase
 #if !CF
 									, ISerializable	

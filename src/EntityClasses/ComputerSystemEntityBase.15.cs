@@ -437,5 +437,60 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				return new PrefetchPathElement(new AvailabilityCollection(), ComputerSystemEntity.Relations.VideoControllerEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
+		/// <summary> Creates a new PrefetchPathElement object which contains all the information to prefetch the related entities of type 'ConfigManagerErrorCodeEntity' for this entity to fetch, through the VideoController entities.</summary>
+		public static IPrefetchPathElement PrefetchPathConfigManagerErrorCode____________
+		{
+			get
+			{
+				IRelationCollection relations = new RelationCollection();
+				relations.Add(ComputerSystemEntity.Relations.VideoControllerEntityUsingComputerSystemID);
+				relations.Add(VideoControllerEntity.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID);
+				return new PrefetchPathElement(new ConfigManagerErrorCodeCollection(), ComputerSystemEntity.Relations.VideoControllerEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, 0, null, null, relations, "ConfigManagerErrorCode____________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+			}
+		}
+		/// <summary> Creates a new PrefetchPathElement object which contains all the information to prefetch the related entities of type 'CurrentScanModeEntity' for this entity to fetch, through the VideoController entities.</summary>
+		public static IPrefetchPathElement PrefetchPathCurrentScanMode_
+		{
+			get
+			{
+				IRelationCollection relations = new RelationCollection();
+				relations.Add(ComputerSystemEntity.Relations.VideoControllerEntityUsingComputerSystemID);
+				relations.Add(VideoControllerEntity.Relations.CurrentScanModeEntityUsingCurrentScanModeID);
+				return new PrefetchPathElement(new CurrentScanModeCollection(), ComputerSystemEntity.Relations.VideoControllerEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.CurrentScanModeEntity, 0, null, null, relations, "CurrentScanMode_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+			}
+		}
+		/// <summary> Creates a new PrefetchPathElement object which contains all the information to prefetch the related entities of type 'StatusInfoEntity' for this entity to fetch, through the VideoController entities.</summary>
+		public static IPrefetchPathElement PrefetchPathStatusInfo___________
+		{
+			get
+			{
+				IRelationCollection relations = new RelationCollection();
+				relations.Add(ComputerSystemEntity.Relations.VideoControllerEntityUsingComputerSystemID);
+				relations.Add(VideoControllerEntity.Relations.StatusInfoEntityUsingStatusInfoID);
+				return new PrefetchPathElement(new StatusInfoCollection(), ComputerSystemEntity.Relations.VideoControllerEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, 0, null, null, relations, "StatusInfo___________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+			}
+		}
+		/// <summary> Creates a new PrefetchPathElement object which contains all the information to prefetch the related entities of type 'VideoArchitectureEntity' for this entity to fetch, through the VideoController entities.</summary>
+		public static IPrefetchPathElement PrefetchPathVideoArchitecture_
+		{
+			get
+			{
+				IRelationCollection relations = new RelationCollection();
+				relations.Add(ComputerSystemEntity.Relations.VideoControllerEntityUsingComputerSystemID);
+				relations.Add(VideoControllerEntity.Relations.VideoArchitectureEntityUsingVideoArchitectureID);
+				return new PrefetchPathElement(new VideoArchitectureCollection(), ComputerSystemEntity.Relations.VideoControllerEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.VideoArchitectureEntity, 0, null, null, relations, "VideoArchitecture_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+			}
+		}
+		/// <summary> Creates a new PrefetchPathElement object which contains all the information to prefetch the related entities of type 'VideoMemoryTypeEntity' for this entity to fetch, through the VideoController entities.</summary>
+		public static IPrefetchPathElement PrefetchPathVideoMemoryType_
+		{
+			get
+			{
+				IRelationCollection relations = new RelationCollection();
+				relations.Add(ComputerSystemEntity.Relations.VideoControllerEntityUsingComputerSystemID);
+				relations.Add(VideoControllerEntity.Relations.VideoMemoryTypeEntityUsingVideoMemoryTypeID);
+				return new PrefetchPathElement(new VideoMemoryTypeCollection(), ComputerSystemEntity.Relations.VideoControllerEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.VideoMemoryTypeEntity, 0, null, null, relations, "VideoMemoryType_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+			}
+		}
 	}
 }

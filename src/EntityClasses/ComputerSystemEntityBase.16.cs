@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Schema;
-using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.ComponentModel;
 using System.Runtime.Serialization;
@@ -24,6 +23,79 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 	{
 		#region ( FetchAlways )
 
+		/// <summary> CLASS PROPERTY</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.BIOSCollection BIOS {
+			get { return GetMultiBIOS(false); } }
+		/// <summary> CLASS PROPERTY - NON BROWSABLE</summary>
+		[Browsable(false)]
+		public bool AlwaysFetchBIOS 
+		{
+			get { return _alwaysFetchBIOS; }
+			set	{ _alwaysFetchBIOS = value; }
+		}
+		/// <summary> CLASS PROPERTY</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.CDROMDriveCollection CDROMDrive {
+			get { return GetMultiCDROMDrive(false); } }
+		/// <summary> CLASS PROPERTY - NON BROWSABLE</summary>
+		[Browsable(false)]
+		public bool AlwaysFetchCDROMDrive 
+		{
+			get { return _alwaysFetchCDROMDrive; }
+			set	{ _alwaysFetchCDROMDrive = value; }
+		}
+		/// <summary> CLASS PROPERTY</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemAttributeCollection ComputerSystemAttribute {
+			get { return GetMultiComputerSystemAttribute(false); } }
+		/// <summary> CLASS PROPERTY - NON BROWSABLE</summary>
+		[Browsable(false)]
+		public bool AlwaysFetchComputerSystemAttribute 
+		{
+			get { return _alwaysFetchComputerSystemAttribute; }
+			set	{ _alwaysFetchComputerSystemAttribute = value; }
+		}
+		/// <summary> CLASS PROPERTY</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.DesktopMonitorCollection DesktopMonitor {
+			get { return GetMultiDesktopMonitor(false); } }
+		/// <summary> CLASS PROPERTY - NON BROWSABLE</summary>
+		[Browsable(false)]
+		public bool AlwaysFetchDesktopMonitor 
+		{
+			get { return _alwaysFetchDesktopMonitor; }
+			set	{ _alwaysFetchDesktopMonitor = value; }
+		}
+		/// <summary> CLASS PROPERTY</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.DiskDriveCollection DiskDrive {
+			get { return GetMultiDiskDrive(false); } }
+		/// <summary> CLASS PROPERTY - NON BROWSABLE</summary>
+		[Browsable(false)]
+		public bool AlwaysFetchDiskDrive 
+		{
+			get { return _alwaysFetchDiskDrive; }
+			set	{ _alwaysFetchDiskDrive = value; }
+		}
+		/// <summary> CLASS PROPERTY</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.FloppyDriveCollection FloppyDrive {
+			get { return GetMultiFloppyDrive(false); } }
+		/// <summary> CLASS PROPERTY - NON BROWSABLE</summary>
+		[Browsable(false)]
+		public bool AlwaysFetchFloppyDrive 
+		{
+			get { return _alwaysFetchFloppyDrive; }
+			set	{ _alwaysFetchFloppyDrive = value; }
+		}
+		/// <summary> CLASS PROPERTY</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.LogicalDiskCollection LogicalDisk {
+			get { return GetMultiLogicalDisk(false); } }
+		/// <summary> CLASS PROPERTY - NON BROWSABLE</summary>
+		[Browsable(false)]
+		public bool AlwaysFetchLogicalDisk 
+		{
+			get { return _alwaysFetchLogicalDisk; }
+			set	{ _alwaysFetchLogicalDisk = value; }
+		}
+		/// <summary> CLASS PROPERTY</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.NetworkAdapterCollection NetworkAdapter {
+			get { return GetMultiNetworkAdapter(false); } }
 		/// <summary> CLASS PROPERTY - NON BROWSABLE</summary>
 		[Browsable(false)]
 		public bool AlwaysFetchNetworkAdapter 

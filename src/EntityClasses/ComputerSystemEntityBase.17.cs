@@ -16,6 +16,607 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 	public abstract partial class ComputerSystemEntityBase : EntityBase, ISerializable
 	{
 		#region Public Properties
+		/// <summary>The ComputerSystemID property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."ComputerSystemID".<br/>Table field type characteristics (type, precision, scale, length): Int, 10, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, true, true</remarks>
+		public virtual System.Int32 ComputerSystemID
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.ComputerSystemID);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.Int32));
+				}
+				return (System.Int32)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.ComputerSystemID, value)) { OnComputerSystemIDChanged(); }}
+		}
+		/// <summary>The AdminPasswordStatusID property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."AdminPasswordStatusID".<br/>Table field type characteristics (type, precision, scale, length): SmallInt, 5, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int16 AdminPasswordStatusID
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.AdminPasswordStatusID);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.Int16));
+				}
+				return (System.Int16)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.AdminPasswordStatusID, value)) { OnAdminPasswordStatusIDChanged(); }}
+		}
+		/// <summary>The AutomaticResetBootOption property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."AutomaticResetBootOption".<br/>Table field type characteristics (type, precision, scale, length): Bit, 1, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Boolean AutomaticResetBootOption
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.AutomaticResetBootOption);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.Boolean));
+				}
+				return (System.Boolean)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.AutomaticResetBootOption, value)) { OnAutomaticResetBootOptionChanged(); }}
+		}
+		/// <summary>The AutomaticResetCapability property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."AutomaticResetCapability".<br/>Table field type characteristics (type, precision, scale, length): Bit, 1, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Boolean AutomaticResetCapability
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.AutomaticResetCapability);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.Boolean));
+				}
+				return (System.Boolean)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.AutomaticResetCapability, value)) { OnAutomaticResetCapabilityChanged(); }}
+		}
+		/// <summary>The BootROMSupported property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."BootROMSupported".<br/>Table field type characteristics (type, precision, scale, length): Bit, 1, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Boolean BootROMSupported
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.BootROMSupported);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.Boolean));
+				}
+				return (System.Boolean)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.BootROMSupported, value)) { OnBootROMSupportedChanged(); }}
+		}
+		/// <summary>The BootupState property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."BootupState".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String BootupState
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.BootupState);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.BootupState, value)) { OnBootupStateChanged(); }}
+		}
+		/// <summary>The Caption property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."Caption".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String Caption
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.Caption);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.Caption, value)) { OnCaptionChanged(); }}
+		}
+		/// <summary>The ComputerSystemName property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."ComputerSystemName".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, false, false</remarks>
+		public virtual System.String ComputerSystemName
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.ComputerSystemName);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.ComputerSystemName, value)) { OnComputerSystemNameChanged(); }}
+		}
+		/// <summary>The CreationClassName property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."CreationClassName".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String CreationClassName
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.CreationClassName);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.CreationClassName, value)) { OnCreationClassNameChanged(); }}
+		}
+		/// <summary>The CurrentTimeZone property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."CurrentTimeZone".<br/>Table field type characteristics (type, precision, scale, length): SmallInt, 5, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int16 CurrentTimeZone
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.CurrentTimeZone);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.Int16));
+				}
+				return (System.Int16)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.CurrentTimeZone, value)) { OnCurrentTimeZoneChanged(); }}
+		}
+		/// <summary>The DaylightInEffect property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."DaylightInEffect".<br/>Table field type characteristics (type, precision, scale, length): Bit, 1, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Boolean DaylightInEffect
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.DaylightInEffect);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.Boolean));
+				}
+				return (System.Boolean)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.DaylightInEffect, value)) { OnDaylightInEffectChanged(); }}
+		}
+		/// <summary>The Description property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."Description".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String Description
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.Description);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.Description, value)) { OnDescriptionChanged(); }}
+		}
+		/// <summary>The Domain property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."Domain".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String Domain
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.Domain);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.Domain, value)) { OnDomainChanged(); }}
+		}
+		/// <summary>The DomainRoleID property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."DomainRoleID".<br/>Table field type characteristics (type, precision, scale, length): SmallInt, 5, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int16 DomainRoleID
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.DomainRoleID);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.Int16));
+				}
+				return (System.Int16)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.DomainRoleID, value)) { OnDomainRoleIDChanged(); }}
+		}
+		/// <summary>The EnableDaylightSavingsTime property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."EnableDaylightSavingsTime".<br/>Table field type characteristics (type, precision, scale, length): Bit, 1, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Boolean EnableDaylightSavingsTime
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.EnableDaylightSavingsTime);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.Boolean));
+				}
+				return (System.Boolean)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.EnableDaylightSavingsTime, value)) { OnEnableDaylightSavingsTimeChanged(); }}
+		}
+		/// <summary>The FrontPanelResetStatusID property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."FrontPanelResetStatusID".<br/>Table field type characteristics (type, precision, scale, length): SmallInt, 5, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int16 FrontPanelResetStatusID
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.FrontPanelResetStatusID);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.Int16));
+				}
+				return (System.Int16)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.FrontPanelResetStatusID, value)) { OnFrontPanelResetStatusIDChanged(); }}
+		}
+		/// <summary>The InfraredSupported property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."InfraredSupported".<br/>Table field type characteristics (type, precision, scale, length): Bit, 1, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Boolean InfraredSupported
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.InfraredSupported);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.Boolean));
+				}
+				return (System.Boolean)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.InfraredSupported, value)) { OnInfraredSupportedChanged(); }}
+		}
+		/// <summary>The InstallDate property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."InstallDate".<br/>Table field type characteristics (type, precision, scale, length): DateTime, 23, 3, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.DateTime InstallDate
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.InstallDate);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.DateTime));
+				}
+				return (System.DateTime)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.InstallDate, value)) { OnInstallDateChanged(); }}
+		}
+		/// <summary>The LastUpdate property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."LastUpdate".<br/>Table field type characteristics (type, precision, scale, length): DateTime, 23, 3, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, false, false</remarks>
+		public virtual System.DateTime LastUpdate
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.LastUpdate);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.DateTime));
+				}
+				return (System.DateTime)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.LastUpdate, value)) { OnLastUpdateChanged(); }}
+		}
+		/// <summary>The Manufacturer property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."Manufacturer".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String Manufacturer
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.Manufacturer);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.Manufacturer, value)) { OnManufacturerChanged(); }}
+		}
+		/// <summary>The Model property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."Model".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String Model
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.Model);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.Model, value)) { OnModelChanged(); }}
+		}
+		/// <summary>The NetworkServerModeEnabled property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."NetworkServerModeEnabled".<br/>Table field type characteristics (type, precision, scale, length): Bit, 1, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Boolean NetworkServerModeEnabled
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.NetworkServerModeEnabled);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.Boolean));
+				}
+				return (System.Boolean)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.NetworkServerModeEnabled, value)) { OnNetworkServerModeEnabledChanged(); }}
+		}
+		/// <summary>The NumberOfProcessors property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."NumberOfProcessors".<br/>Table field type characteristics (type, precision, scale, length): Int, 10, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int32 NumberOfProcessors
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.NumberOfProcessors);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.Int32));
+				}
+				return (System.Int32)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.NumberOfProcessors, value)) { OnNumberOfProcessorsChanged(); }}
+		}
+		/// <summary>The PartOfDomain property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."PartOfDomain".<br/>Table field type characteristics (type, precision, scale, length): Bit, 1, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Boolean PartOfDomain
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.PartOfDomain);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.Boolean));
+				}
+				return (System.Boolean)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.PartOfDomain, value)) { OnPartOfDomainChanged(); }}
+		}
+		/// <summary>The PauseAfterReset property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."PauseAfterReset".<br/>Table field type characteristics (type, precision, scale, length): BigInt, 19, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int64 PauseAfterReset
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.PauseAfterReset);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.Int64));
+				}
+				return (System.Int64)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.PauseAfterReset, value)) { OnPauseAfterResetChanged(); }}
+		}
+		/// <summary>The PowerManagementSupported property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."PowerManagementSupported".<br/>Table field type characteristics (type, precision, scale, length): Bit, 1, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Boolean PowerManagementSupported
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.PowerManagementSupported);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.Boolean));
+				}
+				return (System.Boolean)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.PowerManagementSupported, value)) { OnPowerManagementSupportedChanged(); }}
+		}
+		/// <summary>The PowerStateID property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."PowerStateID".<br/>Table field type characteristics (type, precision, scale, length): SmallInt, 5, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int16 PowerStateID
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.PowerStateID);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.Int16));
+				}
+				return (System.Int16)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.PowerStateID, value)) { OnPowerStateIDChanged(); }}
+		}
+		/// <summary>The PowerSupplyStateID property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."PowerSupplyStateID".<br/>Table field type characteristics (type, precision, scale, length): SmallInt, 5, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int16 PowerSupplyStateID
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.PowerSupplyStateID);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.Int16));
+				}
+				return (System.Int16)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.PowerSupplyStateID, value)) { OnPowerSupplyStateIDChanged(); }}
+		}
+		/// <summary>The PrimaryOwnerName property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."PrimaryOwnerName".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String PrimaryOwnerName
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.PrimaryOwnerName);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.PrimaryOwnerName, value)) { OnPrimaryOwnerNameChanged(); }}
+		}
+		/// <summary>The ResetCount property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."ResetCount".<br/>Table field type characteristics (type, precision, scale, length): SmallInt, 5, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int16 ResetCount
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.ResetCount);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.Int16));
+				}
+				return (System.Int16)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.ResetCount, value)) { OnResetCountChanged(); }}
+		}
+		/// <summary>The ResetLimit property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."ResetLimit".<br/>Table field type characteristics (type, precision, scale, length): SmallInt, 5, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int16 ResetLimit
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.ResetLimit);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.Int16));
+				}
+				return (System.Int16)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.ResetLimit, value)) { OnResetLimitChanged(); }}
+		}
+		/// <summary>The Stale property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."Stale".<br/>Table field type characteristics (type, precision, scale, length): Bit, 1, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, false, false</remarks>
+		public virtual System.Boolean Stale
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.Stale);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.Boolean));
+				}
+				return (System.Boolean)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.Stale, value)) { OnStaleChanged(); }}
+		}
+		/// <summary>The Status property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."Status".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 10.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String Status
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.Status);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.Status, value)) { OnStatusChanged(); }}
+		}
+		/// <summary>The SystemStartupDelay property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."SystemStartupDelay".<br/>Table field type characteristics (type, precision, scale, length): SmallInt, 5, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int16 SystemStartupDelay
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.SystemStartupDelay);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.Int16));
+				}
+				return (System.Int16)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.SystemStartupDelay, value)) { OnSystemStartupDelayChanged(); }}
+		}
+		/// <summary>The SystemStartupSetting property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."SystemStartupSetting".<br/>Table field type characteristics (type, precision, scale, length): SmallInt, 5, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int16 SystemStartupSetting
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.SystemStartupSetting);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.Int16));
+				}
+				return (System.Int16)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.SystemStartupSetting, value)) { OnSystemStartupSettingChanged(); }}
+		}
+		/// <summary>The SystemType property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."SystemType".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String SystemType
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.SystemType);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.SystemType, value)) { OnSystemTypeChanged(); }}
+		}
+		/// <summary>The ThermalStateID property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."ThermalStateID".<br/>Table field type characteristics (type, precision, scale, length): SmallInt, 5, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int16 ThermalStateID
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.ThermalStateID);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.Int16));
+				}
+				return (System.Int16)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.ThermalStateID, value)) { OnThermalStateIDChanged(); }}
+		}
+		/// <summary>The TotalPhysicalMemory property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."TotalPhysicalMemory".<br/>Table field type characteristics (type, precision, scale, length): BigInt, 19, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int64 TotalPhysicalMemory
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.TotalPhysicalMemory);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.Int64));
+				}
+				return (System.Int64)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.TotalPhysicalMemory, value)) { OnTotalPhysicalMemoryChanged(); }}
+		}
+		/// <summary>The UserName property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."UserName".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String UserName
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.UserName);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.UserName, value)) { OnUserNameChanged(); }}
+		}
+		/// <summary>The Workgroup property of the Entity ComputerSystem<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystem"."Workgroup".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String Workgroup
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemFieldIndex.Workgroup);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemFieldIndex.Workgroup, value)) { OnWorkgroupChanged(); }}
+		}
+
 		/// <summary> Gets the collection of related entities of type 'ConfigManagerErrorCodeEntity'.</summary>
 		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection  ConfigManagerErrorCode____________
 		{

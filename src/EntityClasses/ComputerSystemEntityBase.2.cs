@@ -29,6 +29,8 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 	/// </summary>
 	public abstract partial class ComputerSystemEntityBase : SD.LLBLGen.Pro.ORMSupportClasses.EntityBase, System.Runtime.Serialization.ISerializable	{
 		#region Class Events
+		/// <summary>Handlers of the events below, raised by the matching OnXXXChanged methods.</summary>
+		private System.EventHandler dm, dn, dp, dq, dr, ds, dt, du, dv, dw, dx, dy, dz;
 		/// <summary>Occurs when the value of the PowerSupplyStateID property has been changed.</summary>
 		public event System.EventHandler PowerSupplyStateIDChanged
 		{

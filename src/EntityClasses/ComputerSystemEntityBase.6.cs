@@ -5,7 +5,6 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 	/// <summary>
 	/// Base class for the ComputerSystemEntity class.
 	/// </summary>
-	[Serializable]
 	public abstract partial class ComputerSystemEntityBase : SD.LLBLGen.Pro.ORMSupportClasses.EntityBase, System.Runtime.Serialization.ISerializable
 	{
 		/// <summary>This method will set the fields of this object to contain the values of the related entity passed in. 
@@ -672,5 +671,238 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 					break;
 			}
 		}
+
+		/// <summary>Sets the member of this entity that belongs to the field name passed in to the related entity passed in: a related entity
+		/// of an m:1 relation is set up for synchronization, an entity of a 1:n relation is added to its collection. Other names are ignored.</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity</param>
+		/// <param name="fieldName">Name of the field mapped onto the relation which resolves in the instance relatedEntity</param>
+		/// <remarks>Used for synchronization, for example by the set accessors of the properties of the related entities.</remarks>
+		public override void SetRelatedEntity(SD.LLBLGen.Pro.ORMSupportClasses.IEntity relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "AdminPasswordStatus":
+					SetupSyncAdminPasswordStatus(relatedEntity);
+					break;
+				case "DomainRole":
+					SetupSyncDomainRole(relatedEntity);
+					break;
+				case "FrontPanelResetStatus":
+					SetupSyncFrontPanelResetStatus(relatedEntity);
+					break;
+				case "PowerState":
+					SetupSyncPowerState(relatedEntity);
+					break;
+				case "PowerSupplyState":
+					SetupSyncPowerSupplyState(relatedEntity);
+					break;
+				case "ThermalState":
+					SetupSyncThermalState(relatedEntity);
+					break;
+				case "BIOS":
+					_bIOS.Add((BIOSEntity)relatedEntity);
+					break;
+				case "CDROMDrive":
+					_cDROMDrive.Add((CDROMDriveEntity)relatedEntity);
+					break;
+				case "ComputerSystemAttribute":
+					_computerSystemAttribute.Add((ComputerSystemAttributeEntity)relatedEntity);
+					break;
+				case "DesktopMonitor":
+					_desktopMonitor.Add((DesktopMonitorEntity)relatedEntity);
+					break;
+				case "DiskDrive":
+					_diskDrive.Add((DiskDriveEntity)relatedEntity);
+					break;
+				case "FloppyDrive":
+					_floppyDrive.Add((FloppyDriveEntity)relatedEntity);
+					break;
+				case "LogicalDisk":
+					_logicalDisk.Add((LogicalDiskEntity)relatedEntity);
+					break;
+				case "NetworkAdapter":
+					_networkAdapter.Add((NetworkAdapterEntity)relatedEntity);
+					break;
+				case "OperatingSystem":
+					_operatingSystem.Add((OperatingSystemEntity)relatedEntity);
+					break;
+				case "PhysicalMemory":
+					_physicalMemory.Add((PhysicalMemoryEntity)relatedEntity);
+					break;
+				case "POTSModem":
+					_pOTSModem.Add((POTSModemEntity)relatedEntity);
+					break;
+				case "Printer":
+					_printer.Add((PrinterEntity)relatedEntity);
+					break;
+				case "Processor":
+					_processor.Add((ProcessorEntity)relatedEntity);
+					break;
+				case "Product":
+					_product.Add((ProductEntity)relatedEntity);
+					break;
+				case "QuickFixEngineering":
+					_quickFixEngineering.Add((QuickFixEngineeringEntity)relatedEntity);
+					break;
+				case "SoundDevice":
+					_soundDevice.Add((SoundDeviceEntity)relatedEntity);
+					break;
+				case "VideoController":
+					_videoController.Add((VideoControllerEntity)relatedEntity);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary>Unsets the member of this entity that belongs to the field name passed in: the related entity of an m:1 relation is
+		/// detached (which clears the foreign key fields), an entity of a 1:n relation is removed from its collection. Other names are ignored.</summary>
+		/// <param name="relatedEntity">Instance to unset as the related entity</param>
+		/// <param name="fieldName">Name of the field mapped onto the relation which resolves in the instance relatedEntity</param>
+		public override void UnsetRelatedEntity(SD.LLBLGen.Pro.ORMSupportClasses.IEntity relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "AdminPasswordStatus":
+					DesetupSyncAdminPasswordStatus(false);
+					break;
+				case "DomainRole":
+					DesetupSyncDomainRole(false);
+					break;
+				case "FrontPanelResetStatus":
+					DesetupSyncFrontPanelResetStatus(false);
+					break;
+				case "PowerState":
+					DesetupSyncPowerState(false);
+					break;
+				case "PowerSupplyState":
+					DesetupSyncPowerSupplyState(false);
+					break;
+				case "ThermalState":
+					DesetupSyncThermalState(false);
+					break;
+				case "BIOS":
+					_bIOS.Remove((BIOSEntity)relatedEntity);
+					break;
+				case "CDROMDrive":
+					_cDROMDrive.Remove((CDROMDriveEntity)relatedEntity);
+					break;
+				case "ComputerSystemAttribute":
+					_computerSystemAttribute.Remove((ComputerSystemAttributeEntity)relatedEntity);
+					break;
+				case "DesktopMonitor":
+					_desktopMonitor.Remove((DesktopMonitorEntity)relatedEntity);
+					break;
+				case "DiskDrive":
+					_diskDrive.Remove((DiskDriveEntity)relatedEntity);
+					break;
+				case "FloppyDrive":
+					_floppyDrive.Remove((FloppyDriveEntity)relatedEntity);
+					break;
+				case "LogicalDisk":
+					_logicalDisk.Remove((LogicalDiskEntity)relatedEntity);
+					break;
+				case "NetworkAdapter":
+					_networkAdapter.Remove((NetworkAdapterEntity)relatedEntity);
+					break;
+				case "OperatingSystem":
+					_operatingSystem.Remove((OperatingSystemEntity)relatedEntity);
+					break;
+				case "PhysicalMemory":
+					_physicalMemory.Remove((PhysicalMemoryEntity)relatedEntity);
+					break;
+				case "POTSModem":
+					_pOTSModem.Remove((POTSModemEntity)relatedEntity);
+					break;
+				case "Printer":
+					_printer.Remove((PrinterEntity)relatedEntity);
+					break;
+				case "Processor":
+					_processor.Remove((ProcessorEntity)relatedEntity);
+					break;
+				case "Product":
+					_product.Remove((ProductEntity)relatedEntity);
+					break;
+				case "QuickFixEngineering":
+					_quickFixEngineering.Remove((QuickFixEngineeringEntity)relatedEntity);
+					break;
+				case "SoundDevice":
+					_soundDevice.Remove((SoundDeviceEntity)relatedEntity);
+					break;
+				case "VideoController":
+					_videoController.Remove((VideoControllerEntity)relatedEntity);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary>Gets a list of all entities this entity depends on through a 1:1 relation, which are saved after this entity in a recursive save.</summary>
+		/// <returns>Empty ArrayList: ComputerSystem has no 1:1 relations.</returns>
+		public override System.Collections.ArrayList GetDependingRelatedEntities()
+		{
+			System.Collections.ArrayList toReturn = new System.Collections.ArrayList();
+			return toReturn;
+		}
+
+		/// <summary>Gets a list of the related entities this entity refers to through its m:1 relations. They are saved before this entity
+		/// in a recursive save, so their primary key values can be synchronized into this entity's foreign key fields.</summary>
+		/// <returns>ArrayList with the m:1 related entities which are set.</returns>
+		public override System.Collections.ArrayList GetDependentRelatedEntities()
+		{
+			System.Collections.ArrayList toReturn = new System.Collections.ArrayList();
+			if(_adminPasswordStatus!=null)
+			{
+				toReturn.Add(_adminPasswordStatus);
+			}
+			if(_domainRole!=null)
+			{
+				toReturn.Add(_domainRole);
+			}
+			if(_frontPanelResetStatus!=null)
+			{
+				toReturn.Add(_frontPanelResetStatus);
+			}
+			if(_powerState!=null)
+			{
+				toReturn.Add(_powerState);
+			}
+			if(_powerSupplyState!=null)
+			{
+				toReturn.Add(_powerSupplyState);
+			}
+			if(_thermalState!=null)
+			{
+				toReturn.Add(_thermalState);
+			}
+			return toReturn;
+		}
+
+		/// <summary>Gets a list of the member collections of the 1:n relations of this entity. Their entities are saved after this entity
+		/// in a recursive save.</summary>
+		/// <returns>ArrayList with the IEntityCollection members of the 1:n relations.</returns>
+		public override System.Collections.ArrayList GetMemberEntityCollections()
+		{
+			System.Collections.ArrayList toReturn = new System.Collections.ArrayList();
+			toReturn.Add(_bIOS);
+			toReturn.Add(_cDROMDrive);
+			toReturn.Add(_computerSystemAttribute);
+			toReturn.Add(_desktopMonitor);
+			toReturn.Add(_diskDrive);
+			toReturn.Add(_floppyDrive);
+			toReturn.Add(_logicalDisk);
+			toReturn.Add(_networkAdapter);
+			toReturn.Add(_operatingSystem);
+			toReturn.Add(_physicalMemory);
+			toReturn.Add(_pOTSModem);
+			toReturn.Add(_printer);
+			toReturn.Add(_processor);
+			toReturn.Add(_product);
+			toReturn.Add(_quickFixEngineering);
+			toReturn.Add(_soundDevice);
+			toReturn.Add(_videoController);
+			return toReturn;
+		}
+
 	}
 }

@@ -11,6 +11,839 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 	/// <summary>Base class for the ComputerSystemEntity class.</summary>
 	public abstract partial class ComputerSystemEntityBase : EntityBase, ISerializable
 	{
+		/// <summary>Retrieves all related entities of type 'BIOSEntity' using a relation of type '1:n', using the collection's current entity factory.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <returns>BIOSCollection with the related entities</returns>
+		public virtual BIOSCollection GetMultiBIOS(bool forceFetch)
+		{
+			return GetMultiBIOS(forceFetch, _bIOS.EntityFactoryToUse, null);
+		}
+
+		/// <summary>Retrieves all related entities of type 'BIOSEntity' using a relation of type '1:n'.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <param name="entityFactoryToUse">The entity factory the collection uses to create the fetched entities.</param>
+		/// <param name="filter">Extra filter to limit the resultset, or null.</param>
+		/// <returns>BIOSCollection with the related entities</returns>
+		public virtual BIOSCollection GetMultiBIOS(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if(!_alreadyFetchedBIOS || forceFetch || _alwaysFetchBIOS)
+			{
+				if(!IsSerializing && !IsDeserializing)
+				{
+					if(ParticipatesInTransaction && !_bIOS.ParticipatesInTransaction)
+					{
+						Transaction.Add(_bIOS);
+					}
+					_bIOS.SuppressClearInGetMulti = !forceFetch;
+					_bIOS.EntityFactoryToUse = entityFactoryToUse;
+					_bIOS.GetMultiManyToOne(this, null, null, filter);
+					_bIOS.SuppressClearInGetMulti = false;
+					_alreadyFetchedBIOS = true;
+				}
+			}
+			return _bIOS;
+		}
+
+		/// <summary>Sets the collection parameters for the collection for 'BIOS'. These settings will be taken into account
+		/// when the property BIOS is requested or GetMultiBIOS is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return.</param>
+		/// <param name="sortClauses">The sort clauses object.</param>
+		public virtual void SetCollectionParametersBIOS(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_bIOS.SortClauses=sortClauses;
+			_bIOS.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary>Retrieves all related entities of type 'CDROMDriveEntity' using a relation of type '1:n', using the collection's current entity factory.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <returns>CDROMDriveCollection with the related entities</returns>
+		public virtual CDROMDriveCollection GetMultiCDROMDrive(bool forceFetch)
+		{
+			return GetMultiCDROMDrive(forceFetch, _cDROMDrive.EntityFactoryToUse, null);
+		}
+
+		/// <summary>Retrieves all related entities of type 'CDROMDriveEntity' using a relation of type '1:n'.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <param name="entityFactoryToUse">The entity factory the collection uses to create the fetched entities.</param>
+		/// <param name="filter">Extra filter to limit the resultset, or null.</param>
+		/// <returns>CDROMDriveCollection with the related entities</returns>
+		public virtual CDROMDriveCollection GetMultiCDROMDrive(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if(!_alreadyFetchedCDROMDrive || forceFetch || _alwaysFetchCDROMDrive)
+			{
+				if(!IsSerializing && !IsDeserializing)
+				{
+					if(ParticipatesInTransaction && !_cDROMDrive.ParticipatesInTransaction)
+					{
+						Transaction.Add(_cDROMDrive);
+					}
+					_cDROMDrive.SuppressClearInGetMulti = !forceFetch;
+					_cDROMDrive.EntityFactoryToUse = entityFactoryToUse;
+					_cDROMDrive.GetMultiManyToOne(null, this, null, null, null, filter);
+					_cDROMDrive.SuppressClearInGetMulti = false;
+					_alreadyFetchedCDROMDrive = true;
+				}
+			}
+			return _cDROMDrive;
+		}
+
+		/// <summary>Sets the collection parameters for the collection for 'CDROMDrive'. These settings will be taken into account
+		/// when the property CDROMDrive is requested or GetMultiCDROMDrive is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return.</param>
+		/// <param name="sortClauses">The sort clauses object.</param>
+		public virtual void SetCollectionParametersCDROMDrive(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_cDROMDrive.SortClauses=sortClauses;
+			_cDROMDrive.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary>Retrieves all related entities of type 'ComputerSystemAttributeEntity' using a relation of type '1:n', using the collection's current entity factory.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <returns>ComputerSystemAttributeCollection with the related entities</returns>
+		public virtual ComputerSystemAttributeCollection GetMultiComputerSystemAttribute(bool forceFetch)
+		{
+			return GetMultiComputerSystemAttribute(forceFetch, _computerSystemAttribute.EntityFactoryToUse, null);
+		}
+
+		/// <summary>Retrieves all related entities of type 'ComputerSystemAttributeEntity' using a relation of type '1:n'.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <param name="entityFactoryToUse">The entity factory the collection uses to create the fetched entities.</param>
+		/// <param name="filter">Extra filter to limit the resultset, or null.</param>
+		/// <returns>ComputerSystemAttributeCollection with the related entities</returns>
+		public virtual ComputerSystemAttributeCollection GetMultiComputerSystemAttribute(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if(!_alreadyFetchedComputerSystemAttribute || forceFetch || _alwaysFetchComputerSystemAttribute)
+			{
+				if(!IsSerializing && !IsDeserializing)
+				{
+					if(ParticipatesInTransaction && !_computerSystemAttribute.ParticipatesInTransaction)
+					{
+						Transaction.Add(_computerSystemAttribute);
+					}
+					_computerSystemAttribute.SuppressClearInGetMulti = !forceFetch;
+					_computerSystemAttribute.EntityFactoryToUse = entityFactoryToUse;
+					_computerSystemAttribute.GetMultiManyToOne(this, filter);
+					_computerSystemAttribute.SuppressClearInGetMulti = false;
+					_alreadyFetchedComputerSystemAttribute = true;
+				}
+			}
+			return _computerSystemAttribute;
+		}
+
+		/// <summary>Sets the collection parameters for the collection for 'ComputerSystemAttribute'. These settings will be taken into account
+		/// when the property ComputerSystemAttribute is requested or GetMultiComputerSystemAttribute is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return.</param>
+		/// <param name="sortClauses">The sort clauses object.</param>
+		public virtual void SetCollectionParametersComputerSystemAttribute(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_computerSystemAttribute.SortClauses=sortClauses;
+			_computerSystemAttribute.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary>Retrieves all related entities of type 'DesktopMonitorEntity' using a relation of type '1:n', using the collection's current entity factory.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <returns>DesktopMonitorCollection with the related entities</returns>
+		public virtual DesktopMonitorCollection GetMultiDesktopMonitor(bool forceFetch)
+		{
+			return GetMultiDesktopMonitor(forceFetch, _desktopMonitor.EntityFactoryToUse, null);
+		}
+
+		/// <summary>Retrieves all related entities of type 'DesktopMonitorEntity' using a relation of type '1:n'.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <param name="entityFactoryToUse">The entity factory the collection uses to create the fetched entities.</param>
+		/// <param name="filter">Extra filter to limit the resultset, or null.</param>
+		/// <returns>DesktopMonitorCollection with the related entities</returns>
+		public virtual DesktopMonitorCollection GetMultiDesktopMonitor(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if(!_alreadyFetchedDesktopMonitor || forceFetch || _alwaysFetchDesktopMonitor)
+			{
+				if(!IsSerializing && !IsDeserializing)
+				{
+					if(ParticipatesInTransaction && !_desktopMonitor.ParticipatesInTransaction)
+					{
+						Transaction.Add(_desktopMonitor);
+					}
+					_desktopMonitor.SuppressClearInGetMulti = !forceFetch;
+					_desktopMonitor.EntityFactoryToUse = entityFactoryToUse;
+					_desktopMonitor.GetMultiManyToOne(null, this, null, null, filter);
+					_desktopMonitor.SuppressClearInGetMulti = false;
+					_alreadyFetchedDesktopMonitor = true;
+				}
+			}
+			return _desktopMonitor;
+		}
+
+		/// <summary>Sets the collection parameters for the collection for 'DesktopMonitor'. These settings will be taken into account
+		/// when the property DesktopMonitor is requested or GetMultiDesktopMonitor is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return.</param>
+		/// <param name="sortClauses">The sort clauses object.</param>
+		public virtual void SetCollectionParametersDesktopMonitor(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_desktopMonitor.SortClauses=sortClauses;
+			_desktopMonitor.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary>Retrieves all related entities of type 'DiskDriveEntity' using a relation of type '1:n', using the collection's current entity factory.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <returns>DiskDriveCollection with the related entities</returns>
+		public virtual DiskDriveCollection GetMultiDiskDrive(bool forceFetch)
+		{
+			return GetMultiDiskDrive(forceFetch, _diskDrive.EntityFactoryToUse, null);
+		}
+
+		/// <summary>Retrieves all related entities of type 'DiskDriveEntity' using a relation of type '1:n'.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <param name="entityFactoryToUse">The entity factory the collection uses to create the fetched entities.</param>
+		/// <param name="filter">Extra filter to limit the resultset, or null.</param>
+		/// <returns>DiskDriveCollection with the related entities</returns>
+		public virtual DiskDriveCollection GetMultiDiskDrive(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if(!_alreadyFetchedDiskDrive || forceFetch || _alwaysFetchDiskDrive)
+			{
+				if(!IsSerializing && !IsDeserializing)
+				{
+					if(ParticipatesInTransaction && !_diskDrive.ParticipatesInTransaction)
+					{
+						Transaction.Add(_diskDrive);
+					}
+					_diskDrive.SuppressClearInGetMulti = !forceFetch;
+					_diskDrive.EntityFactoryToUse = entityFactoryToUse;
+					_diskDrive.GetMultiManyToOne(null, this, null, null, filter);
+					_diskDrive.SuppressClearInGetMulti = false;
+					_alreadyFetchedDiskDrive = true;
+				}
+			}
+			return _diskDrive;
+		}
+
+		/// <summary>Sets the collection parameters for the collection for 'DiskDrive'. These settings will be taken into account
+		/// when the property DiskDrive is requested or GetMultiDiskDrive is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return.</param>
+		/// <param name="sortClauses">The sort clauses object.</param>
+		public virtual void SetCollectionParametersDiskDrive(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_diskDrive.SortClauses=sortClauses;
+			_diskDrive.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary>Retrieves all related entities of type 'FloppyDriveEntity' using a relation of type '1:n', using the collection's current entity factory.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <returns>FloppyDriveCollection with the related entities</returns>
+		public virtual FloppyDriveCollection GetMultiFloppyDrive(bool forceFetch)
+		{
+			return GetMultiFloppyDrive(forceFetch, _floppyDrive.EntityFactoryToUse, null);
+		}
+
+		/// <summary>Retrieves all related entities of type 'FloppyDriveEntity' using a relation of type '1:n'.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <param name="entityFactoryToUse">The entity factory the collection uses to create the fetched entities.</param>
+		/// <param name="filter">Extra filter to limit the resultset, or null.</param>
+		/// <returns>FloppyDriveCollection with the related entities</returns>
+		public virtual FloppyDriveCollection GetMultiFloppyDrive(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if(!_alreadyFetchedFloppyDrive || forceFetch || _alwaysFetchFloppyDrive)
+			{
+				if(!IsSerializing && !IsDeserializing)
+				{
+					if(ParticipatesInTransaction && !_floppyDrive.ParticipatesInTransaction)
+					{
+						Transaction.Add(_floppyDrive);
+					}
+					_floppyDrive.SuppressClearInGetMulti = !forceFetch;
+					_floppyDrive.EntityFactoryToUse = entityFactoryToUse;
+					_floppyDrive.GetMultiManyToOne(null, this, null, null, filter);
+					_floppyDrive.SuppressClearInGetMulti = false;
+					_alreadyFetchedFloppyDrive = true;
+				}
+			}
+			return _floppyDrive;
+		}
+
+		/// <summary>Sets the collection parameters for the collection for 'FloppyDrive'. These settings will be taken into account
+		/// when the property FloppyDrive is requested or GetMultiFloppyDrive is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return.</param>
+		/// <param name="sortClauses">The sort clauses object.</param>
+		public virtual void SetCollectionParametersFloppyDrive(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_floppyDrive.SortClauses=sortClauses;
+			_floppyDrive.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary>Retrieves all related entities of type 'LogicalDiskEntity' using a relation of type '1:n', using the collection's current entity factory.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <returns>LogicalDiskCollection with the related entities</returns>
+		public virtual LogicalDiskCollection GetMultiLogicalDisk(bool forceFetch)
+		{
+			return GetMultiLogicalDisk(forceFetch, _logicalDisk.EntityFactoryToUse, null);
+		}
+
+		/// <summary>Retrieves all related entities of type 'LogicalDiskEntity' using a relation of type '1:n'.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <param name="entityFactoryToUse">The entity factory the collection uses to create the fetched entities.</param>
+		/// <param name="filter">Extra filter to limit the resultset, or null.</param>
+		/// <returns>LogicalDiskCollection with the related entities</returns>
+		public virtual LogicalDiskCollection GetMultiLogicalDisk(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if(!_alreadyFetchedLogicalDisk || forceFetch || _alwaysFetchLogicalDisk)
+			{
+				if(!IsSerializing && !IsDeserializing)
+				{
+					if(ParticipatesInTransaction && !_logicalDisk.ParticipatesInTransaction)
+					{
+						Transaction.Add(_logicalDisk);
+					}
+					_logicalDisk.SuppressClearInGetMulti = !forceFetch;
+					_logicalDisk.EntityFactoryToUse = entityFactoryToUse;
+					_logicalDisk.GetMultiManyToOne(null, this, null, null, null, null, filter);
+					_logicalDisk.SuppressClearInGetMulti = false;
+					_alreadyFetchedLogicalDisk = true;
+				}
+			}
+			return _logicalDisk;
+		}
+
+		/// <summary>Sets the collection parameters for the collection for 'LogicalDisk'. These settings will be taken into account
+		/// when the property LogicalDisk is requested or GetMultiLogicalDisk is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return.</param>
+		/// <param name="sortClauses">The sort clauses object.</param>
+		public virtual void SetCollectionParametersLogicalDisk(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_logicalDisk.SortClauses=sortClauses;
+			_logicalDisk.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary>Retrieves all related entities of type 'NetworkAdapterEntity' using a relation of type '1:n', using the collection's current entity factory.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <returns>NetworkAdapterCollection with the related entities</returns>
+		public virtual NetworkAdapterCollection GetMultiNetworkAdapter(bool forceFetch)
+		{
+			return GetMultiNetworkAdapter(forceFetch, _networkAdapter.EntityFactoryToUse, null);
+		}
+
+		/// <summary>Retrieves all related entities of type 'NetworkAdapterEntity' using a relation of type '1:n'.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <param name="entityFactoryToUse">The entity factory the collection uses to create the fetched entities.</param>
+		/// <param name="filter">Extra filter to limit the resultset, or null.</param>
+		/// <returns>NetworkAdapterCollection with the related entities</returns>
+		public virtual NetworkAdapterCollection GetMultiNetworkAdapter(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if(!_alreadyFetchedNetworkAdapter || forceFetch || _alwaysFetchNetworkAdapter)
+			{
+				if(!IsSerializing && !IsDeserializing)
+				{
+					if(ParticipatesInTransaction && !_networkAdapter.ParticipatesInTransaction)
+					{
+						Transaction.Add(_networkAdapter);
+					}
+					_networkAdapter.SuppressClearInGetMulti = !forceFetch;
+					_networkAdapter.EntityFactoryToUse = entityFactoryToUse;
+					_networkAdapter.GetMultiManyToOne(null, this, null, null, null, filter);
+					_networkAdapter.SuppressClearInGetMulti = false;
+					_alreadyFetchedNetworkAdapter = true;
+				}
+			}
+			return _networkAdapter;
+		}
+
+		/// <summary>Sets the collection parameters for the collection for 'NetworkAdapter'. These settings will be taken into account
+		/// when the property NetworkAdapter is requested or GetMultiNetworkAdapter is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return.</param>
+		/// <param name="sortClauses">The sort clauses object.</param>
+		public virtual void SetCollectionParametersNetworkAdapter(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_networkAdapter.SortClauses=sortClauses;
+			_networkAdapter.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary>Retrieves all related entities of type 'OperatingSystemEntity' using a relation of type '1:n', using the collection's current entity factory.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <returns>OperatingSystemCollection with the related entities</returns>
+		public virtual OperatingSystemCollection GetMultiOperatingSystem(bool forceFetch)
+		{
+			return GetMultiOperatingSystem(forceFetch, _operatingSystem.EntityFactoryToUse, null);
+		}
+
+		/// <summary>Retrieves all related entities of type 'OperatingSystemEntity' using a relation of type '1:n'.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <param name="entityFactoryToUse">The entity factory the collection uses to create the fetched entities.</param>
+		/// <param name="filter">Extra filter to limit the resultset, or null.</param>
+		/// <returns>OperatingSystemCollection with the related entities</returns>
+		public virtual OperatingSystemCollection GetMultiOperatingSystem(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if(!_alreadyFetchedOperatingSystem || forceFetch || _alwaysFetchOperatingSystem)
+			{
+				if(!IsSerializing && !IsDeserializing)
+				{
+					if(ParticipatesInTransaction && !_operatingSystem.ParticipatesInTransaction)
+					{
+						Transaction.Add(_operatingSystem);
+					}
+					_operatingSystem.SuppressClearInGetMulti = !forceFetch;
+					_operatingSystem.EntityFactoryToUse = entityFactoryToUse;
+					_operatingSystem.GetMultiManyToOne(this, null, null, null, filter);
+					_operatingSystem.SuppressClearInGetMulti = false;
+					_alreadyFetchedOperatingSystem = true;
+				}
+			}
+			return _operatingSystem;
+		}
+
+		/// <summary>Sets the collection parameters for the collection for 'OperatingSystem'. These settings will be taken into account
+		/// when the property OperatingSystem is requested or GetMultiOperatingSystem is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return.</param>
+		/// <param name="sortClauses">The sort clauses object.</param>
+		public virtual void SetCollectionParametersOperatingSystem(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_operatingSystem.SortClauses=sortClauses;
+			_operatingSystem.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary>Retrieves all related entities of type 'PhysicalMemoryEntity' using a relation of type '1:n', using the collection's current entity factory.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <returns>PhysicalMemoryCollection with the related entities</returns>
+		public virtual PhysicalMemoryCollection GetMultiPhysicalMemory(bool forceFetch)
+		{
+			return GetMultiPhysicalMemory(forceFetch, _physicalMemory.EntityFactoryToUse, null);
+		}
+
+		/// <summary>Retrieves all related entities of type 'PhysicalMemoryEntity' using a relation of type '1:n'.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <param name="entityFactoryToUse">The entity factory the collection uses to create the fetched entities.</param>
+		/// <param name="filter">Extra filter to limit the resultset, or null.</param>
+		/// <returns>PhysicalMemoryCollection with the related entities</returns>
+		public virtual PhysicalMemoryCollection GetMultiPhysicalMemory(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if(!_alreadyFetchedPhysicalMemory || forceFetch || _alwaysFetchPhysicalMemory)
+			{
+				if(!IsSerializing && !IsDeserializing)
+				{
+					if(ParticipatesInTransaction && !_physicalMemory.ParticipatesInTransaction)
+					{
+						Transaction.Add(_physicalMemory);
+					}
+					_physicalMemory.SuppressClearInGetMulti = !forceFetch;
+					_physicalMemory.EntityFactoryToUse = entityFactoryToUse;
+					_physicalMemory.GetMultiManyToOne(this, null, null, null, null, filter);
+					_physicalMemory.SuppressClearInGetMulti = false;
+					_alreadyFetchedPhysicalMemory = true;
+				}
+			}
+			return _physicalMemory;
+		}
+
+		/// <summary>Sets the collection parameters for the collection for 'PhysicalMemory'. These settings will be taken into account
+		/// when the property PhysicalMemory is requested or GetMultiPhysicalMemory is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return.</param>
+		/// <param name="sortClauses">The sort clauses object.</param>
+		public virtual void SetCollectionParametersPhysicalMemory(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_physicalMemory.SortClauses=sortClauses;
+			_physicalMemory.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary>Retrieves all related entities of type 'POTSModemEntity' using a relation of type '1:n', using the collection's current entity factory.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <returns>POTSModemCollection with the related entities</returns>
+		public virtual POTSModemCollection GetMultiPOTSModem(bool forceFetch)
+		{
+			return GetMultiPOTSModem(forceFetch, _pOTSModem.EntityFactoryToUse, null);
+		}
+
+		/// <summary>Retrieves all related entities of type 'POTSModemEntity' using a relation of type '1:n'.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <param name="entityFactoryToUse">The entity factory the collection uses to create the fetched entities.</param>
+		/// <param name="filter">Extra filter to limit the resultset, or null.</param>
+		/// <returns>POTSModemCollection with the related entities</returns>
+		public virtual POTSModemCollection GetMultiPOTSModem(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if(!_alreadyFetchedPOTSModem || forceFetch || _alwaysFetchPOTSModem)
+			{
+				if(!IsSerializing && !IsDeserializing)
+				{
+					if(ParticipatesInTransaction && !_pOTSModem.ParticipatesInTransaction)
+					{
+						Transaction.Add(_pOTSModem);
+					}
+					_pOTSModem.SuppressClearInGetMulti = !forceFetch;
+					_pOTSModem.EntityFactoryToUse = entityFactoryToUse;
+					_pOTSModem.GetMultiManyToOne(null, null, this, null, null, null, null, null, null, null, filter);
+					_pOTSModem.SuppressClearInGetMulti = false;
+					_alreadyFetchedPOTSModem = true;
+				}
+			}
+			return _pOTSModem;
+		}
+
+		/// <summary>Sets the collection parameters for the collection for 'POTSModem'. These settings will be taken into account
+		/// when the property POTSModem is requested or GetMultiPOTSModem is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return.</param>
+		/// <param name="sortClauses">The sort clauses object.</param>
+		public virtual void SetCollectionParametersPOTSModem(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_pOTSModem.SortClauses=sortClauses;
+			_pOTSModem.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary>Retrieves all related entities of type 'PrinterEntity' using a relation of type '1:n', using the collection's current entity factory.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <returns>PrinterCollection with the related entities</returns>
+		public virtual PrinterCollection GetMultiPrinter(bool forceFetch)
+		{
+			return GetMultiPrinter(forceFetch, _printer.EntityFactoryToUse, null);
+		}
+
+		/// <summary>Retrieves all related entities of type 'PrinterEntity' using a relation of type '1:n'.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <param name="entityFactoryToUse">The entity factory the collection uses to create the fetched entities.</param>
+		/// <param name="filter">Extra filter to limit the resultset, or null.</param>
+		/// <returns>PrinterCollection with the related entities</returns>
+		public virtual PrinterCollection GetMultiPrinter(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if(!_alreadyFetchedPrinter || forceFetch || _alwaysFetchPrinter)
+			{
+				if(!IsSerializing && !IsDeserializing)
+				{
+					if(ParticipatesInTransaction && !_printer.ParticipatesInTransaction)
+					{
+						Transaction.Add(_printer);
+					}
+					_printer.SuppressClearInGetMulti = !forceFetch;
+					_printer.EntityFactoryToUse = entityFactoryToUse;
+					_printer.GetMultiManyToOne(null, null, this, null, null, null, null, null, null, filter);
+					_printer.SuppressClearInGetMulti = false;
+					_alreadyFetchedPrinter = true;
+				}
+			}
+			return _printer;
+		}
+
+		/// <summary>Sets the collection parameters for the collection for 'Printer'. These settings will be taken into account
+		/// when the property Printer is requested or GetMultiPrinter is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return.</param>
+		/// <param name="sortClauses">The sort clauses object.</param>
+		public virtual void SetCollectionParametersPrinter(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_printer.SortClauses=sortClauses;
+			_printer.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary>Retrieves all related entities of type 'ProcessorEntity' using a relation of type '1:n', using the collection's current entity factory.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <returns>ProcessorCollection with the related entities</returns>
+		public virtual ProcessorCollection GetMultiProcessor(bool forceFetch)
+		{
+			return GetMultiProcessor(forceFetch, _processor.EntityFactoryToUse, null);
+		}
+
+		/// <summary>Retrieves all related entities of type 'ProcessorEntity' using a relation of type '1:n'.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <param name="entityFactoryToUse">The entity factory the collection uses to create the fetched entities.</param>
+		/// <param name="filter">Extra filter to limit the resultset, or null.</param>
+		/// <returns>ProcessorCollection with the related entities</returns>
+		public virtual ProcessorCollection GetMultiProcessor(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if(!_alreadyFetchedProcessor || forceFetch || _alwaysFetchProcessor)
+			{
+				if(!IsSerializing && !IsDeserializing)
+				{
+					if(ParticipatesInTransaction && !_processor.ParticipatesInTransaction)
+					{
+						Transaction.Add(_processor);
+					}
+					_processor.SuppressClearInGetMulti = !forceFetch;
+					_processor.EntityFactoryToUse = entityFactoryToUse;
+					_processor.GetMultiManyToOne(null, null, this, null, null, null, null, null, null, filter);
+					_processor.SuppressClearInGetMulti = false;
+					_alreadyFetchedProcessor = true;
+				}
+			}
+			return _processor;
+		}
+
+		/// <summary>Sets the collection parameters for the collection for 'Processor'. These settings will be taken into account
+		/// when the property Processor is requested or GetMultiProcessor is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return.</param>
+		/// <param name="sortClauses">The sort clauses object.</param>
+		public virtual void SetCollectionParametersProcessor(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_processor.SortClauses=sortClauses;
+			_processor.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary>Retrieves all related entities of type 'ProductEntity' using a relation of type '1:n', using the collection's current entity factory.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <returns>ProductCollection with the related entities</returns>
+		public virtual ProductCollection GetMultiProduct(bool forceFetch)
+		{
+			return GetMultiProduct(forceFetch, _product.EntityFactoryToUse, null);
+		}
+
+		/// <summary>Retrieves all related entities of type 'ProductEntity' using a relation of type '1:n'.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <param name="entityFactoryToUse">The entity factory the collection uses to create the fetched entities.</param>
+		/// <param name="filter">Extra filter to limit the resultset, or null.</param>
+		/// <returns>ProductCollection with the related entities</returns>
+		public virtual ProductCollection GetMultiProduct(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if(!_alreadyFetchedProduct || forceFetch || _alwaysFetchProduct)
+			{
+				if(!IsSerializing && !IsDeserializing)
+				{
+					if(ParticipatesInTransaction && !_product.ParticipatesInTransaction)
+					{
+						Transaction.Add(_product);
+					}
+					_product.SuppressClearInGetMulti = !forceFetch;
+					_product.EntityFactoryToUse = entityFactoryToUse;
+					_product.GetMultiManyToOne(this, null, null, filter);
+					_product.SuppressClearInGetMulti = false;
+					_alreadyFetchedProduct = true;
+				}
+			}
+			return _product;
+		}
+
+		/// <summary>Sets the collection parameters for the collection for 'Product'. These settings will be taken into account
+		/// when the property Product is requested or GetMultiProduct is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return.</param>
+		/// <param name="sortClauses">The sort clauses object.</param>
+		public virtual void SetCollectionParametersProduct(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_product.SortClauses=sortClauses;
+			_product.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary>Retrieves all related entities of type 'QuickFixEngineeringEntity' using a relation of type '1:n', using the collection's current entity factory.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <returns>QuickFixEngineeringCollection with the related entities</returns>
+		public virtual QuickFixEngineeringCollection GetMultiQuickFixEngineering(bool forceFetch)
+		{
+			return GetMultiQuickFixEngineering(forceFetch, _quickFixEngineering.EntityFactoryToUse, null);
+		}
+
+		/// <summary>Retrieves all related entities of type 'QuickFixEngineeringEntity' using a relation of type '1:n'.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <param name="entityFactoryToUse">The entity factory the collection uses to create the fetched entities.</param>
+		/// <param name="filter">Extra filter to limit the resultset, or null.</param>
+		/// <returns>QuickFixEngineeringCollection with the related entities</returns>
+		public virtual QuickFixEngineeringCollection GetMultiQuickFixEngineering(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if(!_alreadyFetchedQuickFixEngineering || forceFetch || _alwaysFetchQuickFixEngineering)
+			{
+				if(!IsSerializing && !IsDeserializing)
+				{
+					if(ParticipatesInTransaction && !_quickFixEngineering.ParticipatesInTransaction)
+					{
+						Transaction.Add(_quickFixEngineering);
+					}
+					_quickFixEngineering.SuppressClearInGetMulti = !forceFetch;
+					_quickFixEngineering.EntityFactoryToUse = entityFactoryToUse;
+					_quickFixEngineering.GetMultiManyToOne(this, filter);
+					_quickFixEngineering.SuppressClearInGetMulti = false;
+					_alreadyFetchedQuickFixEngineering = true;
+				}
+			}
+			return _quickFixEngineering;
+		}
+
+		/// <summary>Sets the collection parameters for the collection for 'QuickFixEngineering'. These settings will be taken into account
+		/// when the property QuickFixEngineering is requested or GetMultiQuickFixEngineering is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return.</param>
+		/// <param name="sortClauses">The sort clauses object.</param>
+		public virtual void SetCollectionParametersQuickFixEngineering(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_quickFixEngineering.SortClauses=sortClauses;
+			_quickFixEngineering.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary>Retrieves all related entities of type 'SoundDeviceEntity' using a relation of type '1:n', using the collection's current entity factory.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <returns>SoundDeviceCollection with the related entities</returns>
+		public virtual SoundDeviceCollection GetMultiSoundDevice(bool forceFetch)
+		{
+			return GetMultiSoundDevice(forceFetch, _soundDevice.EntityFactoryToUse, null);
+		}
+
+		/// <summary>Retrieves all related entities of type 'SoundDeviceEntity' using a relation of type '1:n'.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <param name="entityFactoryToUse">The entity factory the collection uses to create the fetched entities.</param>
+		/// <param name="filter">Extra filter to limit the resultset, or null.</param>
+		/// <returns>SoundDeviceCollection with the related entities</returns>
+		public virtual SoundDeviceCollection GetMultiSoundDevice(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if(!_alreadyFetchedSoundDevice || forceFetch || _alwaysFetchSoundDevice)
+			{
+				if(!IsSerializing && !IsDeserializing)
+				{
+					if(ParticipatesInTransaction && !_soundDevice.ParticipatesInTransaction)
+					{
+						Transaction.Add(_soundDevice);
+					}
+					_soundDevice.SuppressClearInGetMulti = !forceFetch;
+					_soundDevice.EntityFactoryToUse = entityFactoryToUse;
+					_soundDevice.GetMultiManyToOne(null, this, null, null, filter);
+					_soundDevice.SuppressClearInGetMulti = false;
+					_alreadyFetchedSoundDevice = true;
+				}
+			}
+			return _soundDevice;
+		}
+
+		/// <summary>Sets the collection parameters for the collection for 'SoundDevice'. These settings will be taken into account
+		/// when the property SoundDevice is requested or GetMultiSoundDevice is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return.</param>
+		/// <param name="sortClauses">The sort clauses object.</param>
+		public virtual void SetCollectionParametersSoundDevice(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_soundDevice.SortClauses=sortClauses;
+			_soundDevice.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary>Retrieves all related entities of type 'VideoControllerEntity' using a relation of type '1:n', using the collection's current entity factory.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <returns>VideoControllerCollection with the related entities</returns>
+		public virtual VideoControllerCollection GetMultiVideoController(bool forceFetch)
+		{
+			return GetMultiVideoController(forceFetch, _videoController.EntityFactoryToUse, null);
+		}
+
+		/// <summary>Retrieves all related entities of type 'VideoControllerEntity' using a relation of type '1:n'.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <param name="entityFactoryToUse">The entity factory the collection uses to create the fetched entities.</param>
+		/// <param name="filter">Extra filter to limit the resultset, or null.</param>
+		/// <returns>VideoControllerCollection with the related entities</returns>
+		public virtual VideoControllerCollection GetMultiVideoController(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if(!_alreadyFetchedVideoController || forceFetch || _alwaysFetchVideoController)
+			{
+				if(!IsSerializing && !IsDeserializing)
+				{
+					if(ParticipatesInTransaction && !_videoController.ParticipatesInTransaction)
+					{
+						Transaction.Add(_videoController);
+					}
+					_videoController.SuppressClearInGetMulti = !forceFetch;
+					_videoController.EntityFactoryToUse = entityFactoryToUse;
+					_videoController.GetMultiManyToOne(null, this, null, null, null, null, null, filter);
+					_videoController.SuppressClearInGetMulti = false;
+					_alreadyFetchedVideoController = true;
+				}
+			}
+			return _videoController;
+		}
+
+		/// <summary>Sets the collection parameters for the collection for 'VideoController'. These settings will be taken into account
+		/// when the property VideoController is requested or GetMultiVideoController is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return.</param>
+		/// <param name="sortClauses">The sort clauses object.</param>
+		public virtual void SetCollectionParametersVideoController(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_videoController.SortClauses=sortClauses;
+			_videoController.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary>Retrieves the SoftwareElementStateEntity instances related to this ComputerSystem through its BIOS entities, using the collection's current entity factory.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <returns>SoftwareElementStateCollection with the related entities</returns>
+		public virtual SoftwareElementStateCollection GetMultiSoftwareElementState(bool forceFetch)
+		{
+			return GetMultiSoftwareElementState(forceFetch, _softwareElementState.EntityFactoryToUse);
+		}
+
+		/// <summary>Retrieves the SoftwareElementStateEntity instances related to this ComputerSystem through its BIOS entities.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <param name="entityFactoryToUse">The entity factory the collection uses to create the fetched entities.</param>
+		/// <returns>SoftwareElementStateCollection with the related entities</returns>
+		public virtual SoftwareElementStateCollection GetMultiSoftwareElementState(bool forceFetch, IEntityFactory entityFactoryToUse)
+		{
+			if(!_alreadyFetchedSoftwareElementState || forceFetch || _alwaysFetchSoftwareElementState)
+			{
+				if(!IsSerializing && !IsDeserializing)
+				{
+					if(ParticipatesInTransaction && !_softwareElementState.ParticipatesInTransaction)
+					{
+						Transaction.Add(_softwareElementState);
+					}
+					IRelationCollection relations = new RelationCollection();
+					IPredicateExpression filterOnRelatedEntity = new PredicateExpression();
+					relations.Add(Relations.BIOSEntityUsingComputerSystemID, "BIOS__ALIAS");
+					relations.Add(BIOSEntityBase.Relations.SoftwareElementStateEntityUsingSoftwareElementStateID, "BIOS__ALIAS", string.Empty, JoinHint.None);
+					filterOnRelatedEntity.Add(PredicateFactory.CompareValue(ComputerSystemFieldIndex.ComputerSystemID, ComparisonOperator.Equal, ComputerSystemID));
+					_softwareElementState.SuppressClearInGetMulti = !forceFetch;
+					_softwareElementState.EntityFactoryToUse = entityFactoryToUse;
+					_softwareElementState.GetMulti(filterOnRelatedEntity, relations);
+					_softwareElementState.SuppressClearInGetMulti = false;
+					_alreadyFetchedSoftwareElementState = true;
+				}
+			}
+			return _softwareElementState;
+		}
+
+		/// <summary>Sets the collection parameters for the collection for 'SoftwareElementState'. These settings will be taken into account
+		/// when the property SoftwareElementState is requested or GetMultiSoftwareElementState is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return.</param>
+		/// <param name="sortClauses">The sort clauses object.</param>
+		public virtual void SetCollectionParametersSoftwareElementState(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_softwareElementState.SortClauses=sortClauses;
+			_softwareElementState.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary>Retrieves the TargetOperatingSystemEntity instances related to this ComputerSystem through its BIOS entities, using the collection's current entity factory.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <returns>TargetOperatingSystemCollection with the related entities</returns>
+		public virtual TargetOperatingSystemCollection GetMultiTargetOperatingSystem(bool forceFetch)
+		{
+			return GetMultiTargetOperatingSystem(forceFetch, _targetOperatingSystem.EntityFactoryToUse);
+		}
+
+		/// <summary>Retrieves the TargetOperatingSystemEntity instances related to this ComputerSystem through its BIOS entities.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <param name="entityFactoryToUse">The entity factory the collection uses to create the fetched entities.</param>
+		/// <returns>TargetOperatingSystemCollection with the related entities</returns>
+		public virtual TargetOperatingSystemCollection GetMultiTargetOperatingSystem(bool forceFetch, IEntityFactory entityFactoryToUse)
+		{
+			if(!_alreadyFetchedTargetOperatingSystem || forceFetch || _alwaysFetchTargetOperatingSystem)
+			{
+				if(!IsSerializing && !IsDeserializing)
+				{
+					if(ParticipatesInTransaction && !_targetOperatingSystem.ParticipatesInTransaction)
+					{
+						Transaction.Add(_targetOperatingSystem);
+					}
+					IRelationCollection relations = new RelationCollection();
+					IPredicateExpression filterOnRelatedEntity = new PredicateExpression();
+					relations.Add(Relations.BIOSEntityUsingComputerSystemID, "BIOS__ALIAS");
+					relations.Add(BIOSEntityBase.Relations.TargetOperatingSystemEntityUsingTargetOperatingSystemID, "BIOS__ALIAS", string.Empty, JoinHint.None);
+					filterOnRelatedEntity.Add(PredicateFactory.CompareValue(ComputerSystemFieldIndex.ComputerSystemID, ComparisonOperator.Equal, ComputerSystemID));
+					_targetOperatingSystem.SuppressClearInGetMulti = !forceFetch;
+					_targetOperatingSystem.EntityFactoryToUse = entityFactoryToUse;
+					_targetOperatingSystem.GetMulti(filterOnRelatedEntity, relations);
+					_targetOperatingSystem.SuppressClearInGetMulti = false;
+					_alreadyFetchedTargetOperatingSystem = true;
+				}
+			}
+			return _targetOperatingSystem;
+		}
+
+		/// <summary>Sets the collection parameters for the collection for 'TargetOperatingSystem'. These settings will be taken into account
+		/// when the property TargetOperatingSystem is requested or GetMultiTargetOperatingSystem is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return.</param>
+		/// <param name="sortClauses">The sort clauses object.</param>
+		public virtual void SetCollectionParametersTargetOperatingSystem(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_targetOperatingSystem.SortClauses=sortClauses;
+			_targetOperatingSystem.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary>Retrieves the AvailabilityEntity instances related to this ComputerSystem through its CDROMDrive entities, using the collection's current entity factory.</summary>
+		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>
+		/// <returns>AvailabilityCollection with the related entities</returns>
+		public virtual AvailabilityCollection GetMultiAvailability________________(bool forceFetch)
+		{
+			return GetMultiAvailability________________(forceFetch, _availability________________.EntityFactoryToUse);
+		}
+
 		
 		/// <summary>Retrieves the AvailabilityEntity instances related to this ComputerSystem through its CDROMDrive entities.</summary>
 		/// <param name="forceFetch">When true, the collection is cleared and always refetched; otherwise it is only fetched when not fetched yet or when always-fetch is set.</param>

@@ -361,29 +361,13 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		/// </summary>
 		public event System.EventHandler PowerStateIDChanged;
 		/// <summary>
-		/// Event which will be raised when a new value is being assigned to the PowerSupplyStateID field. Comes from the associated Field Object for this field, Fields.PowerSupplyStateID.
-		/// </summary>
-		public event System.EventHandler PowerSupplyStateIDChanged;
-		/// <summary>
 		/// Event which will be raised when a new value is being assigned to the PrimaryOwnerContact field. Comes from the associated Field Object for this field, Fields.PrimaryOwnerContact.
 		/// </summary>
 		public event System.EventHandler PrimaryOwnerContactChanged;
 		/// <summary>
-		/// Event which will be raised when a new value is being assigned to the PrimaryOwnerName field. Comes from the associated Field Object for this field, Fields.PrimaryOwnerName.
-		/// </summary>
-		public event System.EventHandler PrimaryOwnerNameChanged;
-		/// <summary>
 		/// Event which will be raised when a new value is being assigned to the ResetCapabilityID field. Comes from the associated Field Object for this field, Fields.ResetCapabilityID.
 		/// </summary>
 		public event System.EventHandler ResetCapabilityIDChanged;
-		/// <summary>
-		/// Event which will be raised when a new value is being assigned to the ResetCount field. Comes from the associated Field Object for this field, Fields.ResetCount.
-		/// </summary>
-		public event System.EventHandler ResetCountChanged;
-		/// <summary>
-		/// Event which will be raised when a new value is being assigned to the ResetLimit field. Comes from the associated Field Object for this field, Fields.ResetLimit.
-		/// </summary>
-		public event System.EventHandler ResetLimitChanged;
 		/// <summary>
 		/// Event which will be raised when a new value is being assigned to the Roles field. Comes from the associated Field Object for this field, Fields.Roles.
 		/// </summary>
@@ -393,37 +377,13 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		/// </summary>
 		public event System.EventHandler SupportContactDescriptionChanged;
 		/// <summary>
-		/// Event which will be raised when a new value is being assigned to the SystemStartupDelay field. Comes from the associated Field Object for this field, Fields.SystemStartupDelay.
-		/// </summary>
-		public event System.EventHandler SystemStartupDelayChanged;
-		/// <summary>
 		/// Event which will be raised when a new value is being assigned to the SystemStartupOptions field. Comes from the associated Field Object for this field, Fields.SystemStartupOptions.
 		/// </summary>
 		public event System.EventHandler SystemStartupOptionsChanged;
 		/// <summary>
-		/// Event which will be raised when a new value is being assigned to the SystemType field. Comes from the associated Field Object for this field, Fields.SystemType.
-		/// </summary>
-		public event System.EventHandler SystemTypeChanged;
-		/// <summary>
-		/// Event which will be raised when a new value is being assigned to the ThermalStateID field. Comes from the associated Field Object for this field, Fields.ThermalStateID.
-		/// </summary>
-		public event System.EventHandler ThermalStateIDChanged;
-		/// <summary>
-		/// Event which will be raised when a new value is being assigned to the TotalPhysicalMemory field. Comes from the associated Field Object for this field, Fields.TotalPhysicalMemory.
-		/// </summary>
-		public event System.EventHandler TotalPhysicalMemoryChanged;
-		/// <summary>
-		/// Event which will be raised when a new value is being assigned to the UserName field. Comes from the associated Field Object for this field, Fields.UserName.
-		/// </summary>
-		public event System.EventHandler UserNameChanged;
-		/// <summary>
 		/// Event which will be raised when a new value is being assigned to the WakeUpType field. Comes from the associated Field Object for this field, Fields.WakeUpType.
 		/// </summary>
 		public event System.EventHandler WakeUpTypeChanged;
-		/// <summary>
-		/// Event which will be raised when a new value is being assigned to the Workgroup field. Comes from the associated Field Object for this field, Fields.Workgroup.
-		/// </summary>
-		public event System.EventHandler WorkgroupChanged;
 	
 	}
 }

@@ -3,7 +3,6 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 	/// <summary>
 	/// Base class for the ConfigManagerErrorCodeEntity class.<br/><br/>
 	/// </summary>
-	[System.Serializable]
 	public abstract partial class ConfigManagerErrorCodeEntityBase : SD.LLBLGen.Pro.ORMSupportClasses.EntityBase, System.Runtime.Serialization.ISerializable
 	{
 		/// <summary> CTor. Used when the entity is deserialized using .NET serialization</summary>

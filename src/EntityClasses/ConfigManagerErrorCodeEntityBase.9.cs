@@ -10,7 +10,6 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 	/// <summary>
 	/// Entity base class which represents the base class for a set of Entity classes (a so-called 'Entity Hierarchy').<br/><br/>
 	/// </summary>
-	[Serializable]
 	public abstract partial class ConfigManagerErrorCodeEntityBase : EntityBase, ISerializable
 	{
 		/// <summary> Method which initializes all collections in the contained entities</summary>

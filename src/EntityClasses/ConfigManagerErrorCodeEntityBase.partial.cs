@@ -48,7 +48,7 @@ public abstract partial class ConfigManagerErrorCodeEntityBase
 			// joins do not chain through the same Processor instance.
 			relationsToWalk.Add(ProcessorEntityBase.Relations.StatusInfoEntityUsingStatusInfoID, "Processor__ALIAS", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 			// Add the filter down to the entity to fetch to the filter list
-			filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeFieldIndex.ConfigManagerErrorCodeID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.ConfigManagerErrorCodeID));
+			filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.ConfigManagerErrorCodeFieldIndex.ConfigManagerErrorCodeID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.ConfigManagerErrorCodeID));
 
 				// On a normal fetch, existing items are kept. A forced fetch lets GetMulti clear
 				// the collection first, so the result holds only the fresh rows.
@@ -141,7 +141,7 @@ public abstract partial class ConfigManagerErrorCodeEntityBase
 			// Processor instance.
 			relationsToWalk.Add(ProcessorEntityBase.Relations.UpgradeMethodEntityUsingUpgradeMethodID, "Processor__ALIAS", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 			// Add the filter down to the entity to fetch to the filter list
-			filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeFieldIndex.ConfigManagerErrorCodeID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.ConfigManagerErrorCodeID));
+			filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.ConfigManagerErrorCodeFieldIndex.ConfigManagerErrorCodeID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.ConfigManagerErrorCodeID));
 
 				// A forced fetch clears the old items first. A normal fetch keeps them.
 				_upgradeMethod.SuppressClearInGetMulti=!forceFetch;
@@ -226,7 +226,7 @@ public abstract partial class ConfigManagerErrorCodeEntityBase
 			// same SoundDevice instance.
 			relationsToWalk.Add(SoundDeviceEntityBase.Relations.AvailabilityEntityUsingAvailabilityID, "SoundDevice__ALIAS", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 			// Add the filter down to the entity to fetch to the filter list
-			filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeFieldIndex.ConfigManagerErrorCodeID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.ConfigManagerErrorCodeID));
+			filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.ConfigManagerErrorCodeFieldIndex.ConfigManagerErrorCodeID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.ConfigManagerErrorCodeID));
 
 				// A forced fetch clears existing items before loading. A normal fetch keeps them.
 				_availability_____.SuppressClearInGetMulti=!forceFetch;
@@ -307,7 +307,7 @@ public abstract partial class ConfigManagerErrorCodeEntityBase
 			// This alias must match the one in the previous relation.
 			relationsToWalk.Add(SoundDeviceEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID, "SoundDevice__ALIAS", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 			// Add the filter down to the entity to fetch to the filter list
-			filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeFieldIndex.ConfigManagerErrorCodeID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.ConfigManagerErrorCodeID));
+			filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.ConfigManagerErrorCodeFieldIndex.ConfigManagerErrorCodeID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.ConfigManagerErrorCodeID));
 
 				// A forced fetch clears old items first. A normal fetch keeps them.
 				_computerSystem_____.SuppressClearInGetMulti=!forceFetch;
@@ -388,7 +388,7 @@ public abstract partial class ConfigManagerErrorCodeEntityBase
 			// This alias must match the one in the previous relation.
 			relationsToWalk.Add(SoundDeviceEntityBase.Relations.StatusInfoEntityUsingStatusInfoID, "SoundDevice__ALIAS", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 			// Add the filter down to the entity to fetch to the filter list
-			filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeFieldIndex.ConfigManagerErrorCodeID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.ConfigManagerErrorCodeID));
+			filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.ConfigManagerErrorCodeFieldIndex.ConfigManagerErrorCodeID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.ConfigManagerErrorCodeID));
 
 				// A forced fetch clears old items first. A normal fetch keeps them.
 				_statusInfo_____.SuppressClearInGetMulti=!forceFetch;
@@ -469,7 +469,7 @@ public abstract partial class ConfigManagerErrorCodeEntityBase
 			// This alias must match the one in the previous relation.
 			relationsToWalk.Add(VideoControllerEntityBase.Relations.AvailabilityEntityUsingAvailabilityID, "VideoController__ALIAS", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 			// Add the filter down to the entity to fetch to the filter list
-			filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeFieldIndex.ConfigManagerErrorCodeID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.ConfigManagerErrorCodeID));
+			filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.ConfigManagerErrorCodeFieldIndex.ConfigManagerErrorCodeID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.ConfigManagerErrorCodeID));
 
 				// A forced fetch clears old items first. A normal fetch keeps them.
 				_availability____________.SuppressClearInGetMulti=!forceFetch;
@@ -550,7 +550,7 @@ public abstract partial class ConfigManagerErrorCodeEntityBase
 			// This alias must match the one in the previous relation.
 			relationsToWalk.Add(VideoControllerEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID, "VideoController__ALIAS", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 			// Add the filter down to the entity to fetch to the filter list
-			filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeFieldIndex.ConfigManagerErrorCodeID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.ConfigManagerErrorCodeID));
+			filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.ConfigManagerErrorCodeFieldIndex.ConfigManagerErrorCodeID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.ConfigManagerErrorCodeID));
 
 				// A forced fetch clears old items first. A normal fetch keeps them.
 				_computerSystem____________.SuppressClearInGetMulti=!forceFetch;
@@ -631,7 +631,7 @@ public abstract partial class ConfigManagerErrorCodeEntityBase
 			// This alias must match the one in the previous relation.
 			relationsToWalk.Add(VideoControllerEntityBase.Relations.CurrentScanModeEntityUsingCurrentScanModeID, "VideoController__ALIAS", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 			// Add the filter down to the entity to fetch to the filter list
-			filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeFieldIndex.ConfigManagerErrorCodeID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.ConfigManagerErrorCodeID));
+			filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.ConfigManagerErrorCodeFieldIndex.ConfigManagerErrorCodeID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.ConfigManagerErrorCodeID));
 
 				// A forced fetch clears old items first. A normal fetch keeps them.
 				_currentScanMode_.SuppressClearInGetMulti=!forceFetch;
@@ -712,7 +712,7 @@ public abstract partial class ConfigManagerErrorCodeEntityBase
 			// This alias must match the one in the previous relation.
 			relationsToWalk.Add(VideoControllerEntityBase.Relations.StatusInfoEntityUsingStatusInfoID, "VideoController__ALIAS", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 			// Add the filter down to the entity to fetch to the filter list
-			filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeFieldIndex.ConfigManagerErrorCodeID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.ConfigManagerErrorCodeID));
+			filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.ConfigManagerErrorCodeFieldIndex.ConfigManagerErrorCodeID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.ConfigManagerErrorCodeID));
 
 				// A forced fetch clears old items first. A normal fetch keeps them.
 				_statusInfo____________.SuppressClearInGetMulti=!forceFetch;
@@ -793,7 +793,7 @@ public abstract partial class ConfigManagerErrorCodeEntityBase
 			// This alias must match the one in the previous relation.
 			relationsToWalk.Add(VideoControllerEntityBase.Relations.VideoArchitectureEntityUsingVideoArchitectureID, "VideoController__ALIAS", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 			// Add the filter down to the entity to fetch to the filter list
-			filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeFieldIndex.ConfigManagerErrorCodeID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.ConfigManagerErrorCodeID));
+			filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.ConfigManagerErrorCodeFieldIndex.ConfigManagerErrorCodeID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.ConfigManagerErrorCodeID));
 
 				// A forced fetch clears old items first. A normal fetch keeps them.
 				_videoArchitecture_.SuppressClearInGetMulti=!forceFetch;
@@ -874,7 +874,7 @@ public abstract partial class ConfigManagerErrorCodeEntityBase
 			// This alias must match the one in the previous relation.
 			relationsToWalk.Add(VideoControllerEntityBase.Relations.VideoMemoryTypeEntityUsingVideoMemoryTypeID, "VideoController__ALIAS", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 			// Add the filter down to the entity to fetch to the filter list
-			filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeFieldIndex.ConfigManagerErrorCodeID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.ConfigManagerErrorCodeID));
+			filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.ConfigManagerErrorCodeFieldIndex.ConfigManagerErrorCodeID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.ConfigManagerErrorCodeID));
 
 				// A forced fetch clears old items first. A normal fetch keeps them.
 				_videoMemoryType_.SuppressClearInGetMulti=!forceFetch;
@@ -910,11 +910,11 @@ public abstract partial class ConfigManagerErrorCodeEntityBase
 	{
 		// With no subscribers the event field is null, and invoking it would throw, so it is
 		// raised only when a handler is attached.
-		if( ConfigManagerErrorCodeIDChanged != null)
+		if( _configManagerErrorCodeIDChanged != null)
 			{
 			 // Handlers receive this entity as sender and an empty EventArgs, so they must read
 			 // the new value from the entity.
-			 ConfigManagerErrorCodeIDChanged(this, new System.EventArgs());
+			 _configManagerErrorCodeIDChanged(this, new System.EventArgs());
 			}
 	}
 	
@@ -923,10 +923,10 @@ public abstract partial class ConfigManagerErrorCodeEntityBase
 	{
 		// The event is raised only when a handler is attached, since invoking a null event would
 		// throw.
-		if( ConfigManagerErrorCodeChanged != null)
+		if( _configManagerErrorCodeChanged != null)
 			{
 			 // Handlers get this entity as sender and must read the changed value from it.
-			 ConfigManagerErrorCodeChanged(this, new System.EventArgs());
+			 _configManagerErrorCodeChanged(this, new System.EventArgs());
 			}
 	}
 }

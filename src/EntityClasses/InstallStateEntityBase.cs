@@ -540,7 +540,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				// The filter compares the InstallState primary key to this entity's
 				// InstallStateID. For a new entity with no key set, the getter returns the Int16
 				// default, so the query runs against that value.
-				filterUsedInRelationPath.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.EntityClasses.InstallStateFieldIndex.InstallStateID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.InstallStateID));
+				filterUsedInRelationPath.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.InstallStateFieldIndex.InstallStateID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.InstallStateID));
 				_computerSystem.SuppressClearInGetMulti=!forceFetch;
 				_computerSystem.EntityFactoryToUse = entityFactoryToUse;
 				// One ComputerSystem row can come back for each joining product row. A computer
@@ -594,7 +594,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				// second join uses Product's LanguageID column, not an OSLanguage-named key.
 				relations.Add(InstallStateEntityBase.Relations.ProductEntityUsingInstallStateID, "Product__ALIAS");
 				relations.Add(ProductEntity.Relations.OSLanguageEntityUsingLanguageID, "Product__ALIAS", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
-				filterUsedInRelationPath.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.EntityClasses.InstallStateFieldIndex.InstallStateID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.InstallStateID));
+				filterUsedInRelationPath.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.InstallStateFieldIndex.InstallStateID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, this.InstallStateID));
 				_oSLanguage.SuppressClearInGetMulti=!forceFetch;
 				_oSLanguage.EntityFactoryToUse = entityFactoryToUse;
 				_oSLanguage.GetMulti(filterUsedInRelationPath, relations);

@@ -41,7 +41,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 					// reached through processors linked to this availability record are returned.
 					// An entity whose AvailabilityID is not yet set is compared with whatever
 					// value that property holds.
-					filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.EntityClasses.AvailabilityFieldIndex.AvailabilityID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, AvailabilityID));
+					filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.AvailabilityFieldIndex.AvailabilityID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, AvailabilityID));
 
 					// When forceFetch is false the collection is not cleared before the fetch, so
 					// rows already held stay and the new rows are added to them. When forceFetch
@@ -117,7 +117,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 					relations.Add(ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity.Relations.ProcessorEntityUsingAvailabilityID, "Processor__ALIAS");
 					relations.Add(ElreNex.GalroRo.Framework.EntityClasses.ProcessorEntity.Relations.StatusInfoEntityUsingStatusInfoID, "Processor__ALIAS", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 					// Only rows linked to this entity's AvailabilityID are returned.
-					filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.EntityClasses.AvailabilityFieldIndex.AvailabilityID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, AvailabilityID));
+					filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.AvailabilityFieldIndex.AvailabilityID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, AvailabilityID));
 
 					// When not forced, new rows are added to the existing contents without
 					// clearing them first.
@@ -180,7 +180,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 					relations.Add(ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity.Relations.ProcessorEntityUsingAvailabilityID, "Processor__ALIAS");
 					relations.Add(ElreNex.GalroRo.Framework.EntityClasses.ProcessorEntity.Relations.UpgradeMethodEntityUsingUpgradeMethodID, "Processor__ALIAS", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 					// This restricts the results to this entity's AvailabilityID.
-					filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.EntityClasses.AvailabilityFieldIndex.AvailabilityID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, AvailabilityID));
+					filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.AvailabilityFieldIndex.AvailabilityID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, AvailabilityID));
 
 					// Without forceFetch, the results are appended to the current contents.
 					_upgradeMethod.SuppressClearInGetMulti=!forceFetch;
@@ -241,7 +241,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 					relations.Add(ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity.Relations.SoundDeviceEntityUsingAvailabilityID, "SoundDevice__ALIAS");
 					relations.Add(ElreNex.GalroRo.Framework.EntityClasses.SoundDeviceEntity.Relations.ComputerSystemEntityUsingComputerSystemID, "SoundDevice__ALIAS", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 					// The filter stays on Availability's own key, not on a SoundDevice column.
-					filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.EntityClasses.AvailabilityFieldIndex.AvailabilityID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, AvailabilityID));
+					filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.AvailabilityFieldIndex.AvailabilityID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, AvailabilityID));
 
 					// Without forceFetch, the results are appended to the current contents.
 					_computerSystem____________.SuppressClearInGetMulti=!forceFetch;
@@ -301,7 +301,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 					relations.Add(ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity.Relations.SoundDeviceEntityUsingAvailabilityID, "SoundDevice__ALIAS");
 					relations.Add(ElreNex.GalroRo.Framework.EntityClasses.SoundDeviceEntity.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID, "SoundDevice__ALIAS", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 					// This restricts the results to this entity's AvailabilityID.
-					filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.EntityClasses.AvailabilityFieldIndex.AvailabilityID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, AvailabilityID));
+					filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.AvailabilityFieldIndex.AvailabilityID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, AvailabilityID));
 
 					// Without forceFetch, the results are appended to the current contents.
 					_configManagerErrorCode_____.SuppressClearInGetMulti=!forceFetch;
@@ -362,7 +362,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 					relations.Add(ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity.Relations.SoundDeviceEntityUsingAvailabilityID, "SoundDevice__ALIAS");
 					relations.Add(ElreNex.GalroRo.Framework.EntityClasses.SoundDeviceEntity.Relations.StatusInfoEntityUsingStatusInfoID, "SoundDevice__ALIAS", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 					// This restricts the results to this entity's AvailabilityID.
-					filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.EntityClasses.AvailabilityFieldIndex.AvailabilityID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, AvailabilityID));
+					filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.AvailabilityFieldIndex.AvailabilityID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, AvailabilityID));
 
 					// Without forceFetch, the results are appended to the current contents.
 					_statusInfo____________.SuppressClearInGetMulti=!forceFetch;
@@ -424,7 +424,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 					relations.Add(ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity.Relations.VideoControllerEntityUsingAvailabilityID, "VideoController__ALIAS");
 					relations.Add(ElreNex.GalroRo.Framework.EntityClasses.VideoControllerEntity.Relations.ComputerSystemEntityUsingComputerSystemID, "VideoController__ALIAS", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 					// This restricts the results to this entity's AvailabilityID.
-					filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.EntityClasses.AvailabilityFieldIndex.AvailabilityID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, AvailabilityID));
+					filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.AvailabilityFieldIndex.AvailabilityID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, AvailabilityID));
 
 					// Without forceFetch, the results are appended to the current contents.
 					_computerSystem________.SuppressClearInGetMulti=!forceFetch;
@@ -485,7 +485,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 					relations.Add(ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity.Relations.VideoControllerEntityUsingAvailabilityID, "VideoController__ALIAS");
 					relations.Add(ElreNex.GalroRo.Framework.EntityClasses.VideoControllerEntity.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID, "VideoController__ALIAS", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 					// This restricts the results to this entity's AvailabilityID.
-					filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.EntityClasses.AvailabilityFieldIndex.AvailabilityID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, AvailabilityID));
+					filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.AvailabilityFieldIndex.AvailabilityID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, AvailabilityID));
 
 					// Without forceFetch, the results are appended to the current contents.
 					_configManagerErrorCode____________.SuppressClearInGetMulti=!forceFetch;
@@ -545,7 +545,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 					relations.Add(ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity.Relations.VideoControllerEntityUsingAvailabilityID, "VideoController__ALIAS");
 					relations.Add(ElreNex.GalroRo.Framework.EntityClasses.VideoControllerEntity.Relations.CurrentScanModeEntityUsingCurrentScanModeID, "VideoController__ALIAS", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 					// This restricts the results to this entity's AvailabilityID.
-					filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.EntityClasses.AvailabilityFieldIndex.AvailabilityID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, AvailabilityID));
+					filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.AvailabilityFieldIndex.AvailabilityID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, AvailabilityID));
 
 					// Without forceFetch, the results are appended to the current contents.
 					_currentScanMode_.SuppressClearInGetMulti=!forceFetch;
@@ -606,7 +606,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 					relations.Add(ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity.Relations.VideoControllerEntityUsingAvailabilityID, "VideoController__ALIAS");
 					relations.Add(ElreNex.GalroRo.Framework.EntityClasses.VideoControllerEntity.Relations.StatusInfoEntityUsingStatusInfoID, "VideoController__ALIAS", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 					// This restricts the results to this entity's AvailabilityID.
-					filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.EntityClasses.AvailabilityFieldIndex.AvailabilityID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, AvailabilityID));
+					filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.AvailabilityFieldIndex.AvailabilityID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, AvailabilityID));
 
 					// Without forceFetch, the results are appended to the current contents.
 					_statusInfo___________.SuppressClearInGetMulti=!forceFetch;
@@ -667,7 +667,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 					relations.Add(ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity.Relations.VideoControllerEntityUsingAvailabilityID, "VideoController__ALIAS");
 					relations.Add(ElreNex.GalroRo.Framework.EntityClasses.VideoControllerEntity.Relations.VideoArchitectureEntityUsingVideoArchitectureID, "VideoController__ALIAS", string.Empty, SD.LLBLGen.Pro.ORMSupportClasses.JoinHint.None);
 					// This restricts the results to this entity's AvailabilityID.
-					filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.EntityClasses.AvailabilityFieldIndex.AvailabilityID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, AvailabilityID));
+					filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(ElreNex.GalroRo.Framework.AvailabilityFieldIndex.AvailabilityID, SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, AvailabilityID));
 
 					// Without forceFetch, the results are appended to the current contents.
 					_videoArchitecture_.SuppressClearInGetMulti=!forceFetch;

@@ -12,6 +12,318 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 	public abstract partial class StatusInfoEntityBase : SD.LLBLGen.Pro.ORMSupportClasses.EntityBase, ISerializable
 {
 		#region Class Property Declarations
+		/// <summary> The StatusInfoID property of the Entity StatusInfo<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "StatusInfo"."StatusInfoID"<br/>
+		/// Table field type characteristics (type, precision, scale, length): SmallInt, 5, 0, 0<br/>
+		/// Table field behavior characteristics (is nullable, is PK, is identity): false, true, false</remarks>
+		public virtual System.Int16 StatusInfoID
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)StatusInfoFieldIndex.StatusInfoID);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.Int16));
+				}
+				return (System.Int16)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)StatusInfoFieldIndex.StatusInfoID, value)) { OnStatusInfoIDChanged(); }}
+		}
+
+		/// <summary> The StatusInfo property of the Entity StatusInfo<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "StatusInfo"."StatusInfo"<br/>
+		/// Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256<br/>
+		/// Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String StatusInfo
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)StatusInfoFieldIndex.StatusInfo);
+				if(valueToReturn == null)
+				{
+					valueToReturn = TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)StatusInfoFieldIndex.StatusInfo, value)) { OnStatusInfoChanged(); }}
+		}
+
+		/// <summary> Gets the related entities of type 'CDROMDriveEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.CDROMDriveCollection CDROMDrive
+		{
+			get { return	GetMultiCDROMDrive(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'DesktopMonitorEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.DesktopMonitorCollection DesktopMonitor
+		{
+			get { return	GetMultiDesktopMonitor(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'DiskDriveEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.DiskDriveCollection DiskDrive
+		{
+			get { return	GetMultiDiskDrive(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'FloppyDriveEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.FloppyDriveCollection FloppyDrive
+		{
+			get { return	GetMultiFloppyDrive(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'LogicalDiskEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.LogicalDiskCollection LogicalDisk
+		{
+			get { return	GetMultiLogicalDisk(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'NetworkAdapterEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.NetworkAdapterCollection NetworkAdapter
+		{
+			get { return	GetMultiNetworkAdapter(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'POTSModemEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.POTSModemCollection POTSModem
+		{
+			get { return	GetMultiPOTSModem(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'PrinterEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.PrinterCollection Printer
+		{
+			get { return	GetMultiPrinter(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'ProcessorEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ProcessorCollection Processor
+		{
+			get { return	GetMultiProcessor(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'SoundDeviceEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.SoundDeviceCollection SoundDevice
+		{
+			get { return	GetMultiSoundDevice(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'VideoControllerEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.VideoControllerCollection VideoController
+		{
+			get { return	GetMultiVideoController(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'AvailabilityEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection Availability________________
+		{
+			get { return	GetMultiAvailability________________(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'ComputerSystemEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection ComputerSystem________________
+		{
+			get { return	GetMultiComputerSystem________________(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'ConfigManagerErrorCodeEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection ConfigManagerErrorCode________________
+		{
+			get { return	GetMultiConfigManagerErrorCode________________(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'FileSystemFlagsExEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.FileSystemFlagsExCollection FileSystemFlagsEx_
+		{
+			get { return	GetMultiFileSystemFlagsEx_(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'AvailabilityEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection Availability
+		{
+			get { return	GetMultiAvailability(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'ComputerSystemEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection ComputerSystem
+		{
+			get { return	GetMultiComputerSystem(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'ConfigManagerErrorCodeEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection ConfigManagerErrorCode
+		{
+			get { return	GetMultiConfigManagerErrorCode(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'AvailabilityEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection Availability_
+		{
+			get { return	GetMultiAvailability_(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'ComputerSystemEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection ComputerSystem_
+		{
+			get { return	GetMultiComputerSystem_(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'ConfigManagerErrorCodeEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection ConfigManagerErrorCode_
+		{
+			get { return	GetMultiConfigManagerErrorCode_(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'AvailabilityEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection Availability__
+		{
+			get { return	GetMultiAvailability__(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'ComputerSystemEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection ComputerSystem__
+		{
+			get { return	GetMultiComputerSystem__(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'ConfigManagerErrorCodeEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection ConfigManagerErrorCode__
+		{
+			get { return	GetMultiConfigManagerErrorCode__(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'AvailabilityEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection Availability___
+		{
+			get { return	GetMultiAvailability___(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'ComputerSystemEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection ComputerSystem___
+		{
+			get { return	GetMultiComputerSystem___(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'ConfigManagerErrorCodeEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection ConfigManagerErrorCode___
+		{
+			get { return	GetMultiConfigManagerErrorCode___(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'DriveTypeEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.DriveTypeCollection DriveType
+		{
+			get { return	GetMultiDriveType(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'MediaTypeEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.MediaTypeCollection MediaType
+		{
+			get { return	GetMultiMediaType(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'AvailabilityEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection Availability__________________
+		{
+			get { return	GetMultiAvailability__________________(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'ComputerSystemEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection ComputerSystem__________________
+		{
+			get { return	GetMultiComputerSystem__________________(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'ConfigManagerErrorCodeEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection ConfigManagerErrorCode__________________
+		{
+			get { return	GetMultiConfigManagerErrorCode__________________(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'NetConnectionStatusEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.NetConnectionStatusCollection NetConnectionStatus_
+		{
+			get { return	GetMultiNetConnectionStatus_(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'AvailabilityEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection Availability____________________
+		{
+			get { return	GetMultiAvailability____________________(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'CompressionInfoEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.CompressionInfoCollection CompressionInfo_
+		{
+			get { return	GetMultiCompressionInfo_(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'ComputerSystemEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection ComputerSystem____________________
+		{
+			get { return	GetMultiComputerSystem____________________(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'ConfigManagerErrorCodeEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection ConfigManagerErrorCode____________________
+		{
+			get { return	GetMultiConfigManagerErrorCode____________________(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'DialTypeEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.DialTypeCollection DialType_
+		{
+			get { return	GetMultiDialType_(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'ErrorControlInfoEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ErrorControlInfoCollection ErrorControlInfo_
+		{
+			get { return	GetMultiErrorControlInfo_(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'ModulationSchemeEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ModulationSchemeCollection ModulationScheme_
+		{
+			get { return	GetMultiModulationScheme_(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'PortSubClassEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.PortSubClassCollection PortSubClass_
+		{
+			get { return	GetMultiPortSubClass_(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'SpeakerVolumeInfoEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.SpeakerVolumeInfoCollection SpeakerVolumeInfo_
+		{
+			get { return	GetMultiSpeakerVolumeInfo_(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'AttributesEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.AttributesCollection Attributes_
+		{
+			get { return	GetMultiAttributes_(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'AvailabilityEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection Availability___________________
+		{
+			get { return	GetMultiAvailability___________________(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'ComputerSystemEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection ComputerSystem___________________
+		{
+			get { return	GetMultiComputerSystem___________________(false); }
+		}
+
+		/// <summary> Gets the related entities of type 'ConfigManagerErrorCodeEntity'.</summary>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection ConfigManagerErrorCode___________________
+		{
+			get { return	GetMultiConfigManagerErrorCode___________________(false); }
+		}
+
 
 		/// <summary>Gets / sets whether the related 'ConfigManagerErrorCode___________________' collection is always fetched.</summary>
 		[Browsable(false)]

@@ -16,7 +16,6 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 	/// <summary>
 	/// Base class for the StatusInfoEntity class.
 	/// </summary>
-	[Serializable()]
 	public abstract partial class StatusInfoEntityBase : EntityBase, ISerializable
 	{
 		// __LLBLGENPRO_USER_CODE_REGION_START PrivateMembers

@@ -760,5 +760,504 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			return GetMultiCDROMDrive(forceFetch, _cDROMDrive.EntityFactoryToUse, filter);
 		}
+
+		/// <summary> Retrieves all CDROMDriveEntity objects related to this StatusInfoEntity through a 1:n relation using the relation StatusInfoEntityUsingCDROMDrive
+		/// </summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded CDROMDriveEntity collection, and will re-fetch from the persistent storage.</param>
+		/// <param name="entityFactoryToUse">The entity factory to use for the entities in the fetched collection.</param>
+		/// <param name="filter">Extra filter to limit the amount of entities returned</param>
+		/// <returns>The collection with the related entities</returns>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.CDROMDriveCollection GetMultiCDROMDrive(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if( ( !_alreadyFetchedCDROMDrive || forceFetch || _alwaysFetchCDROMDrive) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				if(base.ParticipatesInTransaction && !_cDROMDrive.ParticipatesInTransaction)
+				{
+					// attach the collection to this entity's transaction
+					base.Transaction.Add(_cDROMDrive);
+				}
+				_cDROMDrive.SuppressClearInGetMulti=!forceFetch;
+				_cDROMDrive.EntityFactoryToUse = entityFactoryToUse;
+				_cDROMDrive.GetMultiManyToOne((AvailabilityEntityBase)null, (ComputerSystemEntityBase)null, (ConfigManagerErrorCodeEntityBase)null, (FileSystemFlagsExEntityBase)null, this, filter);
+				_cDROMDrive.SuppressClearInGetMulti=false;
+				_alreadyFetchedCDROMDrive = true;
+			}
+			return _cDROMDrive;
+		}
+
+		/// <summary> Sets the collection parameters for the collection for 'CDROMDrive'. These settings will be taken into account
+		/// when the property CDROMDrive is requested or GetMultiCDROMDrive is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return with this retrieval query.</param>
+		/// <param name="sortClauses">The order by specifications for the sorting of the resultset.</param>
+		public virtual void SetCollectionParametersCDROMDrive(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_cDROMDrive.SortClauses=sortClauses;
+			_cDROMDrive.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary> Retrieves all DesktopMonitorEntity objects related to this StatusInfoEntity through a 1:n relation using the relation StatusInfoEntityUsingDesktopMonitor
+		/// </summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded DesktopMonitorEntity collection, and will re-fetch from the persistent storage.</param>
+		/// <returns>The collection with the related entities</returns>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.DesktopMonitorCollection GetMultiDesktopMonitor(bool forceFetch)
+		{
+			return GetMultiDesktopMonitor(forceFetch, _desktopMonitor.EntityFactoryToUse, null);
+		}
+
+		/// <summary> Retrieves all DesktopMonitorEntity objects related to this StatusInfoEntity through a 1:n relation using the relation StatusInfoEntityUsingDesktopMonitor
+		/// </summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded DesktopMonitorEntity collection, and will re-fetch from the persistent storage.</param>
+		/// <param name="entityFactoryToUse">The entity factory to use for the entities in the fetched collection.</param>
+		/// <param name="filter">Extra filter to limit the amount of entities returned</param>
+		/// <returns>The collection with the related entities</returns>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.DesktopMonitorCollection GetMultiDesktopMonitor(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if( ( !_alreadyFetchedDesktopMonitor || forceFetch || _alwaysFetchDesktopMonitor) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				if(base.ParticipatesInTransaction && !_desktopMonitor.ParticipatesInTransaction)
+				{
+					// attach the collection to this entity's transaction
+					base.Transaction.Add(_desktopMonitor);
+				}
+				_desktopMonitor.SuppressClearInGetMulti=!forceFetch;
+				_desktopMonitor.EntityFactoryToUse = entityFactoryToUse;
+				_desktopMonitor.GetMultiManyToOne((AvailabilityEntityBase)null, (ComputerSystemEntityBase)null, (ConfigManagerErrorCodeEntityBase)null, this, filter);
+				_desktopMonitor.SuppressClearInGetMulti=false;
+				_alreadyFetchedDesktopMonitor = true;
+			}
+			return _desktopMonitor;
+		}
+
+		/// <summary> Sets the collection parameters for the collection for 'DesktopMonitor'. These settings will be taken into account
+		/// when the property DesktopMonitor is requested or GetMultiDesktopMonitor is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return with this retrieval query.</param>
+		/// <param name="sortClauses">The order by specifications for the sorting of the resultset.</param>
+		public virtual void SetCollectionParametersDesktopMonitor(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_desktopMonitor.SortClauses=sortClauses;
+			_desktopMonitor.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary> Retrieves all DiskDriveEntity objects related to this StatusInfoEntity through a 1:n relation using the relation StatusInfoEntityUsingDiskDrive
+		/// </summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded DiskDriveEntity collection, and will re-fetch from the persistent storage.</param>
+		/// <returns>The collection with the related entities</returns>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.DiskDriveCollection GetMultiDiskDrive(bool forceFetch)
+		{
+			return GetMultiDiskDrive(forceFetch, _diskDrive.EntityFactoryToUse, null);
+		}
+
+		/// <summary> Retrieves all DiskDriveEntity objects related to this StatusInfoEntity through a 1:n relation using the relation StatusInfoEntityUsingDiskDrive
+		/// </summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded DiskDriveEntity collection, and will re-fetch from the persistent storage.</param>
+		/// <param name="entityFactoryToUse">The entity factory to use for the entities in the fetched collection.</param>
+		/// <param name="filter">Extra filter to limit the amount of entities returned</param>
+		/// <returns>The collection with the related entities</returns>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.DiskDriveCollection GetMultiDiskDrive(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if( ( !_alreadyFetchedDiskDrive || forceFetch || _alwaysFetchDiskDrive) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				if(base.ParticipatesInTransaction && !_diskDrive.ParticipatesInTransaction)
+				{
+					// attach the collection to this entity's transaction
+					base.Transaction.Add(_diskDrive);
+				}
+				_diskDrive.SuppressClearInGetMulti=!forceFetch;
+				_diskDrive.EntityFactoryToUse = entityFactoryToUse;
+				_diskDrive.GetMultiManyToOne((AvailabilityEntityBase)null, (ComputerSystemEntityBase)null, (ConfigManagerErrorCodeEntityBase)null, this, filter);
+				_diskDrive.SuppressClearInGetMulti=false;
+				_alreadyFetchedDiskDrive = true;
+			}
+			return _diskDrive;
+		}
+
+		/// <summary> Sets the collection parameters for the collection for 'DiskDrive'. These settings will be taken into account
+		/// when the property DiskDrive is requested or GetMultiDiskDrive is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return with this retrieval query.</param>
+		/// <param name="sortClauses">The order by specifications for the sorting of the resultset.</param>
+		public virtual void SetCollectionParametersDiskDrive(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_diskDrive.SortClauses=sortClauses;
+			_diskDrive.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary> Retrieves all FloppyDriveEntity objects related to this StatusInfoEntity through a 1:n relation using the relation StatusInfoEntityUsingFloppyDrive
+		/// </summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded FloppyDriveEntity collection, and will re-fetch from the persistent storage.</param>
+		/// <returns>The collection with the related entities</returns>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.FloppyDriveCollection GetMultiFloppyDrive(bool forceFetch)
+		{
+			return GetMultiFloppyDrive(forceFetch, _floppyDrive.EntityFactoryToUse, null);
+		}
+
+		/// <summary> Retrieves all FloppyDriveEntity objects related to this StatusInfoEntity through a 1:n relation using the relation StatusInfoEntityUsingFloppyDrive
+		/// </summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded FloppyDriveEntity collection, and will re-fetch from the persistent storage.</param>
+		/// <param name="entityFactoryToUse">The entity factory to use for the entities in the fetched collection.</param>
+		/// <param name="filter">Extra filter to limit the amount of entities returned</param>
+		/// <returns>The collection with the related entities</returns>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.FloppyDriveCollection GetMultiFloppyDrive(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if( ( !_alreadyFetchedFloppyDrive || forceFetch || _alwaysFetchFloppyDrive) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				if(base.ParticipatesInTransaction && !_floppyDrive.ParticipatesInTransaction)
+				{
+					// attach the collection to this entity's transaction
+					base.Transaction.Add(_floppyDrive);
+				}
+				_floppyDrive.SuppressClearInGetMulti=!forceFetch;
+				_floppyDrive.EntityFactoryToUse = entityFactoryToUse;
+				_floppyDrive.GetMultiManyToOne((AvailabilityEntityBase)null, (ComputerSystemEntityBase)null, (ConfigManagerErrorCodeEntityBase)null, this, filter);
+				_floppyDrive.SuppressClearInGetMulti=false;
+				_alreadyFetchedFloppyDrive = true;
+			}
+			return _floppyDrive;
+		}
+
+		/// <summary> Sets the collection parameters for the collection for 'FloppyDrive'. These settings will be taken into account
+		/// when the property FloppyDrive is requested or GetMultiFloppyDrive is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return with this retrieval query.</param>
+		/// <param name="sortClauses">The order by specifications for the sorting of the resultset.</param>
+		public virtual void SetCollectionParametersFloppyDrive(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_floppyDrive.SortClauses=sortClauses;
+			_floppyDrive.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary> Retrieves all LogicalDiskEntity objects related to this StatusInfoEntity through a 1:n relation using the relation StatusInfoEntityUsingLogicalDisk
+		/// </summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded LogicalDiskEntity collection, and will re-fetch from the persistent storage.</param>
+		/// <returns>The collection with the related entities</returns>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.LogicalDiskCollection GetMultiLogicalDisk(bool forceFetch)
+		{
+			return GetMultiLogicalDisk(forceFetch, _logicalDisk.EntityFactoryToUse, null);
+		}
+
+		/// <summary> Retrieves all LogicalDiskEntity objects related to this StatusInfoEntity through a 1:n relation using the relation StatusInfoEntityUsingLogicalDisk
+		/// </summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded LogicalDiskEntity collection, and will re-fetch from the persistent storage.</param>
+		/// <param name="entityFactoryToUse">The entity factory to use for the entities in the fetched collection.</param>
+		/// <param name="filter">Extra filter to limit the amount of entities returned</param>
+		/// <returns>The collection with the related entities</returns>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.LogicalDiskCollection GetMultiLogicalDisk(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if( ( !_alreadyFetchedLogicalDisk || forceFetch || _alwaysFetchLogicalDisk) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				if(base.ParticipatesInTransaction && !_logicalDisk.ParticipatesInTransaction)
+				{
+					// attach the collection to this entity's transaction
+					base.Transaction.Add(_logicalDisk);
+				}
+				_logicalDisk.SuppressClearInGetMulti=!forceFetch;
+				_logicalDisk.EntityFactoryToUse = entityFactoryToUse;
+				_logicalDisk.GetMultiManyToOne((AvailabilityEntityBase)null, (ComputerSystemEntityBase)null, (ConfigManagerErrorCodeEntityBase)null, (DriveTypeEntityBase)null, (MediaTypeEntityBase)null, this, filter);
+				_logicalDisk.SuppressClearInGetMulti=false;
+				_alreadyFetchedLogicalDisk = true;
+			}
+			return _logicalDisk;
+		}
+
+		/// <summary> Sets the collection parameters for the collection for 'LogicalDisk'. These settings will be taken into account
+		/// when the property LogicalDisk is requested or GetMultiLogicalDisk is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return with this retrieval query.</param>
+		/// <param name="sortClauses">The order by specifications for the sorting of the resultset.</param>
+		public virtual void SetCollectionParametersLogicalDisk(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_logicalDisk.SortClauses=sortClauses;
+			_logicalDisk.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary> Retrieves all NetworkAdapterEntity objects related to this StatusInfoEntity through a 1:n relation using the relation StatusInfoEntityUsingNetworkAdapter
+		/// </summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded NetworkAdapterEntity collection, and will re-fetch from the persistent storage.</param>
+		/// <returns>The collection with the related entities</returns>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.NetworkAdapterCollection GetMultiNetworkAdapter(bool forceFetch)
+		{
+			return GetMultiNetworkAdapter(forceFetch, _networkAdapter.EntityFactoryToUse, null);
+		}
+
+		/// <summary> Retrieves all NetworkAdapterEntity objects related to this StatusInfoEntity through a 1:n relation using the relation StatusInfoEntityUsingNetworkAdapter
+		/// </summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded NetworkAdapterEntity collection, and will re-fetch from the persistent storage.</param>
+		/// <param name="entityFactoryToUse">The entity factory to use for the entities in the fetched collection.</param>
+		/// <param name="filter">Extra filter to limit the amount of entities returned</param>
+		/// <returns>The collection with the related entities</returns>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.NetworkAdapterCollection GetMultiNetworkAdapter(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if( ( !_alreadyFetchedNetworkAdapter || forceFetch || _alwaysFetchNetworkAdapter) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				if(base.ParticipatesInTransaction && !_networkAdapter.ParticipatesInTransaction)
+				{
+					// attach the collection to this entity's transaction
+					base.Transaction.Add(_networkAdapter);
+				}
+				_networkAdapter.SuppressClearInGetMulti=!forceFetch;
+				_networkAdapter.EntityFactoryToUse = entityFactoryToUse;
+				_networkAdapter.GetMultiManyToOne((AvailabilityEntityBase)null, (ComputerSystemEntityBase)null, (ConfigManagerErrorCodeEntityBase)null, (NetConnectionStatusEntityBase)null, this, filter);
+				_networkAdapter.SuppressClearInGetMulti=false;
+				_alreadyFetchedNetworkAdapter = true;
+			}
+			return _networkAdapter;
+		}
+
+		/// <summary> Sets the collection parameters for the collection for 'NetworkAdapter'. These settings will be taken into account
+		/// when the property NetworkAdapter is requested or GetMultiNetworkAdapter is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return with this retrieval query.</param>
+		/// <param name="sortClauses">The order by specifications for the sorting of the resultset.</param>
+		public virtual void SetCollectionParametersNetworkAdapter(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_networkAdapter.SortClauses=sortClauses;
+			_networkAdapter.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary> Retrieves all POTSModemEntity objects related to this StatusInfoEntity through a 1:n relation using the relation StatusInfoEntityUsingPOTSModem
+		/// </summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded POTSModemEntity collection, and will re-fetch from the persistent storage.</param>
+		/// <returns>The collection with the related entities</returns>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.POTSModemCollection GetMultiPOTSModem(bool forceFetch)
+		{
+			return GetMultiPOTSModem(forceFetch, _pOTSModem.EntityFactoryToUse, null);
+		}
+
+		/// <summary> Retrieves all POTSModemEntity objects related to this StatusInfoEntity through a 1:n relation using the relation StatusInfoEntityUsingPOTSModem
+		/// </summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded POTSModemEntity collection, and will re-fetch from the persistent storage.</param>
+		/// <param name="entityFactoryToUse">The entity factory to use for the entities in the fetched collection.</param>
+		/// <param name="filter">Extra filter to limit the amount of entities returned</param>
+		/// <returns>The collection with the related entities</returns>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.POTSModemCollection GetMultiPOTSModem(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if( ( !_alreadyFetchedPOTSModem || forceFetch || _alwaysFetchPOTSModem) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				if(base.ParticipatesInTransaction && !_pOTSModem.ParticipatesInTransaction)
+				{
+					// attach the collection to this entity's transaction
+					base.Transaction.Add(_pOTSModem);
+				}
+				_pOTSModem.SuppressClearInGetMulti=!forceFetch;
+				_pOTSModem.EntityFactoryToUse = entityFactoryToUse;
+				_pOTSModem.GetMultiManyToOne((AvailabilityEntityBase)null, (CompressionInfoEntityBase)null, (ComputerSystemEntityBase)null, (ConfigManagerErrorCodeEntityBase)null, (DialTypeEntityBase)null, (ErrorControlInfoEntityBase)null, (ModulationSchemeEntityBase)null, (PortSubClassEntityBase)null, (SpeakerVolumeInfoEntityBase)null, this, filter);
+				_pOTSModem.SuppressClearInGetMulti=false;
+				_alreadyFetchedPOTSModem = true;
+			}
+			return _pOTSModem;
+		}
+
+		/// <summary> Sets the collection parameters for the collection for 'POTSModem'. These settings will be taken into account
+		/// when the property POTSModem is requested or GetMultiPOTSModem is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return with this retrieval query.</param>
+		/// <param name="sortClauses">The order by specifications for the sorting of the resultset.</param>
+		public virtual void SetCollectionParametersPOTSModem(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_pOTSModem.SortClauses=sortClauses;
+			_pOTSModem.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary> Retrieves all PrinterEntity objects related to this StatusInfoEntity through a 1:n relation using the relation StatusInfoEntityUsingPrinter
+		/// </summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded PrinterEntity collection, and will re-fetch from the persistent storage.</param>
+		/// <returns>The collection with the related entities</returns>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.PrinterCollection GetMultiPrinter(bool forceFetch)
+		{
+			return GetMultiPrinter(forceFetch, _printer.EntityFactoryToUse, null);
+		}
+
+		/// <summary> Retrieves all PrinterEntity objects related to this StatusInfoEntity through a 1:n relation using the relation StatusInfoEntityUsingPrinter
+		/// </summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded PrinterEntity collection, and will re-fetch from the persistent storage.</param>
+		/// <param name="entityFactoryToUse">The entity factory to use for the entities in the fetched collection.</param>
+		/// <param name="filter">Extra filter to limit the amount of entities returned</param>
+		/// <returns>The collection with the related entities</returns>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.PrinterCollection GetMultiPrinter(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if( ( !_alreadyFetchedPrinter || forceFetch || _alwaysFetchPrinter) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				if(base.ParticipatesInTransaction && !_printer.ParticipatesInTransaction)
+				{
+					// attach the collection to this entity's transaction
+					base.Transaction.Add(_printer);
+				}
+				_printer.SuppressClearInGetMulti=!forceFetch;
+				_printer.EntityFactoryToUse = entityFactoryToUse;
+				_printer.GetMultiManyToOne((AttributesEntityBase)null, (AvailabilityEntityBase)null, (ComputerSystemEntityBase)null, (ConfigManagerErrorCodeEntityBase)null, (DetectedErrorStateEntityBase)null, (ExtendedDetectedErrorStateEntityBase)null, (ExtendedPrinterStatusEntityBase)null, (PrinterStatusEntityBase)null, this, filter);
+				_printer.SuppressClearInGetMulti=false;
+				_alreadyFetchedPrinter = true;
+			}
+			return _printer;
+		}
+
+		/// <summary> Sets the collection parameters for the collection for 'Printer'. These settings will be taken into account
+		/// when the property Printer is requested or GetMultiPrinter is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return with this retrieval query.</param>
+		/// <param name="sortClauses">The order by specifications for the sorting of the resultset.</param>
+		public virtual void SetCollectionParametersPrinter(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_printer.SortClauses=sortClauses;
+			_printer.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary> Retrieves all ProcessorEntity objects related to this StatusInfoEntity through a 1:n relation using the relation StatusInfoEntityUsingProcessor
+		/// </summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded ProcessorEntity collection, and will re-fetch from the persistent storage.</param>
+		/// <returns>The collection with the related entities</returns>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ProcessorCollection GetMultiProcessor(bool forceFetch)
+		{
+			return GetMultiProcessor(forceFetch, _processor.EntityFactoryToUse, null);
+		}
+
+		/// <summary> Retrieves all ProcessorEntity objects related to this StatusInfoEntity through a 1:n relation using the relation StatusInfoEntityUsingProcessor
+		/// </summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded ProcessorEntity collection, and will re-fetch from the persistent storage.</param>
+		/// <param name="entityFactoryToUse">The entity factory to use for the entities in the fetched collection.</param>
+		/// <param name="filter">Extra filter to limit the amount of entities returned</param>
+		/// <returns>The collection with the related entities</returns>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.ProcessorCollection GetMultiProcessor(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if( ( !_alreadyFetchedProcessor || forceFetch || _alwaysFetchProcessor) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				if(base.ParticipatesInTransaction && !_processor.ParticipatesInTransaction)
+				{
+					// attach the collection to this entity's transaction
+					base.Transaction.Add(_processor);
+				}
+				_processor.SuppressClearInGetMulti=!forceFetch;
+				_processor.EntityFactoryToUse = entityFactoryToUse;
+				_processor.GetMultiManyToOne((ArchitectureEntityBase)null, (AvailabilityEntityBase)null, (ComputerSystemEntityBase)null, (ConfigManagerErrorCodeEntityBase)null, (CpuStatusEntityBase)null, (FamilyEntityBase)null, (ProcessorTypeEntityBase)null, this, (UpgradeMethodEntityBase)null, filter);
+				_processor.SuppressClearInGetMulti=false;
+				_alreadyFetchedProcessor = true;
+			}
+			return _processor;
+		}
+
+		/// <summary> Sets the collection parameters for the collection for 'Processor'. These settings will be taken into account
+		/// when the property Processor is requested or GetMultiProcessor is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return with this retrieval query.</param>
+		/// <param name="sortClauses">The order by specifications for the sorting of the resultset.</param>
+		public virtual void SetCollectionParametersProcessor(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_processor.SortClauses=sortClauses;
+			_processor.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary> Retrieves all SoundDeviceEntity objects related to this StatusInfoEntity through a 1:n relation using the relation StatusInfoEntityUsingSoundDevice
+		/// </summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded SoundDeviceEntity collection, and will re-fetch from the persistent storage.</param>
+		/// <returns>The collection with the related entities</returns>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.SoundDeviceCollection GetMultiSoundDevice(bool forceFetch)
+		{
+			return GetMultiSoundDevice(forceFetch, _soundDevice.EntityFactoryToUse, null);
+		}
+
+		/// <summary> Retrieves all SoundDeviceEntity objects related to this StatusInfoEntity through a 1:n relation using the relation StatusInfoEntityUsingSoundDevice
+		/// </summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded SoundDeviceEntity collection, and will re-fetch from the persistent storage.</param>
+		/// <param name="entityFactoryToUse">The entity factory to use for the entities in the fetched collection.</param>
+		/// <param name="filter">Extra filter to limit the amount of entities returned</param>
+		/// <returns>The collection with the related entities</returns>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.SoundDeviceCollection GetMultiSoundDevice(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if( ( !_alreadyFetchedSoundDevice || forceFetch || _alwaysFetchSoundDevice) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				if(base.ParticipatesInTransaction && !_soundDevice.ParticipatesInTransaction)
+				{
+					// attach the collection to this entity's transaction
+					base.Transaction.Add(_soundDevice);
+				}
+				_soundDevice.SuppressClearInGetMulti=!forceFetch;
+				_soundDevice.EntityFactoryToUse = entityFactoryToUse;
+				_soundDevice.GetMultiManyToOne((AvailabilityEntityBase)null, (ComputerSystemEntityBase)null, (ConfigManagerErrorCodeEntityBase)null, this, filter);
+				_soundDevice.SuppressClearInGetMulti=false;
+				_alreadyFetchedSoundDevice = true;
+			}
+			return _soundDevice;
+		}
+
+		/// <summary> Sets the collection parameters for the collection for 'SoundDevice'. These settings will be taken into account
+		/// when the property SoundDevice is requested or GetMultiSoundDevice is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return with this retrieval query.</param>
+		/// <param name="sortClauses">The order by specifications for the sorting of the resultset.</param>
+		public virtual void SetCollectionParametersSoundDevice(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_soundDevice.SortClauses=sortClauses;
+			_soundDevice.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary> Retrieves all VideoControllerEntity objects related to this StatusInfoEntity through a 1:n relation using the relation StatusInfoEntityUsingVideoController
+		/// </summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded VideoControllerEntity collection, and will re-fetch from the persistent storage.</param>
+		/// <returns>The collection with the related entities</returns>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.VideoControllerCollection GetMultiVideoController(bool forceFetch)
+		{
+			return GetMultiVideoController(forceFetch, _videoController.EntityFactoryToUse, null);
+		}
+
+		/// <summary> Retrieves all VideoControllerEntity objects related to this StatusInfoEntity through a 1:n relation using the relation StatusInfoEntityUsingVideoController
+		/// </summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded VideoControllerEntity collection, and will re-fetch from the persistent storage.</param>
+		/// <param name="entityFactoryToUse">The entity factory to use for the entities in the fetched collection.</param>
+		/// <param name="filter">Extra filter to limit the amount of entities returned</param>
+		/// <returns>The collection with the related entities</returns>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.VideoControllerCollection GetMultiVideoController(bool forceFetch, IEntityFactory entityFactoryToUse, IPredicateExpression filter)
+		{
+			if( ( !_alreadyFetchedVideoController || forceFetch || _alwaysFetchVideoController) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				if(base.ParticipatesInTransaction && !_videoController.ParticipatesInTransaction)
+				{
+					// attach the collection to this entity's transaction
+					base.Transaction.Add(_videoController);
+				}
+				_videoController.SuppressClearInGetMulti=!forceFetch;
+				_videoController.EntityFactoryToUse = entityFactoryToUse;
+				_videoController.GetMultiManyToOne((AvailabilityEntityBase)null, (ComputerSystemEntityBase)null, (ConfigManagerErrorCodeEntityBase)null, (CurrentScanModeEntityBase)null, this, (VideoArchitectureEntityBase)null, (VideoMemoryTypeEntityBase)null, filter);
+				_videoController.SuppressClearInGetMulti=false;
+				_alreadyFetchedVideoController = true;
+			}
+			return _videoController;
+		}
+
+		/// <summary> Sets the collection parameters for the collection for 'VideoController'. These settings will be taken into account
+		/// when the property VideoController is requested or GetMultiVideoController is called.</summary>
+		/// <param name="maxNumberOfItemsToReturn">The maximum number of items to return with this retrieval query.</param>
+		/// <param name="sortClauses">The order by specifications for the sorting of the resultset.</param>
+		public virtual void SetCollectionParametersVideoController(long maxNumberOfItemsToReturn, ISortExpression sortClauses)
+		{
+			_videoController.SortClauses=sortClauses;
+			_videoController.MaxNumberOfItemsToReturn=maxNumberOfItemsToReturn;
+		}
+
+		/// <summary> Retrieves the related entity of type 'AvailabilityEntity', using a relation of type 'm:n'</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded related entity and will refetch the entity from the persistent storage</param>
+		/// <returns>A collection of 'AvailabilityEntity'</returns>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection GetMultiAvailability________________(bool forceFetch)
+		{
+			return GetMultiAvailability________________(forceFetch, _availability________________.EntityFactoryToUse);
+		}
+
+		/// <summary> Retrieves the related entity of type 'AvailabilityEntity', using a relation of type 'm:n'</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded related entity and will refetch the entity from the persistent storage</param>
+		/// <param name="entityFactoryToUse">The entity factory to use for the entities in the fetched collection.</param>
+		/// <returns>A collection of 'AvailabilityEntity'</returns>
+		public virtual ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection GetMultiAvailability________________(bool forceFetch, IEntityFactory entityFactoryToUse)
+		{
+			if( ( !_alreadyFetchedAvailability________________ || forceFetch || _alwaysFetchAvailability________________) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				if(base.ParticipatesInTransaction && !_availability________________.ParticipatesInTransaction)
+				{
+					base.Transaction.Add(_availability________________);
+				}
+				IRelationCollection relations = new RelationCollection();
+				IPredicateExpression filter = new PredicateExpression();
+				// m:n path with CDROMDrive as the link table, joined under one alias.
+				relations.Add(Relations.CDROMDriveEntityUsingStatusInfoID, "CDROMDrive__ALIAS");
+				relations.Add(CDROMDriveEntityBase.Relations.AvailabilityEntityUsingAvailabilityID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);
+				filter.Add(ElreNex.GalroRo.Framework.FactoryClasses.PredicateFactory.CompareValue(StatusInfoFieldIndex.StatusInfoID, ComparisonOperator.Equal, this.StatusInfoID));
+				_availability________________.SuppressClearInGetMulti=!forceFetch;
+				_availability________________.EntityFactoryToUse = entityFactoryToUse;
+				_availability________________.GetMulti(filter, relations);
+				_availability________________.SuppressClearInGetMulti=false;
+				_alreadyFetchedAvailability________________ = true;
+			}
+			return _availability________________;
+		}
 	}
 }

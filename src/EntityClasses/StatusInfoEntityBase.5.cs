@@ -13,7 +13,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 namespace ElreNex.GalroRo.Framework.EntityClasses
 {
 	/// <summary>Entity base class which represents the base class for the entity 'StatusInfo'.<br/><br/></summary>
-	[Serializable]
 	public abstract partial class StatusInfoEntityBase : EntityBase, System.Runtime.Serialization.ISerializable
 	{		
 		/// <summary>Sets the collection parameters for the collection for '_availability________________'. These settings will be taken into account

@@ -4,7 +4,6 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 	using System.Collections;
 	using System.Runtime.Serialization;
 	using System.Xml.Serialization;
-	using System.EnterpriseServices;
 
 	using SD.LLBLGen.Pro.ORMSupportClasses;
 	

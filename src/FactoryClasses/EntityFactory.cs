@@ -243,6 +243,734 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 			return new ComputerSystemAttributeEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
 		}
 	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class DomainRoleEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new DomainRoleEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class TargetOperatingSystemEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new TargetOperatingSystemEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class VideoControllerEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new VideoControllerEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class ErrorControlInfoEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new ErrorControlInfoEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class PowerStateEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new PowerStateEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class VideoArchitectureEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new VideoArchitectureEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class FileSystemFlagsExEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new FileSystemFlagsExEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class ProductEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new ProductEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class FrontPanelResetStatusEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new FrontPanelResetStatusEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class ProcessorEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new ProcessorEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class FloppyDriveEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new FloppyDriveEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class FamilyEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new FamilyEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class FormFactorEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new FormFactorEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class InterleavePositionEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new InterleavePositionEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class LogicalDiskEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new LogicalDiskEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class ComputerSystemEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new ComputerSystemEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class BIOSBiosCharacteristicEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new BIOSBiosCharacteristicEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class AdminPasswordStatusEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new AdminPasswordStatusEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class DesktopMonitorEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new DesktopMonitorEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class AvailabilityEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new AvailabilityEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class SpeakerVolumeInfoEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new SpeakerVolumeInfoEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class DNSServerSearchOrderEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new DNSServerSearchOrderEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class VideoMemoryTypeEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new VideoMemoryTypeEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class CurrentScanModeEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new CurrentScanModeEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class CompressionInfoEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new CompressionInfoEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class AttributesEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new AttributesEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class DialTypeEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new DialTypeEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class DiskDriveEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new DiskDriveEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class PortSubClassEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new PortSubClassEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class TcpipNetbiosOptionsEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new TcpipNetbiosOptionsEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class UpgradeMethodEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new UpgradeMethodEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class SoftwareElementStateEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new SoftwareElementStateEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class StatusInfoEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new StatusInfoEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class CpuStatusEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new CpuStatusEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class SoundDeviceEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new SoundDeviceEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class ConfigManagerErrorCodeEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new ConfigManagerErrorCodeEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class IPAddressEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new IPAddressEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class ExtendedPrinterStatusEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new ExtendedPrinterStatusEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class NetworkAdapterConfigurationEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new NetworkAdapterConfigurationEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class MemoryTypeEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new MemoryTypeEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class DriveTypeEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new DriveTypeEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class ProcessorTypeEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new ProcessorTypeEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class NetConnectionStatusEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new NetConnectionStatusEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class OSProductSuiteEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new OSProductSuiteEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class PhysicalMemoryEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new PhysicalMemoryEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class InstallStateEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new InstallStateEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class ThermalStateEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new ThermalStateEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class PrinterStatusEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new PrinterStatusEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class OperatingSystemEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new OperatingSystemEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class PowerSupplyStateEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new PowerSupplyStateEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class CDROMDriveEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new CDROMDriveEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
+	/// <summary>Generates the entity objects used in the datalayer of this application.</summary>
+	[System.Serializable()]
+	public class ArchitectureEntityFactory : IEntityFactory
+	{
+		#region Class Member Declarations
+		#endregion
+
+		/// <summary>Creates a new, empty entity instance.</summary>
+		/// <returns>IEntity. A new, empty entity instance.</returns>
+		public virtual IEntity Create()
+		{
+			return new ArchitectureEntity((IPropertyDescriptorFactory)new PropertyDescriptorFactory(), (IEntityFactory)this);
+		}
+	}
 
 	/// <summary> General class which will create Entity objects for you. It has only one static member which will return to you the
 	/// entity of the type you've requested.</summary>

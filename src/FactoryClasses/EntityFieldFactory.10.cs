@@ -140,6 +140,141 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 			return toReturn;
 		}
 
+		/// <summary> Creates a new IEntityField object for the OperatingSystemFieldIndex fieldIndex</summary>
+		public static IEntityField Create(OperatingSystemFieldIndex fieldIndex)
+		{
+			IEntityField toReturn = null;
+			// Types and lengths of the columns shown in OperatingSystemView are taken from that view; the
+			// other text columns are NVarChar(128) like the rest of this table.
+			switch(fieldIndex)
+			{
+				case OperatingSystemFieldIndex.OperatingSystemID:
+					toReturn = new EntityField("OperatingSystemID", typeof(System.Int32), "OperatingSystemEntity", true , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "OperatingSystem", "OperatingSystemID", false, 8, 0, (byte)0, (byte)10, true, true, "SCOPE_IDENTITY()", false, (int)OperatingSystemFieldIndex.OperatingSystemID); break;
+				case OperatingSystemFieldIndex.ComputerSystemID:
+					toReturn = new EntityField("ComputerSystemID", typeof(System.Int32), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "OperatingSystem", "ComputerSystemID", false, 8, 0, (byte)0, (byte)10, false, false, "", true, (int)OperatingSystemFieldIndex.ComputerSystemID); break;
+				case OperatingSystemFieldIndex.BootDevice:
+					toReturn = new EntityField("BootDevice", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "BootDevice", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.BootDevice); break;
+				case OperatingSystemFieldIndex.BuildNumber:
+					toReturn = new EntityField("BuildNumber", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "BuildNumber", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.BuildNumber); break;
+				case OperatingSystemFieldIndex.BuildType:
+					toReturn = new EntityField("BuildType", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "BuildType", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.BuildType); break;
+				case OperatingSystemFieldIndex.Caption:
+					toReturn = new EntityField("Caption", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "Caption", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.Caption); break;
+				case OperatingSystemFieldIndex.CodeSet:
+					toReturn = new EntityField("CodeSet", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "CodeSet", true, 12, 6, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.CodeSet); break;
+				case OperatingSystemFieldIndex.CountryCode:
+					toReturn = new EntityField("CountryCode", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "CountryCode", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.CountryCode); break;
+				case OperatingSystemFieldIndex.CreationClassName:
+					toReturn = new EntityField("CreationClassName", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "CreationClassName", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.CreationClassName); break;
+				case OperatingSystemFieldIndex.CSCreationClassName:
+					toReturn = new EntityField("CSCreationClassName", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "CSCreationClassName", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.CSCreationClassName); break;
+				case OperatingSystemFieldIndex.CSDVersion:
+					toReturn = new EntityField("CSDVersion", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "CSDVersion", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.CSDVersion); break;
+				case OperatingSystemFieldIndex.CSName:
+					toReturn = new EntityField("CSName", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "CSName", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.CSName); break;
+				case OperatingSystemFieldIndex.CurrentTimeZone:
+					toReturn = new EntityField("CurrentTimeZone", typeof(System.Int16), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "OperatingSystem", "CurrentTimeZone", true, 16, 0, (byte)0, (byte)5, false, false, "", false, (int)OperatingSystemFieldIndex.CurrentTimeZone); break;
+				case OperatingSystemFieldIndex.Debug:
+					toReturn = new EntityField("Debug", typeof(System.Boolean), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "OperatingSystem", "Debug", true, 2, 0, (byte)0, (byte)1, false, false, "", false, (int)OperatingSystemFieldIndex.Debug); break;
+				case OperatingSystemFieldIndex.Description:
+					toReturn = new EntityField("Description", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "Description", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.Description); break;
+				case OperatingSystemFieldIndex.Distributed:
+					toReturn = new EntityField("Distributed", typeof(System.Boolean), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "OperatingSystem", "Distributed", true, 2, 0, (byte)0, (byte)1, false, false, "", false, (int)OperatingSystemFieldIndex.Distributed); break;
+				case OperatingSystemFieldIndex.EncryptionLevel:
+					toReturn = new EntityField("EncryptionLevel", typeof(System.Int32), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "OperatingSystem", "EncryptionLevel", true, 8, 0, (byte)0, (byte)10, false, false, "", false, (int)OperatingSystemFieldIndex.EncryptionLevel); break;
+				case OperatingSystemFieldIndex.FreePhysicalMemory:
+					toReturn = new EntityField("FreePhysicalMemory", typeof(System.Int64), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int64)), "dbo", "OperatingSystem", "FreePhysicalMemory", true, 0, 0, (byte)0, (byte)19, false, false, "", false, (int)OperatingSystemFieldIndex.FreePhysicalMemory); break;
+				case OperatingSystemFieldIndex.FreeSpaceInPagingFiles:
+					toReturn = new EntityField("FreeSpaceInPagingFiles", typeof(System.Int64), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int64)), "dbo", "OperatingSystem", "FreeSpaceInPagingFiles", true, 0, 0, (byte)0, (byte)19, false, false, "", false, (int)OperatingSystemFieldIndex.FreeSpaceInPagingFiles); break;
+				case OperatingSystemFieldIndex.FreeVirtualMemory:
+					toReturn = new EntityField("FreeVirtualMemory", typeof(System.Int64), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int64)), "dbo", "OperatingSystem", "FreeVirtualMemory", true, 0, 0, (byte)0, (byte)19, false, false, "", false, (int)OperatingSystemFieldIndex.FreeVirtualMemory); break;
+				case OperatingSystemFieldIndex.InstallDate:
+					toReturn = new EntityField("InstallDate", typeof(System.DateTime), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.DateTime)), "dbo", "OperatingSystem", "InstallDate", false, 4, 0, (byte)3, (byte)23, false, false, "", false, (int)OperatingSystemFieldIndex.InstallDate); break;
+				case OperatingSystemFieldIndex.LastBootUpTime:
+					toReturn = new EntityField("LastBootUpTime", typeof(System.DateTime), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.DateTime)), "dbo", "OperatingSystem", "LastBootUpTime", true, 4, 0, (byte)3, (byte)23, false, false, "", false, (int)OperatingSystemFieldIndex.LastBootUpTime); break;
+				case OperatingSystemFieldIndex.LocalDateTime:
+					toReturn = new EntityField("LocalDateTime", typeof(System.DateTime), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.DateTime)), "dbo", "OperatingSystem", "LocalDateTime", true, 4, 0, (byte)3, (byte)23, false, false, "", false, (int)OperatingSystemFieldIndex.LocalDateTime); break;
+				case OperatingSystemFieldIndex.Manufacturer:
+					toReturn = new EntityField("Manufacturer", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "Manufacturer", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.Manufacturer); break;
+				case OperatingSystemFieldIndex.MaxNumberOfProcesses:
+					toReturn = new EntityField("MaxNumberOfProcesses", typeof(System.Int64), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int64)), "dbo", "OperatingSystem", "MaxNumberOfProcesses", true, 0, 0, (byte)0, (byte)19, false, false, "", false, (int)OperatingSystemFieldIndex.MaxNumberOfProcesses); break;
+				case OperatingSystemFieldIndex.MaxProcessMemorySize:
+					toReturn = new EntityField("MaxProcessMemorySize", typeof(System.Int64), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int64)), "dbo", "OperatingSystem", "MaxProcessMemorySize", true, 0, 0, (byte)0, (byte)19, false, false, "", false, (int)OperatingSystemFieldIndex.MaxProcessMemorySize); break;
+				case OperatingSystemFieldIndex.NumberOfLicensedUsers:
+					toReturn = new EntityField("NumberOfLicensedUsers", typeof(System.Int32), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "OperatingSystem", "NumberOfLicensedUsers", true, 8, 0, (byte)0, (byte)10, false, false, "", false, (int)OperatingSystemFieldIndex.NumberOfLicensedUsers); break;
+				case OperatingSystemFieldIndex.NumberOfProcesses:
+					toReturn = new EntityField("NumberOfProcesses", typeof(System.Int32), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "OperatingSystem", "NumberOfProcesses", true, 8, 0, (byte)0, (byte)10, false, false, "", false, (int)OperatingSystemFieldIndex.NumberOfProcesses); break;
+				case OperatingSystemFieldIndex.NumberOfUsers:
+					toReturn = new EntityField("NumberOfUsers", typeof(System.Int32), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "OperatingSystem", "NumberOfUsers", true, 8, 0, (byte)0, (byte)10, false, false, "", false, (int)OperatingSystemFieldIndex.NumberOfUsers); break;
+				case OperatingSystemFieldIndex.OperatingSystemName:
+					toReturn = new EntityField("OperatingSystemName", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "OperatingSystemName", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.OperatingSystemName); break;
+				case OperatingSystemFieldIndex.Organization:
+					toReturn = new EntityField("Organization", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "Organization", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.Organization); break;
+				case OperatingSystemFieldIndex.OSLanguageID:
+					toReturn = new EntityField("OSLanguageID", typeof(System.Int32), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "OperatingSystem", "OSLanguageID", true, 8, 0, (byte)0, (byte)10, false, false, "", true, (int)OperatingSystemFieldIndex.OSLanguageID); break;
+				case OperatingSystemFieldIndex.OSProductSuiteID:
+					toReturn = new EntityField("OSProductSuiteID", typeof(System.Int32), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "OperatingSystem", "OSProductSuiteID", true, 8, 0, (byte)0, (byte)10, false, false, "", true, (int)OperatingSystemFieldIndex.OSProductSuiteID); break;
+				case OperatingSystemFieldIndex.OSTypeID:
+					toReturn = new EntityField("OSTypeID", typeof(System.Int16), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "OperatingSystem", "OSTypeID", true, 16, 0, (byte)0, (byte)5, false, false, "", true, (int)OperatingSystemFieldIndex.OSTypeID); break;
+				case OperatingSystemFieldIndex.OtherTypeDescription:
+					toReturn = new EntityField("OtherTypeDescription", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "OtherTypeDescription", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.OtherTypeDescription); break;
+				case OperatingSystemFieldIndex.PlusProductID:
+					toReturn = new EntityField("PlusProductID", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "PlusProductID", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.PlusProductID); break;
+				case OperatingSystemFieldIndex.PlusVersionNumber:
+					toReturn = new EntityField("PlusVersionNumber", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "PlusVersionNumber", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.PlusVersionNumber); break;
+				case OperatingSystemFieldIndex.Primary:
+					toReturn = new EntityField("Primary", typeof(System.Boolean), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "OperatingSystem", "Primary", true, 2, 0, (byte)0, (byte)1, false, false, "", false, (int)OperatingSystemFieldIndex.Primary); break;
+				case OperatingSystemFieldIndex.ProductKey:
+					toReturn = new EntityField("ProductKey", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "ProductKey", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.ProductKey); break;
+				case OperatingSystemFieldIndex.RegisteredUser:
+					toReturn = new EntityField("RegisteredUser", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "RegisteredUser", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.RegisteredUser); break;
+				case OperatingSystemFieldIndex.SerialNumber:
+					toReturn = new EntityField("SerialNumber", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "SerialNumber", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.SerialNumber); break;
+				case OperatingSystemFieldIndex.ServicePackMajorVersion:
+					toReturn = new EntityField("ServicePackMajorVersion", typeof(System.Int16), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "OperatingSystem", "ServicePackMajorVersion", true, 16, 0, (byte)0, (byte)5, false, false, "", false, (int)OperatingSystemFieldIndex.ServicePackMajorVersion); break;
+				case OperatingSystemFieldIndex.ServicePackMinorVersion:
+					toReturn = new EntityField("ServicePackMinorVersion", typeof(System.Int16), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "OperatingSystem", "ServicePackMinorVersion", true, 16, 0, (byte)0, (byte)5, false, false, "", false, (int)OperatingSystemFieldIndex.ServicePackMinorVersion); break;
+				case OperatingSystemFieldIndex.SizeStoredInPagingFiles:
+					toReturn = new EntityField("SizeStoredInPagingFiles", typeof(System.Int64), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int64)), "dbo", "OperatingSystem", "SizeStoredInPagingFiles", true, 0, 0, (byte)0, (byte)19, false, false, "", false, (int)OperatingSystemFieldIndex.SizeStoredInPagingFiles); break;
+				case OperatingSystemFieldIndex.Stale:
+					toReturn = new EntityField("Stale", typeof(System.Boolean), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "OperatingSystem", "Stale", false, 2, 0, (byte)0, (byte)1, false, false, "", false, (int)OperatingSystemFieldIndex.Stale); break;
+				case OperatingSystemFieldIndex.Status:
+					toReturn = new EntityField("Status", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "Status", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.Status); break;
+				case OperatingSystemFieldIndex.SystemDevice:
+					toReturn = new EntityField("SystemDevice", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "SystemDevice", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.SystemDevice); break;
+				case OperatingSystemFieldIndex.SystemDirectory:
+					toReturn = new EntityField("SystemDirectory", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "SystemDirectory", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.SystemDirectory); break;
+				case OperatingSystemFieldIndex.TotalVirtualMemorySize:
+					toReturn = new EntityField("TotalVirtualMemorySize", typeof(System.Int64), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int64)), "dbo", "OperatingSystem", "TotalVirtualMemorySize", true, 0, 0, (byte)0, (byte)19, false, false, "", false, (int)OperatingSystemFieldIndex.TotalVirtualMemorySize); break;
+				case OperatingSystemFieldIndex.TotalVisibleMemorySize:
+					toReturn = new EntityField("TotalVisibleMemorySize", typeof(System.Int64), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int64)), "dbo", "OperatingSystem", "TotalVisibleMemorySize", true, 0, 0, (byte)0, (byte)19, false, false, "", false, (int)OperatingSystemFieldIndex.TotalVisibleMemorySize); break;
+				case OperatingSystemFieldIndex.UninstallDate:
+					toReturn = new EntityField("UninstallDate", typeof(System.DateTime), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.DateTime)), "dbo", "OperatingSystem", "UninstallDate", true, 4, 0, (byte)3, (byte)23, false, false, "", false, (int)OperatingSystemFieldIndex.UninstallDate); break;
+				case OperatingSystemFieldIndex.Uninstalled:
+					toReturn = new EntityField("Uninstalled", typeof(System.Boolean), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "OperatingSystem", "Uninstalled", false, 2, 0, (byte)0, (byte)1, false, false, "", false, (int)OperatingSystemFieldIndex.Uninstalled); break;
+				case OperatingSystemFieldIndex.Version:
+					toReturn = new EntityField("Version", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "Version", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.Version); break;
+				case OperatingSystemFieldIndex.WindowsDirectory:
+					toReturn = new EntityField("WindowsDirectory", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "WindowsDirectory", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.WindowsDirectory); break;
+			}
+			return toReturn;
+		}
+
+		/// <summary> Creates a new IEntityField object for the PowerSupplyStateFieldIndex fieldIndex</summary>
+		public static IEntityField Create(PowerSupplyStateFieldIndex fieldIndex)
+		{
+			IEntityField toReturn = null;
+			// Same shape as the other lookup tables: an Int16 key and a nullable 256-length text column.
+			switch(fieldIndex)
+			{
+				case PowerSupplyStateFieldIndex.PowerSupplyStateID:
+					toReturn = new EntityField("PowerSupplyStateID", typeof(System.Int16), "PowerSupplyStateEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "PowerSupplyState", "PowerSupplyStateID", false, 16, 0, (byte)0, (byte)5, true, false, "", false, (int)PowerSupplyStateFieldIndex.PowerSupplyStateID); break;
+				case PowerSupplyStateFieldIndex.PowerSupplyState:
+					toReturn = new EntityField("PowerSupplyState", typeof(System.String), "PowerSupplyStateEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "PowerSupplyState", "PowerSupplyState", true, 12, 256, (byte)0, (byte)0, false, false, "", false, (int)PowerSupplyStateFieldIndex.PowerSupplyState); break;
+			}
+			return toReturn;
+		}
+
 
 	}
 }

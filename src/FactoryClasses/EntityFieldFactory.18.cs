@@ -12,7 +12,6 @@ using ElreNex.GalroRo.Framework.HelperClasses;
 using ElreNex;
 using ElreNex.GalroRo;
 using ElreNex.GalroRo.Framework;
-using ElreNex.GalroRo.Framework.DatabaseSpecific;
 using ElreNex.GalroRo.Framework.FactoryClasses;
 namespace ElreNex.GalroRo.Framework.FactoryClasses
 {

@@ -115,5 +115,178 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 			}
 			return toReturn;
 		}
+
+		/// <summary>Creates a new EntityField object which represents the View field indicated by fieldIndex</summary>
+		/// <param name="fieldIndex">One of the fields of this View</param>
+		/// <returns>A new EntityField object with all the right properties set.</returns>
+		public static IEntityField Create(NetworkAdapterViewFieldIndex fieldIndex)
+		{
+			IEntityField toReturn = null;
+			// Columns taken from the NetworkAdapter and NetworkAdapterConfiguration tables keep their
+			// types and lengths; ComputerSystemName, the lookup descriptions, DNSServerSearchOrder and
+			// IPAddress are NVarChar(256).
+			switch(fieldIndex)
+			{
+				case NetworkAdapterViewFieldIndex.NetworkAdapterID:
+					toReturn = new EntityField("NetworkAdapterID", typeof(System.Int32), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "NetworkAdapterView", "NetworkAdapterID", false, 8, 0, 0, 10, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.AdapterType:
+					toReturn = new EntityField("AdapterType", typeof(System.String), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapterView", "AdapterType", false, 12, 128, 0, 0, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.ConfigManagerUserConfig:
+					toReturn = new EntityField("ConfigManagerUserConfig", typeof(System.Boolean), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "NetworkAdapterView", "ConfigManagerUserConfig", false, 2, 0, 0, 1, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.Description:
+					toReturn = new EntityField("Description", typeof(System.String), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapterView", "Description", false, 12, 128, 0, 0, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.DeviceID:
+					toReturn = new EntityField("DeviceID", typeof(System.String), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapterView", "DeviceID", false, 12, 128, 0, 0, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.ErrorCleared:
+					toReturn = new EntityField("ErrorCleared", typeof(System.Boolean), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "NetworkAdapterView", "ErrorCleared", false, 2, 0, 0, 1, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.ErrorDescription:
+					toReturn = new EntityField("ErrorDescription", typeof(System.String), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapterView", "ErrorDescription", false, 12, 128, 0, 0, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.Index:
+					toReturn = new EntityField("Index", typeof(System.Int32), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "NetworkAdapterView", "Index", false, 8, 0, 0, 10, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.InstallDate:
+					toReturn = new EntityField("InstallDate", typeof(System.DateTime), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.DateTime)), "dbo", "NetworkAdapterView", "InstallDate", false, 4, 0, 3, 23, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.Installed:
+					toReturn = new EntityField("Installed", typeof(System.Boolean), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "NetworkAdapterView", "Installed", false, 2, 0, 0, 1, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.LastErrorCode:
+					toReturn = new EntityField("LastErrorCode", typeof(System.Int32), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "NetworkAdapterView", "LastErrorCode", false, 8, 0, 0, 10, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.MACAddress:
+					toReturn = new EntityField("MACAddress", typeof(System.String), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapterView", "MACAddress", false, 12, 128, 0, 0, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.Manufacturer:
+					toReturn = new EntityField("Manufacturer", typeof(System.String), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapterView", "Manufacturer", false, 12, 128, 0, 0, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.MaxNumberControlled:
+					toReturn = new EntityField("MaxNumberControlled", typeof(System.Int32), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "NetworkAdapterView", "MaxNumberControlled", false, 8, 0, 0, 10, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.NetConnectionID:
+					toReturn = new EntityField("NetConnectionID", typeof(System.String), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapterView", "NetConnectionID", false, 12, 128, 0, 0, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.NetworkAdapterName:
+					toReturn = new EntityField("NetworkAdapterName", typeof(System.String), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapterView", "NetworkAdapterName", false, 12, 128, 0, 0, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.PNPDeviceID:
+					toReturn = new EntityField("PNPDeviceID", typeof(System.String), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapterView", "PNPDeviceID", false, 12, 128, 0, 0, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.PowerManagementSupported:
+					toReturn = new EntityField("PowerManagementSupported", typeof(System.Boolean), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "NetworkAdapterView", "PowerManagementSupported", false, 2, 0, 0, 1, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.ProductName:
+					toReturn = new EntityField("ProductName", typeof(System.String), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapterView", "ProductName", false, 12, 128, 0, 0, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.ServiceName:
+					toReturn = new EntityField("ServiceName", typeof(System.String), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapterView", "ServiceName", false, 12, 128, 0, 0, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.TimeOfLastReset:
+					toReturn = new EntityField("TimeOfLastReset", typeof(System.DateTime), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.DateTime)), "dbo", "NetworkAdapterView", "TimeOfLastReset", false, 4, 0, 3, 23, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.UninstallDate:
+					toReturn = new EntityField("UninstallDate", typeof(System.DateTime), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.DateTime)), "dbo", "NetworkAdapterView", "UninstallDate", false, 4, 0, 3, 23, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.Uninstalled:
+					toReturn = new EntityField("Uninstalled", typeof(System.Boolean), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "NetworkAdapterView", "Uninstalled", false, 2, 0, 0, 1, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.ComputerSystemID:
+					toReturn = new EntityField("ComputerSystemID", typeof(System.Int32), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "NetworkAdapterView", "ComputerSystemID", false, 8, 0, 0, 10, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.ComputerSystemName:
+					toReturn = new EntityField("ComputerSystemName", typeof(System.String), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapterView", "ComputerSystemName", false, 12, 256, 0, 0, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.Availability:
+					toReturn = new EntityField("Availability", typeof(System.String), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapterView", "Availability", false, 12, 256, 0, 0, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.ConfigManagerErrorCode:
+					toReturn = new EntityField("ConfigManagerErrorCode", typeof(System.String), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapterView", "ConfigManagerErrorCode", false, 12, 256, 0, 0, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.NetConnectionStatus:
+					toReturn = new EntityField("NetConnectionStatus", typeof(System.String), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapterView", "NetConnectionStatus", false, 12, 256, 0, 0, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.NetworkAdapterConfigurationID:
+					toReturn = new EntityField("NetworkAdapterConfigurationID", typeof(System.Int32), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "NetworkAdapterView", "NetworkAdapterConfigurationID", false, 8, 0, 0, 10, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.DatabasePath:
+					toReturn = new EntityField("DatabasePath", typeof(System.String), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapterView", "DatabasePath", false, 12, 256, 0, 0, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.DHCPEnabled:
+					toReturn = new EntityField("DHCPEnabled", typeof(System.Boolean), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "NetworkAdapterView", "DHCPEnabled", false, 2, 0, 0, 1, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.DHCPLeaseExpires:
+					toReturn = new EntityField("DHCPLeaseExpires", typeof(System.DateTime), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.DateTime)), "dbo", "NetworkAdapterView", "DHCPLeaseExpires", false, 4, 0, 3, 23, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.DHCPLeaseObtained:
+					toReturn = new EntityField("DHCPLeaseObtained", typeof(System.DateTime), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.DateTime)), "dbo", "NetworkAdapterView", "DHCPLeaseObtained", false, 4, 0, 3, 23, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.DHCPServer:
+					toReturn = new EntityField("DHCPServer", typeof(System.String), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapterView", "DHCPServer", false, 12, 256, 0, 0, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.DNSDomain:
+					toReturn = new EntityField("DNSDomain", typeof(System.String), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapterView", "DNSDomain", false, 12, 256, 0, 0, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.DNSEnabledForWINSResolution:
+					toReturn = new EntityField("DNSEnabledForWINSResolution", typeof(System.Boolean), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "NetworkAdapterView", "DNSEnabledForWINSResolution", false, 2, 0, 0, 1, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.DNSHostName:
+					toReturn = new EntityField("DNSHostName", typeof(System.String), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapterView", "DNSHostName", false, 12, 256, 0, 0, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.IPConnectionMetric:
+					toReturn = new EntityField("IPConnectionMetric", typeof(System.Int32), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "NetworkAdapterView", "IPConnectionMetric", false, 8, 0, 0, 10, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.IPEnabled:
+					toReturn = new EntityField("IPEnabled", typeof(System.Boolean), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "NetworkAdapterView", "IPEnabled", false, 2, 0, 0, 1, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.IPFilterSecurityEnabled:
+					toReturn = new EntityField("IPFilterSecurityEnabled", typeof(System.Boolean), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "NetworkAdapterView", "IPFilterSecurityEnabled", false, 2, 0, 0, 1, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.IPXEnabled:
+					toReturn = new EntityField("IPXEnabled", typeof(System.Boolean), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "NetworkAdapterView", "IPXEnabled", false, 2, 0, 0, 1, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.SettingID:
+					toReturn = new EntityField("SettingID", typeof(System.String), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapterView", "SettingID", false, 12, 256, 0, 0, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.TcpWindowSize:
+					toReturn = new EntityField("TcpWindowSize", typeof(System.Int32), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "NetworkAdapterView", "TcpWindowSize", false, 8, 0, 0, 10, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.WINSEnableLMHostsLookup:
+					toReturn = new EntityField("WINSEnableLMHostsLookup", typeof(System.Boolean), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "NetworkAdapterView", "WINSEnableLMHostsLookup", false, 2, 0, 0, 1, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.WINSHostLookupFile:
+					toReturn = new EntityField("WINSHostLookupFile", typeof(System.String), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapterView", "WINSHostLookupFile", false, 12, 256, 0, 0, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.WINSPrimaryServer:
+					toReturn = new EntityField("WINSPrimaryServer", typeof(System.String), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapterView", "WINSPrimaryServer", false, 12, 256, 0, 0, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.WINSScopeID:
+					toReturn = new EntityField("WINSScopeID", typeof(System.String), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapterView", "WINSScopeID", false, 12, 256, 0, 0, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.WINSSecondaryServer:
+					toReturn = new EntityField("WINSSecondaryServer", typeof(System.String), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapterView", "WINSSecondaryServer", false, 12, 256, 0, 0, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.StatusInfo:
+					toReturn = new EntityField("StatusInfo", typeof(System.String), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapterView", "StatusInfo", false, 12, 256, 0, 0, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.DNSServerSearchOrder:
+					toReturn = new EntityField("DNSServerSearchOrder", typeof(System.String), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapterView", "DNSServerSearchOrder", false, 12, 256, 0, 0, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.IPAddress:
+					toReturn = new EntityField("IPAddress", typeof(System.String), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapterView", "IPAddress", false, 12, 256, 0, 0, false, false, "", false, (int)fieldIndex);
+					break;
+				case NetworkAdapterViewFieldIndex.TcpipNetbiosOptions:
+					toReturn = new EntityField("TcpipNetbiosOptions", typeof(System.String), "NetworkAdapterViewTypedView", true, TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "NetworkAdapterView", "TcpipNetbiosOptions", false, 12, 256, 0, 0, false, false, "", false, (int)fieldIndex);
+					break;
+				default:
+					break;
+			}
+			return toReturn;
+		}
 	}
 }

@@ -6,7 +6,7 @@ using ElreNex.GalroRo.Framework.HelperClasses;
 namespace ElreNex.GalroRo.Framework.FactoryClasses
 {
 	/// <summary>Factory class for EntityField objects.</summary>
-	public class EntityFieldFactory
+	public partial class EntityFieldFactory
 	{
 		/// <summary>Creates a new EntityField object using the field index enum value specified.</summary>
 		/// <param name="fieldIndex">FieldIndex enum value supplied</param>

@@ -13,7 +13,7 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 	/// <summary>
 	/// Factory class to produce EntityField objects.
 	/// </summary>
-	public class EntityFieldFactory
+	public partial class EntityFieldFactory
 	{
 		/// <summary> Creates a new IEntityField object for the NetworkAdapterConfigurationFieldIndex enum value specified</summary>
 		/// <param name="fieldIndex">Enum value to create a new IEntityField instance for</param>

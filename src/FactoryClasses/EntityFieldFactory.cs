@@ -17,7 +17,7 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 	/// <summary>	
 	/// General factory class for creating IEntityField objects.
 	/// </summary>
-	public class EntityFieldFactory
+	public partial class EntityFieldFactory
 	{		
 		// prevent new class by marking contructor as private.
 		private EntityFieldFactory() { }

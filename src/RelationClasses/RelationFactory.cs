@@ -4,7 +4,6 @@ using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElreNex.GalroRo.Framework;
 using ElreNex.GalroRo.Framework.FactoryClasses;
 using ElreNex.GalroRo.Framework.RelationClasses;
-using ElreNex.GalroRo.Framework.TypedListClasses;
 namespace ElreNex.GalroRo.Framework.RelationClasses
 {
 	#region NetworkAdapterConfigurationRelations

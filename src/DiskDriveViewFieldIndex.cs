@@ -1,0 +1,92 @@
+using System;
+
+namespace ElreNex.GalroRo.Framework
+{
+	/// <summary>
+	/// Field Index enum for the Entity: DiskDriveViewEntity</summary>
+	public enum DiskDriveViewFieldIndex
+	{
+		///<summary>DiskDriveID. </summary>
+		DiskDriveID,
+		///<summary>BytesPerSector. </summary>
+		BytesPerSector,
+		///<summary>ConfigManagerUserConfig. </summary>
+		ConfigManagerUserConfig,
+		///<summary>Description. </summary>
+		Description,
+		///<summary>DeviceID. </summary>
+		DeviceID,
+		///<summary>DiskDriveName. </summary>
+		DiskDriveName,
+		///<summary>ErrorCleared. </summary>
+		ErrorCleared,
+		///<summary>ErrorDescription. </summary>
+		ErrorDescription,
+		///<summary>Index. </summary>
+		Index,
+		///<summary>InstallDate. </summary>
+		InstallDate,
+		///<summary>InterfaceType. </summary>
+		InterfaceType,
+		///<summary>LastErrorCode. </summary>
+		LastErrorCode,
+		///<summary>Manufacturer. </summary>
+		Manufacturer,
+		///<summary>MediaLoaded. </summary>
+		MediaLoaded,
+		///<summary>MediaType. </summary>
+		MediaType,
+		///<summary>Model. </summary>
+		Model,
+		///<summary>Partitions. </summary>
+		Partitions,
+		///<summary>PNPDeviceID. </summary>
+		PNPDeviceID,
+		///<summary>PowerManagementSupported. </summary>
+		PowerManagementSupported,
+		///<summary>SCSIBus. </summary>
+		SCSIBus,
+		///<summary>SCSILogicalUnit. </summary>
+		SCSILogicalUnit,
+		///<summary>SCSIPort. </summary>
+		SCSIPort,
+		///<summary>SCSITargetId. </summary>
+		SCSITargetId,
+		///<summary>SectorsPerTrack. </summary>
+		SectorsPerTrack,
+		///<summary>Signature. </summary>
+		Signature,
+		///<summary>Size. </summary>
+		Size,
+		///<summary>Status. </summary>
+		Status,
+		///<summary>TotalCylinders. </summary>
+		TotalCylinders,
+		///<summary>TotalHeads. </summary>
+		TotalHeads,
+		///<summary>TotalSectors. </summary>
+		TotalSectors,
+		///<summary>TotalTracks. </summary>
+		TotalTracks,
+		///<summary>TracksPerCylinder. </summary>
+		TracksPerCylinder,
+		///<summary>UninstallDate. </summary>
+		UninstallDate,
+		///<summary>Uninstalled. </summary>
+		Uninstalled,
+		///<summary>ComputerSystemID. </summary>
+		ComputerSystemID,
+		///<summary>ComputerSystemName. </summary>
+		ComputerSystemName,
+		///<summary>Availability. </summary>
+		Availability,
+		///<summary>ConfigManagerErrorCode. </summary>
+		ConfigManagerErrorCode,
+		///<summary>StatusInfo. </summary>
+		StatusInfo,
+		/// <summary>
+		/// Equals 39, the number of fields. It must stay the final member.
+		/// </summary>
+		AmountOfFields
+	};
+}

@@ -1,0 +1,2015 @@
+namespace ElreNex.GalroRo.Framework.EntityClasses
+{
+	/// <summary>Entity base class which represents the base class for the entity 'CDROMDrive'.<br/><br/></summary>
+	[System.Serializable()]
+	public abstract class CDROMDriveEntityBase : SD.LLBLGen.Pro.ORMSupportClasses.EntityBase, System.Runtime.Serialization.ISerializable
+	{
+		private ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity _availability;
+		private bool	_alwaysFetchAvailability, _alreadyFetchedAvailability, _availabilityReturnsNewIfNotFound;
+		private ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity _computerSystem;
+		private bool	_alwaysFetchComputerSystem, _alreadyFetchedComputerSystem, _computerSystemReturnsNewIfNotFound;
+		private ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntity _configManagerErrorCode;
+		private bool	_alwaysFetchConfigManagerErrorCode, _alreadyFetchedConfigManagerErrorCode, _configManagerErrorCodeReturnsNewIfNotFound;
+		private ElreNex.GalroRo.Framework.EntityClasses.StatusInfoEntity _statusInfo;
+		private bool	_alwaysFetchStatusInfo, _alreadyFetchedStatusInfo, _statusInfoReturnsNewIfNotFound;
+
+		#region Class Constructors
+		/// <summary> Initializes a new instance of the <see cref="CDROMDriveEntityBase"/> class.</summary>
+		public CDROMDriveEntityBase()
+		{
+			InitClassEmpty(new ElreNex.GalroRo.Framework.FactoryClasses.PropertyDescriptorFactory(), new ElreNex.GalroRo.Framework.FactoryClasses.CDROMDriveEntityFactory());
+		}
+		
+		/// <summary> Initializes a new instance of the <see cref="CDROMDriveEntityBase"/> class.</summary>
+		/// <param name="cDROMDriveID">PK value for CDROMDrive which data should be fetched into this CDROMDrive object</param>
+		public CDROMDriveEntityBase(System.Int32 cDROMDriveID)
+		{
+			InitClassFetch(cDROMDriveID, new ElreNex.GalroRo.Framework.ValidatorClasses.CDROMDriveValidator(), new ElreNex.GalroRo.Framework.FactoryClasses.PropertyDescriptorFactory(), new ElreNex.GalroRo.Framework.FactoryClasses.CDROMDriveEntityFactory(), null);
+		}
+
+		/// <summary> Initializes a new instance of the <see cref="CDROMDriveEntityBase"/> class.</summary>
+		/// <param name="cDROMDriveID">PK value for CDROMDrive which data should be fetched into this CDROMDrive object</param>
+		/// <param name="prefetchPathToUse">The prefetch path to use for this fetch</param>
+		public CDROMDriveEntityBase(System.Int32 cDROMDriveID, SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPath prefetchPathToUse)
+		{
+			InitClassFetch(cDROMDriveID, new ElreNex.GalroRo.Framework.ValidatorClasses.CDROMDriveValidator(), new ElreNex.GalroRo.Framework.FactoryClasses.PropertyDescriptorFactory(), new ElreNex.GalroRo.Framework.FactoryClasses.CDROMDriveEntityFactory(), prefetchPathToUse);
+		}
+
+		/// <summary> Initializes a new instance of the <see cref="CDROMDriveEntityBase"/> class.</summary>
+		/// <param name="cDROMDriveID">PK value for CDROMDrive which data should be fetched into this CDROMDrive object</param>
+		/// <param name="validator">The custom validator object for this CDROMDriveEntity</param>
+		public CDROMDriveEntityBase(System.Int32 cDROMDriveID, ElreNex.GalroRo.Framework.ValidatorClasses.CDROMDriveValidator validator)
+		{
+			InitClassFetch(cDROMDriveID, validator, new ElreNex.GalroRo.Framework.FactoryClasses.PropertyDescriptorFactory(), new ElreNex.GalroRo.Framework.FactoryClasses.CDROMDriveEntityFactory(), null);
+		}
+
+		/// <summary> Initializes a new instance of the <see cref="CDROMDriveEntityBase"/> class.</summary>
+		/// <param name="propertyDescriptorFactoryToUse">The IPropertyDescriptorFactory implementation to use for this entity.</param>
+		/// <param name="entityFactoryToUse">The entity factory to use when cloning the entity.</param>
+		public CDROMDriveEntityBase(SD.LLBLGen.Pro.ORMSupportClasses.IPropertyDescriptorFactory propertyDescriptorFactoryToUse, SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory entityFactoryToUse)
+		{
+			InitClassEmpty(propertyDescriptorFactoryToUse, entityFactoryToUse);
+		}
+
+		/// <summary> Initializes a new instance of the <see cref="CDROMDriveEntityBase"/> class for deserialization purposes.</summary>
+		/// <param name="info">The serialization info.</param>
+		/// <param name="context">The context.</param>
+		protected CDROMDriveEntityBase(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+			this._availability = (ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity)info.GetValue("_availability", typeof(ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity));
+			if(this._availability!=null)
+			{
+				this._availability.AfterSave+=new System.EventHandler(OnEntityAfterSave);
+			}
+			this._availabilityReturnsNewIfNotFound = info.GetBoolean("_availabilityReturnsNewIfNotFound");
+			this._alwaysFetchAvailability = info.GetBoolean("_alwaysFetchAvailability");
+			this._alreadyFetchedAvailability = info.GetBoolean("_alreadyFetchedAvailability");
+			this._computerSystem = (ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity)info.GetValue("_computerSystem", typeof(ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity));
+			if(this._computerSystem!=null)
+			{
+				this._computerSystem.AfterSave+=new System.EventHandler(OnEntityAfterSave);
+			}
+			this._computerSystemReturnsNewIfNotFound = info.GetBoolean("_computerSystemReturnsNewIfNotFound");
+			this._alwaysFetchComputerSystem = info.GetBoolean("_alwaysFetchComputerSystem");
+			this._alreadyFetchedComputerSystem = info.GetBoolean("_alreadyFetchedComputerSystem");
+			this._configManagerErrorCode = (ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntity)info.GetValue("_configManagerErrorCode", typeof(ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntity));
+			if(this._configManagerErrorCode!=null)
+			{
+				this._configManagerErrorCode.AfterSave+=new System.EventHandler(OnEntityAfterSave);
+			}
+			this._configManagerErrorCodeReturnsNewIfNotFound = info.GetBoolean("_configManagerErrorCodeReturnsNewIfNotFound");
+			this._alwaysFetchConfigManagerErrorCode = info.GetBoolean("_alwaysFetchConfigManagerErrorCode");
+			this._alreadyFetchedConfigManagerErrorCode = info.GetBoolean("_alreadyFetchedConfigManagerErrorCode");
+			this._statusInfo = (ElreNex.GalroRo.Framework.EntityClasses.StatusInfoEntity)info.GetValue("_statusInfo", typeof(ElreNex.GalroRo.Framework.EntityClasses.StatusInfoEntity));
+			if(this._statusInfo!=null)
+			{
+				this._statusInfo.AfterSave+=new System.EventHandler(OnEntityAfterSave);
+			}
+			this._statusInfoReturnsNewIfNotFound = info.GetBoolean("_statusInfoReturnsNewIfNotFound");
+			this._alwaysFetchStatusInfo = info.GetBoolean("_alwaysFetchStatusInfo");
+			this._alreadyFetchedStatusInfo = info.GetBoolean("_alreadyFetchedStatusInfo");
+		}
+
+		/// <summary>Reads the inherited properties from XML (all properties which are in this instance but not in the base class). Internal use only.</summary>
+		/// <param name="node">XmlNode to read properties from</param>
+		public override void ReadXml(System.Xml.XmlNode node)
+		{
+			base.ReadXml(node);
+			_alreadyFetchedAvailability = (this._availability != null);
+			_alreadyFetchedComputerSystem = (this._computerSystem != null);
+			_alreadyFetchedConfigManagerErrorCode = (this._configManagerErrorCode != null);
+			_alreadyFetchedStatusInfo = (this._statusInfo != null);
+		}
+		#endregion
+
+
+		#region Methods
+
+		/// <summary>
+		/// Saves the CDROMDriveEntityBase and all it's depending subEntities. If a depending entity is new, it will be saved as well (Insert) and related to this CDROMDriveEntityBase
+		/// object. If the entity is read-only, it will NOT be saved.
+		/// </summary>
+		/// <param name="updateRestriction">The predicate expression to use as a filter for the UPDATE query.</param>
+		/// <param name="recurse">When true, recursively all depending subEntities are saved as well, otherwise they will be ignored</param>
+		/// <returns>True if succeeded, false otherwise.</returns>
+		public override bool Save(SD.LLBLGen.Pro.ORMSupportClasses.IPredicate updateRestriction, bool recurse)
+		{
+			bool extraTransaction = false;
+			ElreNex.GalroRo.Framework.HelperClasses.Transaction transaction = null;
+			if(recurse && !base.ParticipatesInTransaction)
+			{
+				transaction = new ElreNex.GalroRo.Framework.HelperClasses.Transaction(System.Data.IsolationLevel.ReadCommitted, "SaveRecursively");
+				transaction.Add(this);
+				extraTransaction = true;
+			}
+			
+			try
+			{
+				bool success = base.Save(updateRestriction, recurse);
+					
+				if(extraTransaction)
+				{
+					transaction.Commit();
+				}
+				return success;
+			}
+			catch
+			{
+				if(extraTransaction)
+				{
+					transaction.Rollback();
+				}
+				throw;
+			}
+			finally
+			{
+				if(extraTransaction)
+				{
+					transaction.Dispose();
+				}
+			}
+		}
+		
+
+		/// <summary>Gets the info.</summary>
+		/// <param name="info">The info.</param>
+		/// <param name="context">The context.</param>
+		public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+		{
+			info.AddValue("_availability", this._availability);
+			info.AddValue("_availabilityReturnsNewIfNotFound", _availabilityReturnsNewIfNotFound);
+			info.AddValue("_alwaysFetchAvailability", _alwaysFetchAvailability);
+			info.AddValue("_alreadyFetchedAvailability", _alreadyFetchedAvailability);
+			info.AddValue("_computerSystem", this._computerSystem);
+			info.AddValue("_computerSystemReturnsNewIfNotFound", _computerSystemReturnsNewIfNotFound);
+			info.AddValue("_alwaysFetchComputerSystem", _alwaysFetchComputerSystem);
+			info.AddValue("_alreadyFetchedComputerSystem", _alreadyFetchedComputerSystem);
+			info.AddValue("_configManagerErrorCode", this._configManagerErrorCode);
+			info.AddValue("_configManagerErrorCodeReturnsNewIfNotFound", _configManagerErrorCodeReturnsNewIfNotFound);
+			info.AddValue("_alwaysFetchConfigManagerErrorCode", _alwaysFetchConfigManagerErrorCode);
+			info.AddValue("_alreadyFetchedConfigManagerErrorCode", _alreadyFetchedConfigManagerErrorCode);
+			info.AddValue("_statusInfo", this._statusInfo);
+			info.AddValue("_statusInfoReturnsNewIfNotFound", _statusInfoReturnsNewIfNotFound);
+			info.AddValue("_alwaysFetchStatusInfo", _alwaysFetchStatusInfo);
+			info.AddValue("_alreadyFetchedStatusInfo", _alreadyFetchedStatusInfo);
+			
+			base.GetObjectData(info, context);
+		}
+		
+		/// <summary>Sets the related entity property to the entity specified. If the property is a collection, it will add the entity specified to that collection.</summary>
+		/// <param name="propertyName">Name of the property.</param>
+		/// <param name="entity">Entity to set as an related entity</param>
+		/// <remarks>Used by prefetch path logic.</remarks>
+		public override void SetRelatedEntityProperty(string propertyName, SD.LLBLGen.Pro.ORMSupportClasses.IEntityCore entity)
+		{
+			switch(propertyName)
+			{
+				case "Availability":
+					_alreadyFetchedAvailability = true;
+					this.Availability = (ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity)entity;
+					break;
+				case "ComputerSystem":
+					_alreadyFetchedComputerSystem = true;
+					this.ComputerSystem = (ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity)entity;
+					break;
+				case "ConfigManagerErrorCode":
+					_alreadyFetchedConfigManagerErrorCode = true;
+					this.ConfigManagerErrorCode = (ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntity)entity;
+					break;
+				case "StatusInfo":
+					_alreadyFetchedStatusInfo = true;
+					this.StatusInfo = (ElreNex.GalroRo.Framework.EntityClasses.StatusInfoEntity)entity;
+					break;
+				default:
+					break;
+			}
+		}
+		
+		/// <summary>Sets the related entity property to the entity specified.</summary>
+		/// <param name="relatedEntity">Related entity.</param>
+		/// <param name="fieldName">Name of the field.</param>
+		/// <remarks> For internal use only. Used in, for example, the set accessors of properties.</remarks>
+		public override void SetRelatedEntity(SD.LLBLGen.Pro.ORMSupportClasses.IEntity relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "Availability":
+					SetupSyncAvailability(relatedEntity);
+					break;
+				case "ComputerSystem":
+					SetupSyncComputerSystem(relatedEntity);
+					break;
+				case "ConfigManagerErrorCode":
+					SetupSyncConfigManagerErrorCode(relatedEntity);
+					break;
+				case "StatusInfo":
+					SetupSyncStatusInfo(relatedEntity);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary>Unsets the related entity property currently set to the entity specified.</summary>
+		/// <param name="relatedEntity">Related entity.</param>
+		/// <param name="fieldName">Name of the field.</param>
+		public override void UnsetRelatedEntity(SD.LLBLGen.Pro.ORMSupportClasses.IEntity relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "Availability":
+					DesetupSyncAvailability(false);
+					break;
+				case "ComputerSystem":
+					DesetupSyncComputerSystem(false);
+					break;
+				case "ConfigManagerErrorCode":
+					DesetupSyncConfigManagerErrorCode(false);
+					break;
+				case "StatusInfo":
+					DesetupSyncStatusInfo(false);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary>Gets a list of all entities referenced by this entity using the relations in this entity, which entities must be saved first before this entity can be saved.</summary>
+		/// <returns>ArrayList with references to all related entities mapped onto this entity.</returns>
+		public override System.Collections.ArrayList GetDependingRelatedEntities()
+		{
+			System.Collections.ArrayList toReturn = new System.Collections.ArrayList();
+
+			// CDROMDrive has no depending entities
+			return toReturn;
+		}
+		
+		/// <summary>Gets a list of all entities referenced by this entity using the relations in this entity, which refer to this entity</summary>
+		/// <returns>ArrayList with references to all objects depending on this object.</returns>
+		public override System.Collections.ArrayList GetDependentRelatedEntities()
+		{
+			System.Collections.ArrayList toReturn = new System.Collections.ArrayList();
+			if(_availability != null)
+			{
+				toReturn.Add(_availability);
+			}
+			if(_computerSystem != null)
+			{
+				toReturn.Add(_computerSystem);
+			}
+			if(_configManagerErrorCode != null)
+			{
+				toReturn.Add(_configManagerErrorCode);
+			}
+			if(_statusInfo != null)
+			{
+				toReturn.Add(_statusInfo);
+			}
+			return toReturn;
+		}
+		
+		/// <summary>Gets a list of all the member entity collections known by this entity. This means, the entities returned in this list can be casted to IEntityCollection descendents.</summary>
+		/// <returns>ArrayList with references to the entity collections residing as members in this entity.</returns>
+		public override System.Collections.ArrayList GetMemberEntityCollections()
+		{
+			System.Collections.ArrayList toReturn = new System.Collections.ArrayList();
+			return toReturn;
+		}
+
+		/// <summary>Creates a formatted XML string of this entity and its depending objects (recursively). Use for debug purposes only</summary>
+		/// <returns>The XML node representing this entity.</returns>
+		[System.Obsolete("ToXml is obsolete. use WriteXml instead.")]
+		public override System.Xml.XmlNode ToXml()
+		{
+			return base.ToXml("CDROMDriveEntity");
+		}
+		
+
+		#region Fetch/Refetch
+
+		/// <summary>Fetches the entity of type 'CDROMDrive' using the primary key field values.</summary>
+		/// <param name="cDROMDriveID">PK value for CDROMDrive which data should be fetched into this CDROMDrive object</param>
+		/// <returns>true if succeeded, false otherwise</returns>
+		public bool FetchUsingPK(System.Int32 cDROMDriveID)
+		{
+			return FetchUsingPK(cDROMDriveID, (SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPath)null);
+		}
+		
+		/// <summary>Fetches the entity of type 'CDROMDrive' using the primary key field values.</summary>
+		/// <param name="cDROMDriveID">PK value for CDROMDrive which data should be fetched into this CDROMDrive object</param>
+		/// <param name="prefetchPathToUse">The prefetch path to use for fetching the current entity. Pass null to fetch without a prefetch path.</param>
+		/// <returns>true if succeeded, false otherwise</returns>
+		public bool FetchUsingPK(System.Int32 cDROMDriveID, SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPath prefetchPathToUse)
+		{
+			return Fetch(cDROMDriveID, prefetchPathToUse);
+		}
+		
+
+		/// <summary>Refetches this entity using the current primary key value. Any unsaved changes in the current entity will be discarded.</summary>
+		/// <returns>true if succeeded, false otherwise</returns>
+		public override bool Refetch()
+		{
+			return Fetch(this.CDROMDriveID, null);
+		}
+		#endregion
+
+
+		#region Delete
+
+		/// <summary>Deletes the entity. 
+		/// This is a shorthand method which doesn't require an instantiated matching DAO object. When this entity does NOT exist in the persistent storage, nothing happens and false is returned.
+		/// </summary>
+		/// <param name="deleteRestriction">The delete restriction to use to perform the delete.</param>
+		/// <returns>true if succeeded, false otherwise</returns>
+		public override bool Delete(SD.LLBLGen.Pro.ORMSupportClasses.IPredicate deleteRestriction)
+		{
+			ElreNex.GalroRo.Framework.DaoClasses.CDROMDriveDAO dao = ElreNex.GalroRo.Framework.FactoryClasses.DAOFactory.CreateCDROMDriveDAO();
+			bool success = dao.DeleteCDROMDrive(this.Fields, base.Transaction, deleteRestriction);
+			if(success)
+			{
+				base.Delete(deleteRestriction);
+			}
+			return success;
+		}
+		
+		#endregion
+		
+
+		#region TestOriginalFieldValueForNull
+
+		/// <summary>Test original value of field for null value. </summary>
+		/// <param name="fieldIndex">Index of the field which original value should be tested for null.</param>
+		/// <returns>true if field's original value is null, false otherwise.</returns>
+		public bool TestOriginalFieldValueForNull(CDROMDriveFieldIndex fieldIndex)
+		{
+			return this.Fields[(int)fieldIndex].IsNull;
+		}
+		#endregion
+
+
+		#region SingleEntityFetches
+
+		/// <summary>Retrieves in this instance the AvailabilityEntity related to this entity</summary>
+		/// <returns>A fetched entity of type 'AvailabilityEntity' which is related to this entity.</returns>
+		public virtual ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity GetSingleAvailability()
+		{
+			return GetSingleAvailability(false);
+		}
+
+		/// <summary>Retrieves in this instance the AvailabilityEntity related to this entity</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded related entity and will refetch the entity from the persistent storage</param>
+		/// <returns>A fetched entity of type 'AvailabilityEntity' which is related to this entity.</returns>
+		public virtual ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity GetSingleAvailability(bool forceFetch)
+		{
+			if( ( !_alreadyFetchedAvailability || forceFetch || _alwaysFetchAvailability) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity newEntity = new ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity();
+				if(base.ParticipatesInTransaction)
+				{
+					base.Transaction.Add(newEntity);
+				}
+				bool fetchResult = newEntity.FetchUsingPK(this.AvailabilityID);
+				if(_availabilityReturnsNewIfNotFound || fetchResult)
+				{
+					this.Availability = newEntity;
+					_alreadyFetchedAvailability = fetchResult;
+				}
+				else
+				{
+					this.Availability = null;
+				}
+			}
+			return _availability;
+		}
+
+		/// <summary>Retrieves in this instance the ComputerSystemEntity related to this entity</summary>
+		/// <returns>A fetched entity of type 'ComputerSystemEntity' which is related to this entity.</returns>
+		public virtual ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity GetSingleComputerSystem()
+		{
+			return GetSingleComputerSystem(false);
+		}
+
+		/// <summary>Retrieves in this instance the ComputerSystemEntity related to this entity</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded related entity and will refetch the entity from the persistent storage</param>
+		/// <returns>A fetched entity of type 'ComputerSystemEntity' which is related to this entity.</returns>
+		public virtual ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity GetSingleComputerSystem(bool forceFetch)
+		{
+			if( ( !_alreadyFetchedComputerSystem || forceFetch || _alwaysFetchComputerSystem) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity newEntity = new ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity();
+				if(base.ParticipatesInTransaction)
+				{
+					base.Transaction.Add(newEntity);
+				}
+				bool fetchResult = newEntity.FetchUsingPK(this.ComputerSystemID);
+				if(_computerSystemReturnsNewIfNotFound || fetchResult)
+				{
+					this.ComputerSystem = newEntity;
+					_alreadyFetchedComputerSystem = fetchResult;
+				}
+				else
+				{
+					this.ComputerSystem = null;
+				}
+			}
+			return _computerSystem;
+		}
+
+		/// <summary>Retrieves in this instance the ConfigManagerErrorCodeEntity related to this entity</summary>
+		/// <returns>A fetched entity of type 'ConfigManagerErrorCodeEntity' which is related to this entity.</returns>
+		public virtual ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntity GetSingleConfigManagerErrorCode()
+		{
+			return GetSingleConfigManagerErrorCode(false);
+		}
+
+		/// <summary>Retrieves in this instance the ConfigManagerErrorCodeEntity related to this entity</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded related entity and will refetch the entity from the persistent storage</param>
+		/// <returns>A fetched entity of type 'ConfigManagerErrorCodeEntity' which is related to this entity.</returns>
+		public virtual ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntity GetSingleConfigManagerErrorCode(bool forceFetch)
+		{
+			if( ( !_alreadyFetchedConfigManagerErrorCode || forceFetch || _alwaysFetchConfigManagerErrorCode) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntity newEntity = new ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntity();
+				if(base.ParticipatesInTransaction)
+				{
+					base.Transaction.Add(newEntity);
+				}
+				bool fetchResult = newEntity.FetchUsingPK(this.ConfigManagerErrorCodeID);
+				if(_configManagerErrorCodeReturnsNewIfNotFound || fetchResult)
+				{
+					this.ConfigManagerErrorCode = newEntity;
+					_alreadyFetchedConfigManagerErrorCode = fetchResult;
+				}
+				else
+				{
+					this.ConfigManagerErrorCode = null;
+				}
+			}
+			return _configManagerErrorCode;
+		}
+
+		/// <summary>Retrieves in this instance the StatusInfoEntity related to this entity</summary>
+		/// <returns>A fetched entity of type 'StatusInfoEntity' which is related to this entity.</returns>
+		public virtual ElreNex.GalroRo.Framework.EntityClasses.StatusInfoEntity GetSingleStatusInfo()
+		{
+			return GetSingleStatusInfo(false);
+		}
+
+		/// <summary>Retrieves in this instance the StatusInfoEntity related to this entity</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded related entity and will refetch the entity from the persistent storage</param>
+		/// <returns>A fetched entity of type 'StatusInfoEntity' which is related to this entity.</returns>
+		public virtual ElreNex.GalroRo.Framework.EntityClasses.StatusInfoEntity GetSingleStatusInfo(bool forceFetch)
+		{
+			if( ( !_alreadyFetchedStatusInfo || forceFetch || _alwaysFetchStatusInfo) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				ElreNex.GalroRo.Framework.EntityClasses.StatusInfoEntity newEntity = new ElreNex.GalroRo.Framework.EntityClasses.StatusInfoEntity();
+				if(base.ParticipatesInTransaction)
+				{
+					base.Transaction.Add(newEntity);
+				}
+				bool fetchResult = newEntity.FetchUsingPK(this.StatusInfoID);
+				if(_statusInfoReturnsNewIfNotFound || fetchResult)
+				{
+					this.StatusInfo = newEntity;
+					_alreadyFetchedStatusInfo = fetchResult;
+				}
+				else
+				{
+					this.StatusInfo = null;
+				}
+			}
+			return _statusInfo;
+		}
+		
+		#endregion
+
+
+		#endregion
+		
+		#region Class Property Declarations
+		
+		/// <summary>Returns the RelationCollection for relations of the entity. It is used by the engine to determine related elements and will be implemented by the single entities.</summary>
+		public static ElreNex.GalroRo.Framework.RelationClasses.CDROMDriveRelations Relations {get { return new ElreNex.GalroRo.Framework.RelationClasses.CDROMDriveRelations();}	}
+
+		/// <summary>Returns a new PrefetchPathElement object which contains all information to prefetch the related entity of type 'Availability' for this entity.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathAvailability
+		{
+			get
+			{
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection()), CDROMDriveEntityBase.Relations.AvailabilityEntityUsingAvailabilityID, (int)ElreNex.GalroRo.Framework.EntityType.CDROMDriveEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, null, "Availability", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+			}
+		}
+		
+		/// <summary>Returns a new PrefetchPathElement object which contains all information to prefetch the related entity of type 'ComputerSystem' for this entity.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathComputerSystem
+		{
+			get
+			{
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection()), CDROMDriveEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.CDROMDriveEntity, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, 0, null, null, null, "ComputerSystem", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+			}
+		}
+		
+		/// <summary>Returns a new PrefetchPathElement object which contains all information to prefetch the related entity of type 'ConfigManagerErrorCode' for this entity.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathConfigManagerErrorCode
+		{
+			get
+			{
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection()), CDROMDriveEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.CDROMDriveEntity, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, 0, null, null, null, "ConfigManagerErrorCode", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+			}
+		}
+		
+		/// <summary>Returns a new PrefetchPathElement object which contains all information to prefetch the related entity of type 'StatusInfo' for this entity.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathStatusInfo
+		{
+			get
+			{
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection()), CDROMDriveEntityBase.Relations.StatusInfoEntityUsingStatusInfoID, (int)ElreNex.GalroRo.Framework.EntityType.CDROMDriveEntity, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, 0, null, null, null, "StatusInfo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+			}
+		}
+		
+
+		/// <summary>The cDROMDriveID property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."CDROMDriveID".<br/>Table field type characteristics (type, precision, scale, length): Int, 10, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, true, true</remarks>
+		public virtual System.Int32 CDROMDriveID
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.CDROMDriveID);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32));
+				}
+				return (System.Int32)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.CDROMDriveID, value)) { OnCDROMDriveIDChanged(); }}
+		}
+		/// <summary>The computerSystemID property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."ComputerSystemID".<br/>Table field type characteristics (type, precision, scale, length): Int, 10, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, false, false</remarks>
+		public virtual System.Int32 ComputerSystemID
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.ComputerSystemID);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32));
+				}
+				return (System.Int32)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.ComputerSystemID, value)) { OnComputerSystemIDChanged(); }}
+		}
+		/// <summary>The availabilityID property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."AvailabilityID".<br/>Table field type characteristics (type, precision, scale, length): SmallInt, 5, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int16 AvailabilityID
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.AvailabilityID);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int16));
+				}
+				return (System.Int16)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.AvailabilityID, value)) { OnAvailabilityIDChanged(); }}
+		}
+		/// <summary>The caption property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."Caption".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 128.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String Caption
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.Caption);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.Caption, value)) { OnCaptionChanged(); }}
+		}
+		/// <summary>The cDROMDriveName property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."CDROMDriveName".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 128.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String CDROMDriveName
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.CDROMDriveName);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.CDROMDriveName, value)) { OnCDROMDriveNameChanged(); }}
+		}
+		/// <summary>The configManagerErrorCodeID property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."ConfigManagerErrorCodeID".<br/>Table field type characteristics (type, precision, scale, length): Int, 10, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int32 ConfigManagerErrorCodeID
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.ConfigManagerErrorCodeID);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32));
+				}
+				return (System.Int32)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.ConfigManagerErrorCodeID, value)) { OnConfigManagerErrorCodeIDChanged(); }}
+		}
+		/// <summary>The configManagerUserConfig property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."ConfigManagerUserConfig".<br/>Table field type characteristics (type, precision, scale, length): Bit, 1, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Boolean ConfigManagerUserConfig
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.ConfigManagerUserConfig);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Boolean));
+				}
+				return (System.Boolean)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.ConfigManagerUserConfig, value)) { OnConfigManagerUserConfigChanged(); }}
+		}
+		/// <summary>The creationClassName property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."CreationClassName".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 128.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String CreationClassName
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.CreationClassName);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.CreationClassName, value)) { OnCreationClassNameChanged(); }}
+		}
+		/// <summary>The description property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."Description".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 128.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String Description
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.Description);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.Description, value)) { OnDescriptionChanged(); }}
+		}
+		/// <summary>The deviceID property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."DeviceID".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 128.<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, false, false</remarks>
+		public virtual System.String DeviceID
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.DeviceID);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.DeviceID, value)) { OnDeviceIDChanged(); }}
+		}
+		/// <summary>The drive property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."Drive".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 128.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String Drive
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.Drive);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.Drive, value)) { OnDriveChanged(); }}
+		}
+		/// <summary>The driveIntegrity property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."DriveIntegrity".<br/>Table field type characteristics (type, precision, scale, length): Bit, 1, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Boolean DriveIntegrity
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.DriveIntegrity);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Boolean));
+				}
+				return (System.Boolean)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.DriveIntegrity, value)) { OnDriveIntegrityChanged(); }}
+		}
+		/// <summary>The errorCleared property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."ErrorCleared".<br/>Table field type characteristics (type, precision, scale, length): Bit, 1, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Boolean ErrorCleared
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.ErrorCleared);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Boolean));
+				}
+				return (System.Boolean)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.ErrorCleared, value)) { OnErrorClearedChanged(); }}
+		}
+		/// <summary>The errorDescription property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."ErrorDescription".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 128.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String ErrorDescription
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.ErrorDescription);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.ErrorDescription, value)) { OnErrorDescriptionChanged(); }}
+		}
+		/// <summary>The fileSystemFlagsExID property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."FileSystemFlagsExID".<br/>Table field type characteristics (type, precision, scale, length): Int, 10, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int32 FileSystemFlagsExID
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.FileSystemFlagsExID);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32));
+				}
+				return (System.Int32)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.FileSystemFlagsExID, value)) { OnFileSystemFlagsExIDChanged(); }}
+		}
+		/// <summary>The id property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."Id".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 128.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String Id
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.Id);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.Id, value)) { OnIdChanged(); }}
+		}
+		/// <summary>The installDate property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."InstallDate".<br/>Table field type characteristics (type, precision, scale, length): DateTime, 23, 3, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, false, false</remarks>
+		public virtual System.DateTime InstallDate
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.InstallDate);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.DateTime));
+				}
+				return (System.DateTime)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.InstallDate, value)) { OnInstallDateChanged(); }}
+		}
+		/// <summary>The lastErrorCode property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."LastErrorCode".<br/>Table field type characteristics (type, precision, scale, length): Int, 10, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int32 LastErrorCode
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.LastErrorCode);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32));
+				}
+				return (System.Int32)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.LastErrorCode, value)) { OnLastErrorCodeChanged(); }}
+		}
+		/// <summary>The manufacturer property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."Manufacturer".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 128.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String Manufacturer
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.Manufacturer);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.Manufacturer, value)) { OnManufacturerChanged(); }}
+		}
+		/// <summary>The maximumComponentLength property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."MaximumComponentLength".<br/>Table field type characteristics (type, precision, scale, length): Int, 10, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int32 MaximumComponentLength
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.MaximumComponentLength);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32));
+				}
+				return (System.Int32)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.MaximumComponentLength, value)) { OnMaximumComponentLengthChanged(); }}
+		}
+		/// <summary>The mediaLoaded property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."MediaLoaded".<br/>Table field type characteristics (type, precision, scale, length): Bit, 1, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Boolean MediaLoaded
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.MediaLoaded);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Boolean));
+				}
+				return (System.Boolean)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.MediaLoaded, value)) { OnMediaLoadedChanged(); }}
+		}
+		/// <summary>The mediaType property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."MediaType".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 128.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String MediaType
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.MediaType);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.MediaType, value)) { OnMediaTypeChanged(); }}
+		}
+		/// <summary>The pNPDeviceID property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."PNPDeviceID".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 128.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String PNPDeviceID
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.PNPDeviceID);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.PNPDeviceID, value)) { OnPNPDeviceIDChanged(); }}
+		}
+		/// <summary>The powerManagementSupported property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."PowerManagementSupported".<br/>Table field type characteristics (type, precision, scale, length): Bit, 1, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Boolean PowerManagementSupported
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.PowerManagementSupported);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Boolean));
+				}
+				return (System.Boolean)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.PowerManagementSupported, value)) { OnPowerManagementSupportedChanged(); }}
+		}
+		/// <summary>The sCSIBus property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."SCSIBus".<br/>Table field type characteristics (type, precision, scale, length): Int, 10, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int32 SCSIBus
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.SCSIBus);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32));
+				}
+				return (System.Int32)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.SCSIBus, value)) { OnSCSIBusChanged(); }}
+		}
+		/// <summary>The sCSILogicalUnit property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."SCSILogicalUnit".<br/>Table field type characteristics (type, precision, scale, length): SmallInt, 5, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int16 SCSILogicalUnit
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.SCSILogicalUnit);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int16));
+				}
+				return (System.Int16)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.SCSILogicalUnit, value)) { OnSCSILogicalUnitChanged(); }}
+		}
+		/// <summary>The sCSIPort property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."SCSIPort".<br/>Table field type characteristics (type, precision, scale, length): SmallInt, 5, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int16 SCSIPort
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.SCSIPort);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int16));
+				}
+				return (System.Int16)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.SCSIPort, value)) { OnSCSIPortChanged(); }}
+		}
+		/// <summary>The sCSITargetId property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."SCSITargetId".<br/>Table field type characteristics (type, precision, scale, length): SmallInt, 5, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int16 SCSITargetId
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.SCSITargetId);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int16));
+				}
+				return (System.Int16)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.SCSITargetId, value)) { OnSCSITargetIdChanged(); }}
+		}
+		/// <summary>The size property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."Size".<br/>Table field type characteristics (type, precision, scale, length): BigInt, 19, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int64 Size
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.Size);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int64));
+				}
+				return (System.Int64)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.Size, value)) { OnSizeChanged(); }}
+		}
+		/// <summary>The stale property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."Stale".<br/>Table field type characteristics (type, precision, scale, length): Bit, 1, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, false, false</remarks>
+		public virtual System.Boolean Stale
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.Stale);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Boolean));
+				}
+				return (System.Boolean)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.Stale, value)) { OnStaleChanged(); }}
+		}
+		/// <summary>The status property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."Status".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 128.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String Status
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.Status);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.Status, value)) { OnStatusChanged(); }}
+		}
+		/// <summary>The statusInfoID property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."StatusInfoID".<br/>Table field type characteristics (type, precision, scale, length): SmallInt, 5, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int16 StatusInfoID
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.StatusInfoID);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int16));
+				}
+				return (System.Int16)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.StatusInfoID, value)) { OnStatusInfoIDChanged(); }}
+		}
+		/// <summary>The systemCreationClassName property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."SystemCreationClassName".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 128.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String SystemCreationClassName
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.SystemCreationClassName);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.SystemCreationClassName, value)) { OnSystemCreationClassNameChanged(); }}
+		}
+		/// <summary>The systemName property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."SystemName".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 128.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String SystemName
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.SystemName);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.SystemName, value)) { OnSystemNameChanged(); }}
+		}
+		/// <summary>The transferRate property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."TransferRate".<br/>Table field type characteristics (type, precision, scale, length): Float, 38, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Double TransferRate
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.TransferRate);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Double));
+				}
+				return (System.Double)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.TransferRate, value)) { OnTransferRateChanged(); }}
+		}
+		/// <summary>The uninstallDate property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."UninstallDate".<br/>Table field type characteristics (type, precision, scale, length): DateTime, 23, 3, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.DateTime UninstallDate
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.UninstallDate);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.DateTime));
+				}
+				return (System.DateTime)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.UninstallDate, value)) { OnUninstallDateChanged(); }}
+		}
+		/// <summary>The uninstalled property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."Uninstalled".<br/>Table field type characteristics (type, precision, scale, length): Bit, 1, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, false, false</remarks>
+		public virtual System.Boolean Uninstalled
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.Uninstalled);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Boolean));
+				}
+				return (System.Boolean)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.Uninstalled, value)) { OnUninstalledChanged(); }}
+		}
+		/// <summary>The volumeName property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."VolumeName".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 128.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String VolumeName
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.VolumeName);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.VolumeName, value)) { OnVolumeNameChanged(); }}
+		}
+		/// <summary>The volumeSerialNumber property of the Entity CDROMDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "CDROMDrive"."VolumeSerialNumber".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 128.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String VolumeSerialNumber
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)CDROMDriveFieldIndex.VolumeSerialNumber);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)CDROMDriveFieldIndex.VolumeSerialNumber, value)) { OnVolumeSerialNumberChanged(); }}
+		}
+		/// <summary>Gets / assigns the related entity of type 'AvailabilityEntity' to this entity. By setting this property the current object's value will be updated in the object graph of 
+		/// this entity.</summary>
+		[System.ComponentModel.Browsable(false)]
+		public virtual ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity Availability
+		{
+			get	{ return GetSingleAvailability(false); }
+			set
+			{
+				if(base.IsDeserializing)
+				{
+					SetupSyncAvailability(value);
+				}
+				else
+				{
+					if(value==null)
+					{
+						if(_availability != null)
+						{
+							_availability.UnsetRelatedEntity(this, "CDROMDrive");
+						}
+					}
+					else
+					{
+						value.SetRelatedEntity(this, "CDROMDrive");
+					}
+				}
+			}
+		}
+		/// <summary> Gets / sets whether the related entity of type Availability is fetched again each time it is read.</summary>
+		[System.ComponentModel.Browsable(false)]
+		public bool AlwaysFetchAvailability
+		{
+			get	{ return _alwaysFetchAvailability; }
+			set	{ _alwaysFetchAvailability = value; }
+		}
+		/// <summary> Gets / sets whether GetSingleAvailability() returns a new instance instead of null when no entity of type Availability is found.</summary>
+		[System.ComponentModel.Browsable(false)]
+		public bool AvailabilityReturnsNewIfNotFound
+		{
+			get	{ return _availabilityReturnsNewIfNotFound; }
+			set	{ _availabilityReturnsNewIfNotFound = value; }
+		}
+		/// <summary>Gets / assigns the related entity of type 'ComputerSystemEntity' to this entity. By setting this property the current object's value will be updated in the object graph of 
+		/// this entity.</summary>
+		[System.ComponentModel.Browsable(false)]
+		public virtual ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity ComputerSystem
+		{
+			get	{ return GetSingleComputerSystem(false); }
+			set
+			{
+				if(base.IsDeserializing)
+				{
+					SetupSyncComputerSystem(value);
+				}
+				else
+				{
+					if(value==null)
+					{
+						if(_computerSystem != null)
+						{
+							_computerSystem.UnsetRelatedEntity(this, "CDROMDrive");
+						}
+					}
+					else
+					{
+						value.SetRelatedEntity(this, "CDROMDrive");
+					}
+				}
+			}
+		}
+		/// <summary> Gets / sets whether the related entity of type ComputerSystem is fetched again each time it is read.</summary>
+		[System.ComponentModel.Browsable(false)]
+		public bool AlwaysFetchComputerSystem
+		{
+			get	{ return _alwaysFetchComputerSystem; }
+			set	{ _alwaysFetchComputerSystem = value; }
+		}
+		/// <summary> Gets / sets whether GetSingleComputerSystem() returns a new instance instead of null when no entity of type ComputerSystem is found.</summary>
+		[System.ComponentModel.Browsable(false)]
+		public bool ComputerSystemReturnsNewIfNotFound
+		{
+			get	{ return _computerSystemReturnsNewIfNotFound; }
+			set	{ _computerSystemReturnsNewIfNotFound = value; }
+		}
+		/// <summary>Gets / assigns the related entity of type 'ConfigManagerErrorCodeEntity' to this entity. By setting this property the current object's value will be updated in the object graph of 
+		/// this entity.</summary>
+		[System.ComponentModel.Browsable(false)]
+		public virtual ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntity ConfigManagerErrorCode
+		{
+			get	{ return GetSingleConfigManagerErrorCode(false); }
+			set
+			{
+				if(base.IsDeserializing)
+				{
+					SetupSyncConfigManagerErrorCode(value);
+				}
+				else
+				{
+					if(value==null)
+					{
+						if(_configManagerErrorCode != null)
+						{
+							_configManagerErrorCode.UnsetRelatedEntity(this, "CDROMDrive");
+						}
+					}
+					else
+					{
+						value.SetRelatedEntity(this, "CDROMDrive");
+					}
+				}
+			}
+		}
+		/// <summary> Gets / sets whether the related entity of type ConfigManagerErrorCode is fetched again each time it is read.</summary>
+		[System.ComponentModel.Browsable(false)]
+		public bool AlwaysFetchConfigManagerErrorCode
+		{
+			get	{ return _alwaysFetchConfigManagerErrorCode; }
+			set	{ _alwaysFetchConfigManagerErrorCode = value; }
+		}
+		/// <summary> Gets / sets whether GetSingleConfigManagerErrorCode() returns a new instance instead of null when no entity of type ConfigManagerErrorCode is found.</summary>
+		[System.ComponentModel.Browsable(false)]
+		public bool ConfigManagerErrorCodeReturnsNewIfNotFound
+		{
+			get	{ return _configManagerErrorCodeReturnsNewIfNotFound; }
+			set	{ _configManagerErrorCodeReturnsNewIfNotFound = value; }
+		}
+		/// <summary>Gets / assigns the related entity of type 'StatusInfoEntity' to this entity. By setting this property the current object's value will be updated in the object graph of 
+		/// this entity.</summary>
+		[System.ComponentModel.Browsable(false)]
+		public virtual ElreNex.GalroRo.Framework.EntityClasses.StatusInfoEntity StatusInfo
+		{
+			get	{ return GetSingleStatusInfo(false); }
+			set
+			{
+				if(base.IsDeserializing)
+				{
+					SetupSyncStatusInfo(value);
+				}
+				else
+				{
+					if(value==null)
+					{
+						if(_statusInfo != null)
+						{
+							_statusInfo.UnsetRelatedEntity(this, "CDROMDrive");
+						}
+					}
+					else
+					{
+						value.SetRelatedEntity(this, "CDROMDrive");
+					}
+				}
+			}
+		}
+		/// <summary> Gets / sets whether the related entity of type StatusInfo is fetched again each time it is read.</summary>
+		[System.ComponentModel.Browsable(false)]
+		public bool AlwaysFetchStatusInfo
+		{
+			get	{ return _alwaysFetchStatusInfo; }
+			set	{ _alwaysFetchStatusInfo = value; }
+		}
+		/// <summary> Gets / sets whether GetSingleStatusInfo() returns a new instance instead of null when no entity of type StatusInfo is found.</summary>
+		[System.ComponentModel.Browsable(false)]
+		public bool StatusInfoReturnsNewIfNotFound
+		{
+			get	{ return _statusInfoReturnsNewIfNotFound; }
+			set	{ _statusInfoReturnsNewIfNotFound = value; }
+		}
+
+		#endregion
+
+
+		#region Custom Events
+		/// <summary>Triggers when the value of property CDROMDriveID changes.</summary>
+		public event System.EventHandler CDROMDriveIDChanged =null;
+		/// <summary>Triggers when the value of property ComputerSystemID changes.</summary>
+		public event System.EventHandler ComputerSystemIDChanged =null;
+		/// <summary>Triggers when the value of property AvailabilityID changes.</summary>
+		public event System.EventHandler AvailabilityIDChanged =null;
+		/// <summary>Triggers when the value of property Caption changes.</summary>
+		public event System.EventHandler CaptionChanged =null;
+		/// <summary>Triggers when the value of property CDROMDriveName changes.</summary>
+		public event System.EventHandler CDROMDriveNameChanged =null;
+		/// <summary>Triggers when the value of property ConfigManagerErrorCodeID changes.</summary>
+		public event System.EventHandler ConfigManagerErrorCodeIDChanged =null;
+		/// <summary>Triggers when the value of property ConfigManagerUserConfig changes.</summary>
+		public event System.EventHandler ConfigManagerUserConfigChanged =null;
+		/// <summary>Triggers when the value of property CreationClassName changes.</summary>
+		public event System.EventHandler CreationClassNameChanged =null;
+		/// <summary>Triggers when the value of property Description changes.</summary>
+		public event System.EventHandler DescriptionChanged =null;
+		/// <summary>Triggers when the value of property DeviceID changes.</summary>
+		public event System.EventHandler DeviceIDChanged =null;
+		/// <summary>Triggers when the value of property Drive changes.</summary>
+		public event System.EventHandler DriveChanged =null;
+		/// <summary>Triggers when the value of property DriveIntegrity changes.</summary>
+		public event System.EventHandler DriveIntegrityChanged =null;
+		/// <summary>Triggers when the value of property ErrorCleared changes.</summary>
+		public event System.EventHandler ErrorClearedChanged =null;
+		/// <summary>Triggers when the value of property ErrorDescription changes.</summary>
+		public event System.EventHandler ErrorDescriptionChanged =null;
+		/// <summary>Triggers when the value of property FileSystemFlagsExID changes.</summary>
+		public event System.EventHandler FileSystemFlagsExIDChanged =null;
+		/// <summary>Triggers when the value of property Id changes.</summary>
+		public event System.EventHandler IdChanged =null;
+		/// <summary>Triggers when the value of property InstallDate changes.</summary>
+		public event System.EventHandler InstallDateChanged =null;
+		/// <summary>Triggers when the value of property LastErrorCode changes.</summary>
+		public event System.EventHandler LastErrorCodeChanged =null;
+		/// <summary>Triggers when the value of property Manufacturer changes.</summary>
+		public event System.EventHandler ManufacturerChanged =null;
+		/// <summary>Triggers when the value of property MaximumComponentLength changes.</summary>
+		public event System.EventHandler MaximumComponentLengthChanged =null;
+		/// <summary>Triggers when the value of property MediaLoaded changes.</summary>
+		public event System.EventHandler MediaLoadedChanged =null;
+		/// <summary>Triggers when the value of property MediaType changes.</summary>
+		public event System.EventHandler MediaTypeChanged =null;
+		/// <summary>Triggers when the value of property PNPDeviceID changes.</summary>
+		public event System.EventHandler PNPDeviceIDChanged =null;
+		/// <summary>Triggers when the value of property PowerManagementSupported changes.</summary>
+		public event System.EventHandler PowerManagementSupportedChanged =null;
+		/// <summary>Triggers when the value of property SCSIBus changes.</summary>
+		public event System.EventHandler SCSIBusChanged =null;
+		/// <summary>Triggers when the value of property SCSILogicalUnit changes.</summary>
+		public event System.EventHandler SCSILogicalUnitChanged =null;
+		/// <summary>Triggers when the value of property SCSIPort changes.</summary>
+		public event System.EventHandler SCSIPortChanged =null;
+		/// <summary>Triggers when the value of property SCSITargetId changes.</summary>
+		public event System.EventHandler SCSITargetIdChanged =null;
+		/// <summary>Triggers when the value of property Size changes.</summary>
+		public event System.EventHandler SizeChanged =null;
+		/// <summary>Triggers when the value of property Stale changes.</summary>
+		public event System.EventHandler StaleChanged =null;
+		/// <summary>Triggers when the value of property Status changes.</summary>
+		public event System.EventHandler StatusChanged =null;
+		/// <summary>Triggers when the value of property StatusInfoID changes.</summary>
+		public event System.EventHandler StatusInfoIDChanged =null;
+		/// <summary>Triggers when the value of property SystemCreationClassName changes.</summary>
+		public event System.EventHandler SystemCreationClassNameChanged =null;
+		/// <summary>Triggers when the value of property SystemName changes.</summary>
+		public event System.EventHandler SystemNameChanged =null;
+		/// <summary>Triggers when the value of property TransferRate changes.</summary>
+		public event System.EventHandler TransferRateChanged =null;
+		/// <summary>Triggers when the value of property UninstallDate changes.</summary>
+		public event System.EventHandler UninstallDateChanged =null;
+		/// <summary>Triggers when the value of property Uninstalled changes.</summary>
+		public event System.EventHandler UninstalledChanged =null;
+		/// <summary>Triggers when the value of property VolumeName changes.</summary>
+		public event System.EventHandler VolumeNameChanged =null;
+		/// <summary>Triggers when the value of property VolumeSerialNumber changes.</summary>
+		public event System.EventHandler VolumeSerialNumberChanged =null;
+		#endregion
+
+
+		#region Custom Event Trigger methods
+		/// <summary>Called when [cdromdrive id changed].</summary>
+		protected virtual void OnCDROMDriveIDChanged()
+		{
+			if(CDROMDriveIDChanged!=null)
+			{
+				CDROMDriveIDChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [computer system id changed].</summary>
+		protected virtual void OnComputerSystemIDChanged()
+		{
+			if(ComputerSystemIDChanged!=null)
+			{
+				ComputerSystemIDChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [availability id changed].</summary>
+		protected virtual void OnAvailabilityIDChanged()
+		{
+			if(AvailabilityIDChanged!=null)
+			{
+				AvailabilityIDChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [caption changed].</summary>
+		protected virtual void OnCaptionChanged()
+		{
+			if(CaptionChanged!=null)
+			{
+				CaptionChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [cdromdrive name changed].</summary>
+		protected virtual void OnCDROMDriveNameChanged()
+		{
+			if(CDROMDriveNameChanged!=null)
+			{
+				CDROMDriveNameChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [config manager error code id changed].</summary>
+		protected virtual void OnConfigManagerErrorCodeIDChanged()
+		{
+			if(ConfigManagerErrorCodeIDChanged!=null)
+			{
+				ConfigManagerErrorCodeIDChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [config manager user config changed].</summary>
+		protected virtual void OnConfigManagerUserConfigChanged()
+		{
+			if(ConfigManagerUserConfigChanged!=null)
+			{
+				ConfigManagerUserConfigChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [creation class name changed].</summary>
+		protected virtual void OnCreationClassNameChanged()
+		{
+			if(CreationClassNameChanged!=null)
+			{
+				CreationClassNameChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [description changed].</summary>
+		protected virtual void OnDescriptionChanged()
+		{
+			if(DescriptionChanged!=null)
+			{
+				DescriptionChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [device id changed].</summary>
+		protected virtual void OnDeviceIDChanged()
+		{
+			if(DeviceIDChanged!=null)
+			{
+				DeviceIDChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [drive changed].</summary>
+		protected virtual void OnDriveChanged()
+		{
+			if(DriveChanged!=null)
+			{
+				DriveChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [drive integrity changed].</summary>
+		protected virtual void OnDriveIntegrityChanged()
+		{
+			if(DriveIntegrityChanged!=null)
+			{
+				DriveIntegrityChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [error cleared changed].</summary>
+		protected virtual void OnErrorClearedChanged()
+		{
+			if(ErrorClearedChanged!=null)
+			{
+				ErrorClearedChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [error description changed].</summary>
+		protected virtual void OnErrorDescriptionChanged()
+		{
+			if(ErrorDescriptionChanged!=null)
+			{
+				ErrorDescriptionChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [file system flags ex id changed].</summary>
+		protected virtual void OnFileSystemFlagsExIDChanged()
+		{
+			if(FileSystemFlagsExIDChanged!=null)
+			{
+				FileSystemFlagsExIDChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [id changed].</summary>
+		protected virtual void OnIdChanged()
+		{
+			if(IdChanged!=null)
+			{
+				IdChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [install date changed].</summary>
+		protected virtual void OnInstallDateChanged()
+		{
+			if(InstallDateChanged!=null)
+			{
+				InstallDateChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [last error code changed].</summary>
+		protected virtual void OnLastErrorCodeChanged()
+		{
+			if(LastErrorCodeChanged!=null)
+			{
+				LastErrorCodeChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [manufacturer changed].</summary>
+		protected virtual void OnManufacturerChanged()
+		{
+			if(ManufacturerChanged!=null)
+			{
+				ManufacturerChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [maximum component length changed].</summary>
+		protected virtual void OnMaximumComponentLengthChanged()
+		{
+			if(MaximumComponentLengthChanged!=null)
+			{
+				MaximumComponentLengthChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [media loaded changed].</summary>
+		protected virtual void OnMediaLoadedChanged()
+		{
+			if(MediaLoadedChanged!=null)
+			{
+				MediaLoadedChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [media type changed].</summary>
+		protected virtual void OnMediaTypeChanged()
+		{
+			if(MediaTypeChanged!=null)
+			{
+				MediaTypeChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [pnpdevice id changed].</summary>
+		protected virtual void OnPNPDeviceIDChanged()
+		{
+			if(PNPDeviceIDChanged!=null)
+			{
+				PNPDeviceIDChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [power management supported changed].</summary>
+		protected virtual void OnPowerManagementSupportedChanged()
+		{
+			if(PowerManagementSupportedChanged!=null)
+			{
+				PowerManagementSupportedChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [scsibus changed].</summary>
+		protected virtual void OnSCSIBusChanged()
+		{
+			if(SCSIBusChanged!=null)
+			{
+				SCSIBusChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [scsilogical unit changed].</summary>
+		protected virtual void OnSCSILogicalUnitChanged()
+		{
+			if(SCSILogicalUnitChanged!=null)
+			{
+				SCSILogicalUnitChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [scsiport changed].</summary>
+		protected virtual void OnSCSIPortChanged()
+		{
+			if(SCSIPortChanged!=null)
+			{
+				SCSIPortChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [scsitarget id changed].</summary>
+		protected virtual void OnSCSITargetIdChanged()
+		{
+			if(SCSITargetIdChanged!=null)
+			{
+				SCSITargetIdChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [size changed].</summary>
+		protected virtual void OnSizeChanged()
+		{
+			if(SizeChanged!=null)
+			{
+				SizeChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [stale changed].</summary>
+		protected virtual void OnStaleChanged()
+		{
+			if(StaleChanged!=null)
+			{
+				StaleChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [status changed].</summary>
+		protected virtual void OnStatusChanged()
+		{
+			if(StatusChanged!=null)
+			{
+				StatusChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [status info id changed].</summary>
+		protected virtual void OnStatusInfoIDChanged()
+		{
+			if(StatusInfoIDChanged!=null)
+			{
+				StatusInfoIDChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [system creation class name changed].</summary>
+		protected virtual void OnSystemCreationClassNameChanged()
+		{
+			if(SystemCreationClassNameChanged!=null)
+			{
+				SystemCreationClassNameChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [system name changed].</summary>
+		protected virtual void OnSystemNameChanged()
+		{
+			if(SystemNameChanged!=null)
+			{
+				SystemNameChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [transfer rate changed].</summary>
+		protected virtual void OnTransferRateChanged()
+		{
+			if(TransferRateChanged!=null)
+			{
+				TransferRateChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [uninstall date changed].</summary>
+		protected virtual void OnUninstallDateChanged()
+		{
+			if(UninstallDateChanged!=null)
+			{
+				UninstallDateChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [uninstalled changed].</summary>
+		protected virtual void OnUninstalledChanged()
+		{
+			if(UninstalledChanged!=null)
+			{
+				UninstalledChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [volume name changed].</summary>
+		protected virtual void OnVolumeNameChanged()
+		{
+			if(VolumeNameChanged!=null)
+			{
+				VolumeNameChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [volume serial number changed].</summary>
+		protected virtual void OnVolumeSerialNumberChanged()
+		{
+			if(VolumeSerialNumberChanged!=null)
+			{
+				VolumeSerialNumberChanged(this, new System.EventArgs());
+			}
+		}
+
+		/// <summary>Raises the changed event of every field.</summary>
+		protected override void FlagAllFieldsAsChanged()
+		{
+			OnCDROMDriveIDChanged();
+			OnComputerSystemIDChanged();
+			OnAvailabilityIDChanged();
+			OnCaptionChanged();
+			OnCDROMDriveNameChanged();
+			OnConfigManagerErrorCodeIDChanged();
+			OnConfigManagerUserConfigChanged();
+			OnCreationClassNameChanged();
+			OnDescriptionChanged();
+			OnDeviceIDChanged();
+			OnDriveChanged();
+			OnDriveIntegrityChanged();
+			OnErrorClearedChanged();
+			OnErrorDescriptionChanged();
+			OnFileSystemFlagsExIDChanged();
+			OnIdChanged();
+			OnInstallDateChanged();
+			OnLastErrorCodeChanged();
+			OnManufacturerChanged();
+			OnMaximumComponentLengthChanged();
+			OnMediaLoadedChanged();
+			OnMediaTypeChanged();
+			OnPNPDeviceIDChanged();
+			OnPowerManagementSupportedChanged();
+			OnSCSIBusChanged();
+			OnSCSILogicalUnitChanged();
+			OnSCSIPortChanged();
+			OnSCSITargetIdChanged();
+			OnSizeChanged();
+			OnStaleChanged();
+			OnStatusChanged();
+			OnStatusInfoIDChanged();
+			OnSystemCreationClassNameChanged();
+			OnSystemNameChanged();
+			OnTransferRateChanged();
+			OnUninstallDateChanged();
+			OnUninstalledChanged();
+			OnVolumeNameChanged();
+			OnVolumeSerialNumberChanged();
+		}
+		#endregion
+
+
+		#region Entity Lifetime methods called by the onXXXX event handlers
+	
+		/// <summary>Called when [after save].</summary>
+		/// <param name="sender">The sender.</param>
+		/// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
+		protected virtual void OnEntityAfterSave(object sender, System.EventArgs e)
+		{
+			SD.LLBLGen.Pro.ORMSupportClasses.IEntity entityRelatedToSender = (SD.LLBLGen.Pro.ORMSupportClasses.IEntity)sender;
+			System.Collections.ArrayList entitySyncInfos = new System.Collections.ArrayList(this.GetEntitySyncInformation(entityRelatedToSender).Values);
+			for(int i = 0; i < entitySyncInfos.Count; i++)
+			{
+				SD.LLBLGen.Pro.ORMSupportClasses.EntitySyncInfoSS eci = (SD.LLBLGen.Pro.ORMSupportClasses.EntitySyncInfoSS)entitySyncInfos[i];
+				this.SyncFKFields(eci.Relation, eci.DataSupplyingEntity);
+			}
+		}
+		#endregion
+
+
+		#region Entity save/update/clone methods
+
+		/// <summary>Perform the insert of the new entity in the persistent storage. Will be called by a protected method called 'Save'.</summary>
+		/// <returns>true if successful, false otherwise.</returns>
+		protected override bool InsertEntity()
+		{
+			ElreNex.GalroRo.Framework.DaoClasses.CDROMDriveDAO dao = ElreNex.GalroRo.Framework.FactoryClasses.DAOFactory.CreateCDROMDriveDAO();
+			return dao.AddCDROMDrive(this.Fields, base.Transaction);
+		}
+		
+		/// <summary>Perform the actual update of this entity to the persistent storage. Will be called by base class Save method.</summary>
+		/// <returns>true if succeeded</returns>
+		protected override bool UpdateEntity()
+		{
+			ElreNex.GalroRo.Framework.DaoClasses.CDROMDriveDAO dao = ElreNex.GalroRo.Framework.FactoryClasses.DAOFactory.CreateCDROMDriveDAO();
+			return dao.UpdateCDROMDrive(this.Fields, base.Transaction);
+		}
+		
+		/// <summary>Perform the actual update of this entity to the persistent storage. Will be called by base class Save method.</summary>
+		/// <param name="updateRestriction">The predicate expression to use as a filter for the UPDATE query</param>
+		/// <returns>true if succeeded</returns>
+		protected override bool UpdateEntity(SD.LLBLGen.Pro.ORMSupportClasses.IPredicate updateRestriction)
+		{
+			ElreNex.GalroRo.Framework.DaoClasses.CDROMDriveDAO dao = ElreNex.GalroRo.Framework.FactoryClasses.DAOFactory.CreateCDROMDriveDAO();
+			return dao.UpdateCDROMDrive(this.Fields, base.Transaction, updateRestriction);
+		}
+		
+		#endregion
+
+
+		#region Private Methods
+		
+		/// <summary>Initializes the class with empty data, as if it is a new entity.</summary>
+		/// <param name="propertyDescriptorFactoryToUse">The IPropertyDescriptorFactory implementation to use for this entity.</param>
+		/// <param name="entityFactoryToUse">The entity factory to use when cloning the entity.</param>
+		private void InitClassEmpty(SD.LLBLGen.Pro.ORMSupportClasses.IPropertyDescriptorFactory propertyDescriptorFactoryToUse, SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory entityFactoryToUse)
+		{
+			InitClassMembers(propertyDescriptorFactoryToUse, entityFactoryToUse);
+			base.Fields = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.EntityType.CDROMDriveEntity);
+			base.IsNew=true;
+			base.EntityFactoryToUse = entityFactoryToUse;
+
+			base.Validator = new ElreNex.GalroRo.Framework.ValidatorClasses.CDROMDriveValidator();
+		}
+		
+		
+		/// <summary>Fetches the entity from the persistent storage.</summary>
+		/// <param name="cDROMDriveID">PK value for CDROMDrive which data should be fetched into this CDROMDrive object</param>
+		/// <param name="validator">The custom validator object for this CDROMDriveEntity</param>
+		/// <param name="propertyDescriptorFactoryToUse">The IPropertyDescriptorFactory implementation to use for this entity.</param>
+		/// <param name="entityFactoryToUse">The entity factory to use when cloning the entity.</param>
+		/// <param name="prefetchPathToUse">The prefetch path to use for this fetch.</param>
+		private void InitClassFetch(System.Int32 cDROMDriveID, ElreNex.GalroRo.Framework.ValidatorClasses.CDROMDriveValidator validator, SD.LLBLGen.Pro.ORMSupportClasses.IPropertyDescriptorFactory propertyDescriptorFactoryToUse, SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory entityFactoryToUse, SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPath prefetchPathToUse)
+		{
+			InitClassMembers(propertyDescriptorFactoryToUse, entityFactoryToUse);
+			base.Fields = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.EntityType.CDROMDriveEntity);
+			bool wasSuccesful = Fetch(cDROMDriveID, prefetchPathToUse);
+			base.IsNew = !wasSuccesful;
+
+			base.Validator = validator;
+			base.EntityFactoryToUse = entityFactoryToUse;
+		}
+
+
+		/// <summary>Initializes the class members</summary>
+		/// <param name="propertyDescriptorFactoryToUse">The IPropertyDescriptorFactory implementation to use for this entity.</param>
+		/// <param name="entityFactoryToUse">The entity factory to use when cloning the entity.</param>
+		private void InitClassMembers(SD.LLBLGen.Pro.ORMSupportClasses.IPropertyDescriptorFactory propertyDescriptorFactoryToUse, SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory entityFactoryToUse)
+		{
+			_availability = null;
+			_availabilityReturnsNewIfNotFound = true;
+			_alwaysFetchAvailability = false;
+			_alreadyFetchedAvailability = false;
+			_computerSystem = null;
+			_computerSystemReturnsNewIfNotFound = true;
+			_alwaysFetchComputerSystem = false;
+			_alreadyFetchedComputerSystem = false;
+			_configManagerErrorCode = null;
+			_configManagerErrorCodeReturnsNewIfNotFound = true;
+			_alwaysFetchConfigManagerErrorCode = false;
+			_alreadyFetchedConfigManagerErrorCode = false;
+			_statusInfo = null;
+			_statusInfoReturnsNewIfNotFound = true;
+			_alwaysFetchStatusInfo = false;
+			_alreadyFetchedStatusInfo = false;
+		}
+
+		/// <summary> Removes the sync logic for member _availability</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		private void DesetupSyncAvailability(bool signalRelatedEntity)
+		{
+			if(_availability!=null)
+			{
+				_availability.AfterSave-=new System.EventHandler(OnEntityAfterSave);
+				if(signalRelatedEntity)
+				{
+					_availability.UnsetRelatedEntity(this, "CDROMDrive");
+				}
+				base.UnsetEntitySyncInformation("Availability", _availability, Relations.AvailabilityEntityUsingAvailabilityID);
+				_availability = null;
+			}
+		}
+
+		/// <summary> setups the sync logic for member _availability</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncAvailability(SD.LLBLGen.Pro.ORMSupportClasses.IEntity relatedEntity)
+		{
+			DesetupSyncAvailability(true);
+			if(relatedEntity!=null)
+			{
+				_availability = (ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity)relatedEntity;
+				_availability.AfterSave+=new System.EventHandler(OnEntityAfterSave);
+				base.SetEntitySyncInformation("Availability", _availability, Relations.AvailabilityEntityUsingAvailabilityID);
+				if(!_availability.IsNew)
+				{
+					base.SyncFKFields(Relations.AvailabilityEntityUsingAvailabilityID, _availability);
+				}
+			}
+			_alreadyFetchedAvailability = (relatedEntity != null);
+		}
+
+		/// <summary> Removes the sync logic for member _computerSystem</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		private void DesetupSyncComputerSystem(bool signalRelatedEntity)
+		{
+			if(_computerSystem!=null)
+			{
+				_computerSystem.AfterSave-=new System.EventHandler(OnEntityAfterSave);
+				if(signalRelatedEntity)
+				{
+					_computerSystem.UnsetRelatedEntity(this, "CDROMDrive");
+				}
+				base.UnsetEntitySyncInformation("ComputerSystem", _computerSystem, Relations.ComputerSystemEntityUsingComputerSystemID);
+				_computerSystem = null;
+			}
+		}
+
+		/// <summary> setups the sync logic for member _computerSystem</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncComputerSystem(SD.LLBLGen.Pro.ORMSupportClasses.IEntity relatedEntity)
+		{
+			DesetupSyncComputerSystem(true);
+			if(relatedEntity!=null)
+			{
+				_computerSystem = (ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity)relatedEntity;
+				_computerSystem.AfterSave+=new System.EventHandler(OnEntityAfterSave);
+				base.SetEntitySyncInformation("ComputerSystem", _computerSystem, Relations.ComputerSystemEntityUsingComputerSystemID);
+				if(!_computerSystem.IsNew)
+				{
+					base.SyncFKFields(Relations.ComputerSystemEntityUsingComputerSystemID, _computerSystem);
+				}
+			}
+			_alreadyFetchedComputerSystem = (relatedEntity != null);
+		}
+
+		/// <summary> Removes the sync logic for member _configManagerErrorCode</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		private void DesetupSyncConfigManagerErrorCode(bool signalRelatedEntity)
+		{
+			if(_configManagerErrorCode!=null)
+			{
+				_configManagerErrorCode.AfterSave-=new System.EventHandler(OnEntityAfterSave);
+				if(signalRelatedEntity)
+				{
+					_configManagerErrorCode.UnsetRelatedEntity(this, "CDROMDrive");
+				}
+				base.UnsetEntitySyncInformation("ConfigManagerErrorCode", _configManagerErrorCode, Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID);
+				_configManagerErrorCode = null;
+			}
+		}
+
+		/// <summary> setups the sync logic for member _configManagerErrorCode</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncConfigManagerErrorCode(SD.LLBLGen.Pro.ORMSupportClasses.IEntity relatedEntity)
+		{
+			DesetupSyncConfigManagerErrorCode(true);
+			if(relatedEntity!=null)
+			{
+				_configManagerErrorCode = (ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntity)relatedEntity;
+				_configManagerErrorCode.AfterSave+=new System.EventHandler(OnEntityAfterSave);
+				base.SetEntitySyncInformation("ConfigManagerErrorCode", _configManagerErrorCode, Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID);
+				if(!_configManagerErrorCode.IsNew)
+				{
+					base.SyncFKFields(Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID, _configManagerErrorCode);
+				}
+			}
+			_alreadyFetchedConfigManagerErrorCode = (relatedEntity != null);
+		}
+
+		/// <summary> Removes the sync logic for member _statusInfo</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		private void DesetupSyncStatusInfo(bool signalRelatedEntity)
+		{
+			if(_statusInfo!=null)
+			{
+				_statusInfo.AfterSave-=new System.EventHandler(OnEntityAfterSave);
+				if(signalRelatedEntity)
+				{
+					_statusInfo.UnsetRelatedEntity(this, "CDROMDrive");
+				}
+				base.UnsetEntitySyncInformation("StatusInfo", _statusInfo, Relations.StatusInfoEntityUsingStatusInfoID);
+				_statusInfo = null;
+			}
+		}
+
+		/// <summary> setups the sync logic for member _statusInfo</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncStatusInfo(SD.LLBLGen.Pro.ORMSupportClasses.IEntity relatedEntity)
+		{
+			DesetupSyncStatusInfo(true);
+			if(relatedEntity!=null)
+			{
+				_statusInfo = (ElreNex.GalroRo.Framework.EntityClasses.StatusInfoEntity)relatedEntity;
+				_statusInfo.AfterSave+=new System.EventHandler(OnEntityAfterSave);
+				base.SetEntitySyncInformation("StatusInfo", _statusInfo, Relations.StatusInfoEntityUsingStatusInfoID);
+				if(!_statusInfo.IsNew)
+				{
+					base.SyncFKFields(Relations.StatusInfoEntityUsingStatusInfoID, _statusInfo);
+				}
+			}
+			_alreadyFetchedStatusInfo = (relatedEntity != null);
+		}
+
+		#endregion
+
+
+		#region Fetch using pk's
+
+		/// <summary> Retrieves, using a direct DB connection, a single row from the persistent storage, selected by the PK fields passed in and stores the retrieved
+		/// field values in the fields of this instance</summary>
+		/// <param name="cDROMDriveID">PK value for CDROMDrive which data should be fetched into this CDROMDrive object</param>
+		/// <param name="prefetchPathToUse">The prefetch path to use for this fetch.</param>
+		private bool Fetch(System.Int32 cDROMDriveID, SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPath prefetchPathToUse)
+		{
+			ElreNex.GalroRo.Framework.DaoClasses.CDROMDriveDAO dao = ElreNex.GalroRo.Framework.FactoryClasses.DAOFactory.CreateCDROMDriveDAO();
+
+			dao.FetchCDROMDrive(this, base.Transaction, cDROMDriveID, prefetchPathToUse);
+			bool wasSuccessful = false;
+			if(base.Fields.State == SD.LLBLGen.Pro.ORMSupportClasses.EntityState.Fetched)
+			{
+				base.IsNew = false;
+				wasSuccessful = true;
+			}
+			return wasSuccessful;
+		}
+		#endregion
+	}
+}

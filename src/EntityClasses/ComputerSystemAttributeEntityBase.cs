@@ -1,0 +1,678 @@
+namespace ElreNex.GalroRo.Framework.EntityClasses
+{
+	/// <summary>Entity base class which represents the base class for the entity 'ComputerSystemAttribute'.<br/><br/></summary>
+	[System.Serializable()]
+	public abstract class ComputerSystemAttributeEntityBase : SD.LLBLGen.Pro.ORMSupportClasses.EntityBase, System.Runtime.Serialization.ISerializable
+	{
+		private ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity _computerSystem;
+		private bool	_alwaysFetchComputerSystem, _alreadyFetchedComputerSystem, _computerSystemReturnsNewIfNotFound;
+
+		#region Class Constructors
+		/// <summary> Initializes a new instance of the <see cref="ComputerSystemAttributeEntityBase"/> class.</summary>
+		public ComputerSystemAttributeEntityBase()
+		{
+			InitClassEmpty(new ElreNex.GalroRo.Framework.FactoryClasses.PropertyDescriptorFactory(), new ElreNex.GalroRo.Framework.FactoryClasses.ComputerSystemAttributeEntityFactory());
+		}
+		
+		/// <summary> Initializes a new instance of the <see cref="ComputerSystemAttributeEntityBase"/> class.</summary>
+		/// <param name="attributeID">PK value for ComputerSystemAttribute which data should be fetched into this ComputerSystemAttribute object</param>
+		public ComputerSystemAttributeEntityBase(System.Int32 attributeID)
+		{
+			InitClassFetch(attributeID, new ElreNex.GalroRo.Framework.ValidatorClasses.ComputerSystemAttributeValidator(), new ElreNex.GalroRo.Framework.FactoryClasses.PropertyDescriptorFactory(), new ElreNex.GalroRo.Framework.FactoryClasses.ComputerSystemAttributeEntityFactory(), null);
+		}
+
+		/// <summary> Initializes a new instance of the <see cref="ComputerSystemAttributeEntityBase"/> class.</summary>
+		/// <param name="attributeID">PK value for ComputerSystemAttribute which data should be fetched into this ComputerSystemAttribute object</param>
+		/// <param name="prefetchPathToUse">The prefetch path to use for this fetch</param>
+		public ComputerSystemAttributeEntityBase(System.Int32 attributeID, SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPath prefetchPathToUse)
+		{
+			InitClassFetch(attributeID, new ElreNex.GalroRo.Framework.ValidatorClasses.ComputerSystemAttributeValidator(), new ElreNex.GalroRo.Framework.FactoryClasses.PropertyDescriptorFactory(), new ElreNex.GalroRo.Framework.FactoryClasses.ComputerSystemAttributeEntityFactory(), prefetchPathToUse);
+		}
+
+		/// <summary> Initializes a new instance of the <see cref="ComputerSystemAttributeEntityBase"/> class.</summary>
+		/// <param name="attributeID">PK value for ComputerSystemAttribute which data should be fetched into this ComputerSystemAttribute object</param>
+		/// <param name="validator">The custom validator object for this ComputerSystemAttributeEntity</param>
+		public ComputerSystemAttributeEntityBase(System.Int32 attributeID, ElreNex.GalroRo.Framework.ValidatorClasses.ComputerSystemAttributeValidator validator)
+		{
+			InitClassFetch(attributeID, validator, new ElreNex.GalroRo.Framework.FactoryClasses.PropertyDescriptorFactory(), new ElreNex.GalroRo.Framework.FactoryClasses.ComputerSystemAttributeEntityFactory(), null);
+		}
+
+		/// <summary> Initializes a new instance of the <see cref="ComputerSystemAttributeEntityBase"/> class.</summary>
+		/// <param name="propertyDescriptorFactoryToUse">The IPropertyDescriptorFactory implementation to use for this entity.</param>
+		/// <param name="entityFactoryToUse">The entity factory to use when cloning the entity.</param>
+		public ComputerSystemAttributeEntityBase(SD.LLBLGen.Pro.ORMSupportClasses.IPropertyDescriptorFactory propertyDescriptorFactoryToUse, SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory entityFactoryToUse)
+		{
+			InitClassEmpty(propertyDescriptorFactoryToUse, entityFactoryToUse);
+		}
+
+		/// <summary> Initializes a new instance of the <see cref="ComputerSystemAttributeEntityBase"/> class for deserialization purposes.</summary>
+		/// <param name="info">The serialization info.</param>
+		/// <param name="context">The context.</param>
+		protected ComputerSystemAttributeEntityBase(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+			this._computerSystem = (ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity)info.GetValue("_computerSystem", typeof(ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity));
+			if(this._computerSystem!=null)
+			{
+				this._computerSystem.AfterSave+=new System.EventHandler(OnEntityAfterSave);
+			}
+			this._computerSystemReturnsNewIfNotFound = info.GetBoolean("_computerSystemReturnsNewIfNotFound");
+			this._alwaysFetchComputerSystem = info.GetBoolean("_alwaysFetchComputerSystem");
+			this._alreadyFetchedComputerSystem = info.GetBoolean("_alreadyFetchedComputerSystem");
+		}
+
+		/// <summary>Reads the inherited properties from XML (all properties which are in this instance but not in the base class). Internal use only.</summary>
+		/// <param name="node">XmlNode to read properties from</param>
+		public override void ReadXml(System.Xml.XmlNode node)
+		{
+			base.ReadXml(node);
+			_alreadyFetchedComputerSystem = (this._computerSystem != null);
+		}
+		#endregion
+
+
+		#region Methods
+
+		/// <summary>
+		/// Saves the ComputerSystemAttributeEntityBase and all it's depending subEntities. If a depending entity is new, it will be saved as well (Insert) and related to this ComputerSystemAttributeEntityBase
+		/// object. If the entity is read-only, it will NOT be saved.
+		/// </summary>
+		/// <param name="updateRestriction">The predicate expression to use as a filter for the UPDATE query.</param>
+		/// <param name="recurse">When true, recursively all depending subEntities are saved as well, otherwise they will be ignored</param>
+		/// <returns>True if succeeded, false otherwise.</returns>
+		public override bool Save(SD.LLBLGen.Pro.ORMSupportClasses.IPredicate updateRestriction, bool recurse)
+		{
+			bool extraTransaction = false;
+			ElreNex.GalroRo.Framework.HelperClasses.Transaction transaction = null;
+			if(recurse && !base.ParticipatesInTransaction)
+			{
+				transaction = new ElreNex.GalroRo.Framework.HelperClasses.Transaction(System.Data.IsolationLevel.ReadCommitted, "SaveRecursively");
+				transaction.Add(this);
+				extraTransaction = true;
+			}
+			
+			try
+			{
+				bool success = base.Save(updateRestriction, recurse);
+					
+				if(extraTransaction)
+				{
+					transaction.Commit();
+				}
+				return success;
+			}
+			catch
+			{
+				if(extraTransaction)
+				{
+					transaction.Rollback();
+				}
+				throw;
+			}
+			finally
+			{
+				if(extraTransaction)
+				{
+					transaction.Dispose();
+				}
+			}
+		}
+		
+
+		/// <summary>Gets the info.</summary>
+		/// <param name="info">The info.</param>
+		/// <param name="context">The context.</param>
+		public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+		{
+			info.AddValue("_computerSystem", this._computerSystem);
+			info.AddValue("_computerSystemReturnsNewIfNotFound", _computerSystemReturnsNewIfNotFound);
+			info.AddValue("_alwaysFetchComputerSystem", _alwaysFetchComputerSystem);
+			info.AddValue("_alreadyFetchedComputerSystem", _alreadyFetchedComputerSystem);
+			
+			base.GetObjectData(info, context);
+		}
+		
+		/// <summary>Sets the related entity property to the entity specified. If the property is a collection, it will add the entity specified to that collection.</summary>
+		/// <param name="propertyName">Name of the property.</param>
+		/// <param name="entity">Entity to set as an related entity</param>
+		/// <remarks>Used by prefetch path logic.</remarks>
+		public override void SetRelatedEntityProperty(string propertyName, SD.LLBLGen.Pro.ORMSupportClasses.IEntityCore entity)
+		{
+			switch(propertyName)
+			{
+				case "ComputerSystem":
+					_alreadyFetchedComputerSystem = true;
+					this.ComputerSystem = (ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity)entity;
+					break;
+				default:
+					break;
+			}
+		}
+		
+		/// <summary>Sets the related entity property to the entity specified.</summary>
+		/// <param name="relatedEntity">Related entity.</param>
+		/// <param name="fieldName">Name of the field.</param>
+		/// <remarks> For internal use only. Used in, for example, the set accessors of properties.</remarks>
+		public override void SetRelatedEntity(SD.LLBLGen.Pro.ORMSupportClasses.IEntity relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "ComputerSystem":
+					SetupSyncComputerSystem(relatedEntity);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary>Unsets the related entity property currently set to the entity specified.</summary>
+		/// <param name="relatedEntity">Related entity.</param>
+		/// <param name="fieldName">Name of the field.</param>
+		public override void UnsetRelatedEntity(SD.LLBLGen.Pro.ORMSupportClasses.IEntity relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "ComputerSystem":
+					DesetupSyncComputerSystem(false);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary>Gets a list of all entities referenced by this entity using the relations in this entity, which entities must be saved first before this entity can be saved.</summary>
+		/// <returns>ArrayList with references to all related entities mapped onto this entity.</returns>
+		public override System.Collections.ArrayList GetDependingRelatedEntities()
+		{
+			System.Collections.ArrayList toReturn = new System.Collections.ArrayList();
+
+			// ComputerSystemAttribute has no depending entities
+			return toReturn;
+		}
+		
+		/// <summary>Gets a list of all entities referenced by this entity using the relations in this entity, which refer to this entity</summary>
+		/// <returns>ArrayList with references to all objects depending on this object.</returns>
+		public override System.Collections.ArrayList GetDependentRelatedEntities()
+		{
+			System.Collections.ArrayList toReturn = new System.Collections.ArrayList();
+			if(_computerSystem != null)
+			{
+				toReturn.Add(_computerSystem);
+			}
+			return toReturn;
+		}
+		
+		/// <summary>Gets a list of all the member entity collections known by this entity. This means, the entities returned in this list can be casted to IEntityCollection descendents.</summary>
+		/// <returns>ArrayList with references to the entity collections residing as members in this entity.</returns>
+		public override System.Collections.ArrayList GetMemberEntityCollections()
+		{
+			System.Collections.ArrayList toReturn = new System.Collections.ArrayList();
+			return toReturn;
+		}
+
+		/// <summary>Creates a formatted XML string of this entity and its depending objects (recursively). Use for debug purposes only</summary>
+		/// <returns>The XML node representing this entity.</returns>
+		[System.Obsolete("ToXml is obsolete. use WriteXml instead.")]
+		public override System.Xml.XmlNode ToXml()
+		{
+			return base.ToXml("ComputerSystemAttributeEntity");
+		}
+		
+
+		#region Fetch/Refetch
+
+		/// <summary>Fetches the entity of type 'ComputerSystemAttribute' using the primary key field values.</summary>
+		/// <param name="attributeID">PK value for ComputerSystemAttribute which data should be fetched into this ComputerSystemAttribute object</param>
+		/// <returns>true if succeeded, false otherwise</returns>
+		public bool FetchUsingPK(System.Int32 attributeID)
+		{
+			return FetchUsingPK(attributeID, (SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPath)null);
+		}
+		
+		/// <summary>Fetches the entity of type 'ComputerSystemAttribute' using the primary key field values.</summary>
+		/// <param name="attributeID">PK value for ComputerSystemAttribute which data should be fetched into this ComputerSystemAttribute object</param>
+		/// <param name="prefetchPathToUse">The prefetch path to use for fetching the current entity. Pass null to fetch without a prefetch path.</param>
+		/// <returns>true if succeeded, false otherwise</returns>
+		public bool FetchUsingPK(System.Int32 attributeID, SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPath prefetchPathToUse)
+		{
+			return Fetch(attributeID, prefetchPathToUse);
+		}
+		
+
+		/// <summary>Refetches this entity using the current primary key value. Any unsaved changes in the current entity will be discarded.</summary>
+		/// <returns>true if succeeded, false otherwise</returns>
+		public override bool Refetch()
+		{
+			return Fetch(this.AttributeID, null);
+		}
+		#endregion
+
+
+		#region Delete
+
+		/// <summary>Deletes the entity. 
+		/// This is a shorthand method which doesn't require an instantiated matching DAO object. When this entity does NOT exist in the persistent storage, nothing happens and false is returned.
+		/// </summary>
+		/// <param name="deleteRestriction">The delete restriction to use to perform the delete.</param>
+		/// <returns>true if succeeded, false otherwise</returns>
+		public override bool Delete(SD.LLBLGen.Pro.ORMSupportClasses.IPredicate deleteRestriction)
+		{
+			ElreNex.GalroRo.Framework.DaoClasses.ComputerSystemAttributeDAO dao = ElreNex.GalroRo.Framework.FactoryClasses.DAOFactory.CreateComputerSystemAttributeDAO();
+			bool success = dao.DeleteComputerSystemAttribute(this.Fields, base.Transaction, deleteRestriction);
+			if(success)
+			{
+				base.Delete(deleteRestriction);
+			}
+			return success;
+		}
+		
+		#endregion
+		
+
+		#region TestOriginalFieldValueForNull
+
+		/// <summary>Test original value of field for null value. </summary>
+		/// <param name="fieldIndex">Index of the field which original value should be tested for null.</param>
+		/// <returns>true if field's original value is null, false otherwise.</returns>
+		public bool TestOriginalFieldValueForNull(ComputerSystemAttributeFieldIndex fieldIndex)
+		{
+			return this.Fields[(int)fieldIndex].IsNull;
+		}
+		#endregion
+
+
+		#region SingleEntityFetches
+
+		/// <summary>Retrieves in this instance the ComputerSystemEntity related to this entity</summary>
+		/// <returns>A fetched entity of type 'ComputerSystemEntity' which is related to this entity.</returns>
+		public virtual ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity GetSingleComputerSystem()
+		{
+			return GetSingleComputerSystem(false);
+		}
+
+		/// <summary>Retrieves in this instance the ComputerSystemEntity related to this entity</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded related entity and will refetch the entity from the persistent storage</param>
+		/// <returns>A fetched entity of type 'ComputerSystemEntity' which is related to this entity.</returns>
+		public virtual ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity GetSingleComputerSystem(bool forceFetch)
+		{
+			if( ( !_alreadyFetchedComputerSystem || forceFetch || _alwaysFetchComputerSystem) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity newEntity = new ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity();
+				if(base.ParticipatesInTransaction)
+				{
+					base.Transaction.Add(newEntity);
+				}
+				bool fetchResult = newEntity.FetchUsingPK(this.ComputerSystemID);
+				if(_computerSystemReturnsNewIfNotFound || fetchResult)
+				{
+					this.ComputerSystem = newEntity;
+					_alreadyFetchedComputerSystem = fetchResult;
+				}
+				else
+				{
+					this.ComputerSystem = null;
+				}
+			}
+			return _computerSystem;
+		}
+		
+		#endregion
+
+
+		#endregion
+		
+		#region Class Property Declarations
+		
+		/// <summary>Returns the RelationCollection for relations of the entity. It is used by the engine to determine related elements and will be implemented by the single entities.</summary>
+		public static ElreNex.GalroRo.Framework.RelationClasses.ComputerSystemAttributeRelations Relations {get { return new ElreNex.GalroRo.Framework.RelationClasses.ComputerSystemAttributeRelations();}	}
+
+		/// <summary>Returns a new PrefetchPathElement object which contains all information to prefetch the related entity of type 'ComputerSystem' for this entity.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathComputerSystem
+		{
+			get
+			{
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection()), ComputerSystemAttributeEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemAttributeEntity, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, 0, null, null, null, "ComputerSystem", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+			}
+		}
+		
+
+		/// <summary>The attributeID property of the Entity ComputerSystemAttribute<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystemAttribute"."AttributeID".<br/>Table field type characteristics (type, precision, scale, length): Int, 10, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, true, true</remarks>
+		public virtual System.Int32 AttributeID
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemAttributeFieldIndex.AttributeID);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32));
+				}
+				return (System.Int32)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemAttributeFieldIndex.AttributeID, value)) { OnAttributeIDChanged(); }}
+		}
+		/// <summary>The computerSystemID property of the Entity ComputerSystemAttribute<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystemAttribute"."ComputerSystemID".<br/>Table field type characteristics (type, precision, scale, length): Int, 10, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, false, false</remarks>
+		public virtual System.Int32 ComputerSystemID
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemAttributeFieldIndex.ComputerSystemID);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32));
+				}
+				return (System.Int32)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemAttributeFieldIndex.ComputerSystemID, value)) { OnComputerSystemIDChanged(); }}
+		}
+		/// <summary>The canonicalName property of the Entity ComputerSystemAttribute<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystemAttribute"."canonicalName".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, false, false</remarks>
+		public virtual System.String CanonicalName
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemAttributeFieldIndex.CanonicalName);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemAttributeFieldIndex.CanonicalName, value)) { OnCanonicalNameChanged(); }}
+		}
+		/// <summary>The guid property of the Entity ComputerSystemAttribute<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystemAttribute"."Guid".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, false, false</remarks>
+		public virtual System.String Guid
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemAttributeFieldIndex.Guid);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemAttributeFieldIndex.Guid, value)) { OnGuidChanged(); }}
+		}
+		/// <summary>The stale property of the Entity ComputerSystemAttribute<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "ComputerSystemAttribute"."Stale".<br/>Table field type characteristics (type, precision, scale, length): Bit, 1, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, false, false</remarks>
+		public virtual System.Boolean Stale
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)ComputerSystemAttributeFieldIndex.Stale);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Boolean));
+				}
+				return (System.Boolean)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)ComputerSystemAttributeFieldIndex.Stale, value)) { OnStaleChanged(); }}
+		}
+		/// <summary>Gets / assigns the related entity of type 'ComputerSystemEntity' to this entity. By setting this property the current object's value will be updated in the object graph of 
+		/// this entity.</summary>
+		[System.ComponentModel.Browsable(false)]
+		public virtual ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity ComputerSystem
+		{
+			get	{ return GetSingleComputerSystem(false); }
+			set
+			{
+				if(base.IsDeserializing)
+				{
+					SetupSyncComputerSystem(value);
+				}
+				else
+				{
+					if(value==null)
+					{
+						if(_computerSystem != null)
+						{
+							_computerSystem.UnsetRelatedEntity(this, "ComputerSystemAttribute");
+						}
+					}
+					else
+					{
+						value.SetRelatedEntity(this, "ComputerSystemAttribute");
+					}
+				}
+			}
+		}
+		/// <summary> Gets / sets whether the related entity of type ComputerSystem is fetched again each time it is read.</summary>
+		[System.ComponentModel.Browsable(false)]
+		public bool AlwaysFetchComputerSystem
+		{
+			get	{ return _alwaysFetchComputerSystem; }
+			set	{ _alwaysFetchComputerSystem = value; }
+		}
+		/// <summary> Gets / sets whether GetSingleComputerSystem() returns a new instance instead of null when no entity of type ComputerSystem is found.</summary>
+		[System.ComponentModel.Browsable(false)]
+		public bool ComputerSystemReturnsNewIfNotFound
+		{
+			get	{ return _computerSystemReturnsNewIfNotFound; }
+			set	{ _computerSystemReturnsNewIfNotFound = value; }
+		}
+
+		#endregion
+
+
+		#region Custom Events
+		/// <summary>Triggers when the value of property AttributeID changes.</summary>
+		public event System.EventHandler AttributeIDChanged =null;
+		/// <summary>Triggers when the value of property ComputerSystemID changes.</summary>
+		public event System.EventHandler ComputerSystemIDChanged =null;
+		/// <summary>Triggers when the value of property CanonicalName changes.</summary>
+		public event System.EventHandler CanonicalNameChanged =null;
+		/// <summary>Triggers when the value of property Guid changes.</summary>
+		public event System.EventHandler GuidChanged =null;
+		/// <summary>Triggers when the value of property Stale changes.</summary>
+		public event System.EventHandler StaleChanged =null;
+		#endregion
+
+
+		#region Custom Event Trigger methods
+		/// <summary>Called when [attribute id changed].</summary>
+		protected virtual void OnAttributeIDChanged()
+		{
+			if(AttributeIDChanged!=null)
+			{
+				AttributeIDChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [computer system id changed].</summary>
+		protected virtual void OnComputerSystemIDChanged()
+		{
+			if(ComputerSystemIDChanged!=null)
+			{
+				ComputerSystemIDChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [canonical name changed].</summary>
+		protected virtual void OnCanonicalNameChanged()
+		{
+			if(CanonicalNameChanged!=null)
+			{
+				CanonicalNameChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [guid changed].</summary>
+		protected virtual void OnGuidChanged()
+		{
+			if(GuidChanged!=null)
+			{
+				GuidChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [stale changed].</summary>
+		protected virtual void OnStaleChanged()
+		{
+			if(StaleChanged!=null)
+			{
+				StaleChanged(this, new System.EventArgs());
+			}
+		}
+
+		/// <summary>Raises the changed event of every field.</summary>
+		protected override void FlagAllFieldsAsChanged()
+		{
+			OnAttributeIDChanged();
+			OnComputerSystemIDChanged();
+			OnCanonicalNameChanged();
+			OnGuidChanged();
+			OnStaleChanged();
+		}
+		#endregion
+
+
+		#region Entity Lifetime methods called by the onXXXX event handlers
+	
+		/// <summary>Called when [after save].</summary>
+		/// <param name="sender">The sender.</param>
+		/// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
+		protected virtual void OnEntityAfterSave(object sender, System.EventArgs e)
+		{
+			SD.LLBLGen.Pro.ORMSupportClasses.IEntity entityRelatedToSender = (SD.LLBLGen.Pro.ORMSupportClasses.IEntity)sender;
+			System.Collections.ArrayList entitySyncInfos = new System.Collections.ArrayList(this.GetEntitySyncInformation(entityRelatedToSender).Values);
+			for(int i = 0; i < entitySyncInfos.Count; i++)
+			{
+				SD.LLBLGen.Pro.ORMSupportClasses.EntitySyncInfoSS eci = (SD.LLBLGen.Pro.ORMSupportClasses.EntitySyncInfoSS)entitySyncInfos[i];
+				this.SyncFKFields(eci.Relation, eci.DataSupplyingEntity);
+			}
+		}
+		#endregion
+
+
+		#region Entity save/update/clone methods
+
+		/// <summary>Perform the insert of the new entity in the persistent storage. Will be called by a protected method called 'Save'.</summary>
+		/// <returns>true if successful, false otherwise.</returns>
+		protected override bool InsertEntity()
+		{
+			ElreNex.GalroRo.Framework.DaoClasses.ComputerSystemAttributeDAO dao = ElreNex.GalroRo.Framework.FactoryClasses.DAOFactory.CreateComputerSystemAttributeDAO();
+			return dao.AddComputerSystemAttribute(this.Fields, base.Transaction);
+		}
+		
+		/// <summary>Perform the actual update of this entity to the persistent storage. Will be called by base class Save method.</summary>
+		/// <returns>true if succeeded</returns>
+		protected override bool UpdateEntity()
+		{
+			ElreNex.GalroRo.Framework.DaoClasses.ComputerSystemAttributeDAO dao = ElreNex.GalroRo.Framework.FactoryClasses.DAOFactory.CreateComputerSystemAttributeDAO();
+			return dao.UpdateComputerSystemAttribute(this.Fields, base.Transaction);
+		}
+		
+		/// <summary>Perform the actual update of this entity to the persistent storage. Will be called by base class Save method.</summary>
+		/// <param name="updateRestriction">The predicate expression to use as a filter for the UPDATE query</param>
+		/// <returns>true if succeeded</returns>
+		protected override bool UpdateEntity(SD.LLBLGen.Pro.ORMSupportClasses.IPredicate updateRestriction)
+		{
+			ElreNex.GalroRo.Framework.DaoClasses.ComputerSystemAttributeDAO dao = ElreNex.GalroRo.Framework.FactoryClasses.DAOFactory.CreateComputerSystemAttributeDAO();
+			return dao.UpdateComputerSystemAttribute(this.Fields, base.Transaction, updateRestriction);
+		}
+		
+		#endregion
+
+
+		#region Private Methods
+		
+		/// <summary>Initializes the class with empty data, as if it is a new entity.</summary>
+		/// <param name="propertyDescriptorFactoryToUse">The IPropertyDescriptorFactory implementation to use for this entity.</param>
+		/// <param name="entityFactoryToUse">The entity factory to use when cloning the entity.</param>
+		private void InitClassEmpty(SD.LLBLGen.Pro.ORMSupportClasses.IPropertyDescriptorFactory propertyDescriptorFactoryToUse, SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory entityFactoryToUse)
+		{
+			InitClassMembers(propertyDescriptorFactoryToUse, entityFactoryToUse);
+			base.Fields = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.EntityType.ComputerSystemAttributeEntity);
+			base.IsNew=true;
+			base.EntityFactoryToUse = entityFactoryToUse;
+
+			base.Validator = new ElreNex.GalroRo.Framework.ValidatorClasses.ComputerSystemAttributeValidator();
+		}
+		
+		
+		/// <summary>Fetches the entity from the persistent storage.</summary>
+		/// <param name="attributeID">PK value for ComputerSystemAttribute which data should be fetched into this ComputerSystemAttribute object</param>
+		/// <param name="validator">The custom validator object for this ComputerSystemAttributeEntity</param>
+		/// <param name="propertyDescriptorFactoryToUse">The IPropertyDescriptorFactory implementation to use for this entity.</param>
+		/// <param name="entityFactoryToUse">The entity factory to use when cloning the entity.</param>
+		/// <param name="prefetchPathToUse">The prefetch path to use for this fetch.</param>
+		private void InitClassFetch(System.Int32 attributeID, ElreNex.GalroRo.Framework.ValidatorClasses.ComputerSystemAttributeValidator validator, SD.LLBLGen.Pro.ORMSupportClasses.IPropertyDescriptorFactory propertyDescriptorFactoryToUse, SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory entityFactoryToUse, SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPath prefetchPathToUse)
+		{
+			InitClassMembers(propertyDescriptorFactoryToUse, entityFactoryToUse);
+			base.Fields = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.EntityType.ComputerSystemAttributeEntity);
+			bool wasSuccesful = Fetch(attributeID, prefetchPathToUse);
+			base.IsNew = !wasSuccesful;
+
+			base.Validator = validator;
+			base.EntityFactoryToUse = entityFactoryToUse;
+		}
+
+
+		/// <summary>Initializes the class members</summary>
+		/// <param name="propertyDescriptorFactoryToUse">The IPropertyDescriptorFactory implementation to use for this entity.</param>
+		/// <param name="entityFactoryToUse">The entity factory to use when cloning the entity.</param>
+		private void InitClassMembers(SD.LLBLGen.Pro.ORMSupportClasses.IPropertyDescriptorFactory propertyDescriptorFactoryToUse, SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory entityFactoryToUse)
+		{
+			_computerSystem = null;
+			_computerSystemReturnsNewIfNotFound = true;
+			_alwaysFetchComputerSystem = false;
+			_alreadyFetchedComputerSystem = false;
+		}
+
+		/// <summary> Removes the sync logic for member _computerSystem</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		private void DesetupSyncComputerSystem(bool signalRelatedEntity)
+		{
+			if(_computerSystem!=null)
+			{
+				_computerSystem.AfterSave-=new System.EventHandler(OnEntityAfterSave);
+				if(signalRelatedEntity)
+				{
+					_computerSystem.UnsetRelatedEntity(this, "ComputerSystemAttribute");
+				}
+				base.UnsetEntitySyncInformation("ComputerSystem", _computerSystem, Relations.ComputerSystemEntityUsingComputerSystemID);
+				_computerSystem = null;
+			}
+		}
+
+		/// <summary> setups the sync logic for member _computerSystem</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncComputerSystem(SD.LLBLGen.Pro.ORMSupportClasses.IEntity relatedEntity)
+		{
+			DesetupSyncComputerSystem(true);
+			if(relatedEntity!=null)
+			{
+				_computerSystem = (ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity)relatedEntity;
+				_computerSystem.AfterSave+=new System.EventHandler(OnEntityAfterSave);
+				base.SetEntitySyncInformation("ComputerSystem", _computerSystem, Relations.ComputerSystemEntityUsingComputerSystemID);
+				if(!_computerSystem.IsNew)
+				{
+					base.SyncFKFields(Relations.ComputerSystemEntityUsingComputerSystemID, _computerSystem);
+				}
+			}
+			_alreadyFetchedComputerSystem = (relatedEntity != null);
+		}
+
+		#endregion
+
+
+		#region Fetch using pk's
+
+		/// <summary> Retrieves, using a direct DB connection, a single row from the persistent storage, selected by the PK fields passed in and stores the retrieved
+		/// field values in the fields of this instance</summary>
+		/// <param name="attributeID">PK value for ComputerSystemAttribute which data should be fetched into this ComputerSystemAttribute object</param>
+		/// <param name="prefetchPathToUse">The prefetch path to use for this fetch.</param>
+		private bool Fetch(System.Int32 attributeID, SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPath prefetchPathToUse)
+		{
+			ElreNex.GalroRo.Framework.DaoClasses.ComputerSystemAttributeDAO dao = ElreNex.GalroRo.Framework.FactoryClasses.DAOFactory.CreateComputerSystemAttributeDAO();
+
+			dao.FetchComputerSystemAttribute(this, base.Transaction, attributeID, prefetchPathToUse);
+			bool wasSuccessful = false;
+			if(base.Fields.State == SD.LLBLGen.Pro.ORMSupportClasses.EntityState.Fetched)
+			{
+				base.IsNew = false;
+				wasSuccessful = true;
+			}
+			return wasSuccessful;
+		}
+		#endregion
+	}
+}

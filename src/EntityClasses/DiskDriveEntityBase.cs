@@ -1,0 +1,2119 @@
+namespace ElreNex.GalroRo.Framework.EntityClasses
+{
+	/// <summary>Entity base class which represents the base class for the entity 'DiskDrive'.<br/><br/></summary>
+	[System.Serializable()]
+	public abstract class DiskDriveEntityBase : SD.LLBLGen.Pro.ORMSupportClasses.EntityBase, System.Runtime.Serialization.ISerializable
+	{
+		private ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity _availability;
+		private bool	_alwaysFetchAvailability, _alreadyFetchedAvailability, _availabilityReturnsNewIfNotFound;
+		private ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity _computerSystem;
+		private bool	_alwaysFetchComputerSystem, _alreadyFetchedComputerSystem, _computerSystemReturnsNewIfNotFound;
+		private ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntity _configManagerErrorCode;
+		private bool	_alwaysFetchConfigManagerErrorCode, _alreadyFetchedConfigManagerErrorCode, _configManagerErrorCodeReturnsNewIfNotFound;
+		private ElreNex.GalroRo.Framework.EntityClasses.StatusInfoEntity _statusInfo;
+		private bool	_alwaysFetchStatusInfo, _alreadyFetchedStatusInfo, _statusInfoReturnsNewIfNotFound;
+
+		#region Class Constructors
+		/// <summary> Initializes a new instance of the <see cref="DiskDriveEntityBase"/> class.</summary>
+		public DiskDriveEntityBase()
+		{
+			InitClassEmpty(new ElreNex.GalroRo.Framework.FactoryClasses.PropertyDescriptorFactory(), new ElreNex.GalroRo.Framework.FactoryClasses.DiskDriveEntityFactory());
+		}
+		
+		/// <summary> Initializes a new instance of the <see cref="DiskDriveEntityBase"/> class.</summary>
+		/// <param name="diskDriveID">PK value for DiskDrive which data should be fetched into this DiskDrive object</param>
+		public DiskDriveEntityBase(System.Int32 diskDriveID)
+		{
+			InitClassFetch(diskDriveID, new ElreNex.GalroRo.Framework.ValidatorClasses.DiskDriveValidator(), new ElreNex.GalroRo.Framework.FactoryClasses.PropertyDescriptorFactory(), new ElreNex.GalroRo.Framework.FactoryClasses.DiskDriveEntityFactory(), null);
+		}
+
+		/// <summary> Initializes a new instance of the <see cref="DiskDriveEntityBase"/> class.</summary>
+		/// <param name="diskDriveID">PK value for DiskDrive which data should be fetched into this DiskDrive object</param>
+		/// <param name="prefetchPathToUse">The prefetch path to use for this fetch</param>
+		public DiskDriveEntityBase(System.Int32 diskDriveID, SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPath prefetchPathToUse)
+		{
+			InitClassFetch(diskDriveID, new ElreNex.GalroRo.Framework.ValidatorClasses.DiskDriveValidator(), new ElreNex.GalroRo.Framework.FactoryClasses.PropertyDescriptorFactory(), new ElreNex.GalroRo.Framework.FactoryClasses.DiskDriveEntityFactory(), prefetchPathToUse);
+		}
+
+		/// <summary> Initializes a new instance of the <see cref="DiskDriveEntityBase"/> class.</summary>
+		/// <param name="diskDriveID">PK value for DiskDrive which data should be fetched into this DiskDrive object</param>
+		/// <param name="validator">The custom validator object for this DiskDriveEntity</param>
+		public DiskDriveEntityBase(System.Int32 diskDriveID, ElreNex.GalroRo.Framework.ValidatorClasses.DiskDriveValidator validator)
+		{
+			InitClassFetch(diskDriveID, validator, new ElreNex.GalroRo.Framework.FactoryClasses.PropertyDescriptorFactory(), new ElreNex.GalroRo.Framework.FactoryClasses.DiskDriveEntityFactory(), null);
+		}
+
+		/// <summary> Initializes a new instance of the <see cref="DiskDriveEntityBase"/> class.</summary>
+		/// <param name="propertyDescriptorFactoryToUse">The IPropertyDescriptorFactory implementation to use for this entity.</param>
+		/// <param name="entityFactoryToUse">The entity factory to use when cloning the entity.</param>
+		public DiskDriveEntityBase(SD.LLBLGen.Pro.ORMSupportClasses.IPropertyDescriptorFactory propertyDescriptorFactoryToUse, SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory entityFactoryToUse)
+		{
+			InitClassEmpty(propertyDescriptorFactoryToUse, entityFactoryToUse);
+		}
+
+		/// <summary> Initializes a new instance of the <see cref="DiskDriveEntityBase"/> class for deserialization purposes.</summary>
+		/// <param name="info">The serialization info.</param>
+		/// <param name="context">The context.</param>
+		protected DiskDriveEntityBase(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+			this._availability = (ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity)info.GetValue("_availability", typeof(ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity));
+			if(this._availability!=null)
+			{
+				this._availability.AfterSave+=new System.EventHandler(OnEntityAfterSave);
+			}
+			this._availabilityReturnsNewIfNotFound = info.GetBoolean("_availabilityReturnsNewIfNotFound");
+			this._alwaysFetchAvailability = info.GetBoolean("_alwaysFetchAvailability");
+			this._alreadyFetchedAvailability = info.GetBoolean("_alreadyFetchedAvailability");
+			this._computerSystem = (ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity)info.GetValue("_computerSystem", typeof(ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity));
+			if(this._computerSystem!=null)
+			{
+				this._computerSystem.AfterSave+=new System.EventHandler(OnEntityAfterSave);
+			}
+			this._computerSystemReturnsNewIfNotFound = info.GetBoolean("_computerSystemReturnsNewIfNotFound");
+			this._alwaysFetchComputerSystem = info.GetBoolean("_alwaysFetchComputerSystem");
+			this._alreadyFetchedComputerSystem = info.GetBoolean("_alreadyFetchedComputerSystem");
+			this._configManagerErrorCode = (ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntity)info.GetValue("_configManagerErrorCode", typeof(ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntity));
+			if(this._configManagerErrorCode!=null)
+			{
+				this._configManagerErrorCode.AfterSave+=new System.EventHandler(OnEntityAfterSave);
+			}
+			this._configManagerErrorCodeReturnsNewIfNotFound = info.GetBoolean("_configManagerErrorCodeReturnsNewIfNotFound");
+			this._alwaysFetchConfigManagerErrorCode = info.GetBoolean("_alwaysFetchConfigManagerErrorCode");
+			this._alreadyFetchedConfigManagerErrorCode = info.GetBoolean("_alreadyFetchedConfigManagerErrorCode");
+			this._statusInfo = (ElreNex.GalroRo.Framework.EntityClasses.StatusInfoEntity)info.GetValue("_statusInfo", typeof(ElreNex.GalroRo.Framework.EntityClasses.StatusInfoEntity));
+			if(this._statusInfo!=null)
+			{
+				this._statusInfo.AfterSave+=new System.EventHandler(OnEntityAfterSave);
+			}
+			this._statusInfoReturnsNewIfNotFound = info.GetBoolean("_statusInfoReturnsNewIfNotFound");
+			this._alwaysFetchStatusInfo = info.GetBoolean("_alwaysFetchStatusInfo");
+			this._alreadyFetchedStatusInfo = info.GetBoolean("_alreadyFetchedStatusInfo");
+		}
+
+		/// <summary>Reads the inherited properties from XML (all properties which are in this instance but not in the base class). Internal use only.</summary>
+		/// <param name="node">XmlNode to read properties from</param>
+		public override void ReadXml(System.Xml.XmlNode node)
+		{
+			base.ReadXml(node);
+			_alreadyFetchedAvailability = (this._availability != null);
+			_alreadyFetchedComputerSystem = (this._computerSystem != null);
+			_alreadyFetchedConfigManagerErrorCode = (this._configManagerErrorCode != null);
+			_alreadyFetchedStatusInfo = (this._statusInfo != null);
+		}
+		#endregion
+
+
+		#region Methods
+
+		/// <summary>
+		/// Saves the DiskDriveEntityBase and all it's depending subEntities. If a depending entity is new, it will be saved as well (Insert) and related to this DiskDriveEntityBase
+		/// object. If the entity is read-only, it will NOT be saved.
+		/// </summary>
+		/// <param name="updateRestriction">The predicate expression to use as a filter for the UPDATE query.</param>
+		/// <param name="recurse">When true, recursively all depending subEntities are saved as well, otherwise they will be ignored</param>
+		/// <returns>True if succeeded, false otherwise.</returns>
+		public override bool Save(SD.LLBLGen.Pro.ORMSupportClasses.IPredicate updateRestriction, bool recurse)
+		{
+			bool extraTransaction = false;
+			ElreNex.GalroRo.Framework.HelperClasses.Transaction transaction = null;
+			if(recurse && !base.ParticipatesInTransaction)
+			{
+				transaction = new ElreNex.GalroRo.Framework.HelperClasses.Transaction(System.Data.IsolationLevel.ReadCommitted, "SaveRecursively");
+				transaction.Add(this);
+				extraTransaction = true;
+			}
+			
+			try
+			{
+				bool success = base.Save(updateRestriction, recurse);
+					
+				if(extraTransaction)
+				{
+					transaction.Commit();
+				}
+				return success;
+			}
+			catch
+			{
+				if(extraTransaction)
+				{
+					transaction.Rollback();
+				}
+				throw;
+			}
+			finally
+			{
+				if(extraTransaction)
+				{
+					transaction.Dispose();
+				}
+			}
+		}
+		
+
+		/// <summary>Gets the info.</summary>
+		/// <param name="info">The info.</param>
+		/// <param name="context">The context.</param>
+		public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+		{
+			info.AddValue("_availability", this._availability);
+			info.AddValue("_availabilityReturnsNewIfNotFound", _availabilityReturnsNewIfNotFound);
+			info.AddValue("_alwaysFetchAvailability", _alwaysFetchAvailability);
+			info.AddValue("_alreadyFetchedAvailability", _alreadyFetchedAvailability);
+			info.AddValue("_computerSystem", this._computerSystem);
+			info.AddValue("_computerSystemReturnsNewIfNotFound", _computerSystemReturnsNewIfNotFound);
+			info.AddValue("_alwaysFetchComputerSystem", _alwaysFetchComputerSystem);
+			info.AddValue("_alreadyFetchedComputerSystem", _alreadyFetchedComputerSystem);
+			info.AddValue("_configManagerErrorCode", this._configManagerErrorCode);
+			info.AddValue("_configManagerErrorCodeReturnsNewIfNotFound", _configManagerErrorCodeReturnsNewIfNotFound);
+			info.AddValue("_alwaysFetchConfigManagerErrorCode", _alwaysFetchConfigManagerErrorCode);
+			info.AddValue("_alreadyFetchedConfigManagerErrorCode", _alreadyFetchedConfigManagerErrorCode);
+			info.AddValue("_statusInfo", this._statusInfo);
+			info.AddValue("_statusInfoReturnsNewIfNotFound", _statusInfoReturnsNewIfNotFound);
+			info.AddValue("_alwaysFetchStatusInfo", _alwaysFetchStatusInfo);
+			info.AddValue("_alreadyFetchedStatusInfo", _alreadyFetchedStatusInfo);
+			
+			base.GetObjectData(info, context);
+		}
+		
+		/// <summary>Sets the related entity property to the entity specified. If the property is a collection, it will add the entity specified to that collection.</summary>
+		/// <param name="propertyName">Name of the property.</param>
+		/// <param name="entity">Entity to set as an related entity</param>
+		/// <remarks>Used by prefetch path logic.</remarks>
+		public override void SetRelatedEntityProperty(string propertyName, SD.LLBLGen.Pro.ORMSupportClasses.IEntityCore entity)
+		{
+			switch(propertyName)
+			{
+				case "Availability":
+					_alreadyFetchedAvailability = true;
+					this.Availability = (ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity)entity;
+					break;
+				case "ComputerSystem":
+					_alreadyFetchedComputerSystem = true;
+					this.ComputerSystem = (ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity)entity;
+					break;
+				case "ConfigManagerErrorCode":
+					_alreadyFetchedConfigManagerErrorCode = true;
+					this.ConfigManagerErrorCode = (ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntity)entity;
+					break;
+				case "StatusInfo":
+					_alreadyFetchedStatusInfo = true;
+					this.StatusInfo = (ElreNex.GalroRo.Framework.EntityClasses.StatusInfoEntity)entity;
+					break;
+				default:
+					break;
+			}
+		}
+		
+		/// <summary>Sets the related entity property to the entity specified.</summary>
+		/// <param name="relatedEntity">Related entity.</param>
+		/// <param name="fieldName">Name of the field.</param>
+		/// <remarks> For internal use only. Used in, for example, the set accessors of properties.</remarks>
+		public override void SetRelatedEntity(SD.LLBLGen.Pro.ORMSupportClasses.IEntity relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "Availability":
+					SetupSyncAvailability(relatedEntity);
+					break;
+				case "ComputerSystem":
+					SetupSyncComputerSystem(relatedEntity);
+					break;
+				case "ConfigManagerErrorCode":
+					SetupSyncConfigManagerErrorCode(relatedEntity);
+					break;
+				case "StatusInfo":
+					SetupSyncStatusInfo(relatedEntity);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary>Unsets the related entity property currently set to the entity specified.</summary>
+		/// <param name="relatedEntity">Related entity.</param>
+		/// <param name="fieldName">Name of the field.</param>
+		public override void UnsetRelatedEntity(SD.LLBLGen.Pro.ORMSupportClasses.IEntity relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "Availability":
+					DesetupSyncAvailability(false);
+					break;
+				case "ComputerSystem":
+					DesetupSyncComputerSystem(false);
+					break;
+				case "ConfigManagerErrorCode":
+					DesetupSyncConfigManagerErrorCode(false);
+					break;
+				case "StatusInfo":
+					DesetupSyncStatusInfo(false);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary>Gets a list of all entities referenced by this entity using the relations in this entity, which entities must be saved first before this entity can be saved.</summary>
+		/// <returns>ArrayList with references to all related entities mapped onto this entity.</returns>
+		public override System.Collections.ArrayList GetDependingRelatedEntities()
+		{
+			System.Collections.ArrayList toReturn = new System.Collections.ArrayList();
+
+			// DiskDrive has no depending entities
+			return toReturn;
+		}
+		
+		/// <summary>Gets a list of all entities referenced by this entity using the relations in this entity, which refer to this entity</summary>
+		/// <returns>ArrayList with references to all objects depending on this object.</returns>
+		public override System.Collections.ArrayList GetDependentRelatedEntities()
+		{
+			System.Collections.ArrayList toReturn = new System.Collections.ArrayList();
+			if(_availability != null)
+			{
+				toReturn.Add(_availability);
+			}
+			if(_computerSystem != null)
+			{
+				toReturn.Add(_computerSystem);
+			}
+			if(_configManagerErrorCode != null)
+			{
+				toReturn.Add(_configManagerErrorCode);
+			}
+			if(_statusInfo != null)
+			{
+				toReturn.Add(_statusInfo);
+			}
+			return toReturn;
+		}
+		
+		/// <summary>Gets a list of all the member entity collections known by this entity. This means, the entities returned in this list can be casted to IEntityCollection descendents.</summary>
+		/// <returns>ArrayList with references to the entity collections residing as members in this entity.</returns>
+		public override System.Collections.ArrayList GetMemberEntityCollections()
+		{
+			System.Collections.ArrayList toReturn = new System.Collections.ArrayList();
+			return toReturn;
+		}
+
+		/// <summary>Creates a formatted XML string of this entity and its depending objects (recursively). Use for debug purposes only</summary>
+		/// <returns>The XML node representing this entity.</returns>
+		[System.Obsolete("ToXml is obsolete. use WriteXml instead.")]
+		public override System.Xml.XmlNode ToXml()
+		{
+			return base.ToXml("DiskDriveEntity");
+		}
+		
+
+		#region Fetch/Refetch
+
+		/// <summary>Fetches the entity of type 'DiskDrive' using the primary key field values.</summary>
+		/// <param name="diskDriveID">PK value for DiskDrive which data should be fetched into this DiskDrive object</param>
+		/// <returns>true if succeeded, false otherwise</returns>
+		public bool FetchUsingPK(System.Int32 diskDriveID)
+		{
+			return FetchUsingPK(diskDriveID, (SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPath)null);
+		}
+		
+		/// <summary>Fetches the entity of type 'DiskDrive' using the primary key field values.</summary>
+		/// <param name="diskDriveID">PK value for DiskDrive which data should be fetched into this DiskDrive object</param>
+		/// <param name="prefetchPathToUse">The prefetch path to use for fetching the current entity. Pass null to fetch without a prefetch path.</param>
+		/// <returns>true if succeeded, false otherwise</returns>
+		public bool FetchUsingPK(System.Int32 diskDriveID, SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPath prefetchPathToUse)
+		{
+			return Fetch(diskDriveID, prefetchPathToUse);
+		}
+		
+
+		/// <summary>Refetches this entity using the current primary key value. Any unsaved changes in the current entity will be discarded.</summary>
+		/// <returns>true if succeeded, false otherwise</returns>
+		public override bool Refetch()
+		{
+			return Fetch(this.DiskDriveID, null);
+		}
+		#endregion
+
+
+		#region Delete
+
+		/// <summary>Deletes the entity. 
+		/// This is a shorthand method which doesn't require an instantiated matching DAO object. When this entity does NOT exist in the persistent storage, nothing happens and false is returned.
+		/// </summary>
+		/// <param name="deleteRestriction">The delete restriction to use to perform the delete.</param>
+		/// <returns>true if succeeded, false otherwise</returns>
+		public override bool Delete(SD.LLBLGen.Pro.ORMSupportClasses.IPredicate deleteRestriction)
+		{
+			ElreNex.GalroRo.Framework.DaoClasses.DiskDriveDAO dao = ElreNex.GalroRo.Framework.FactoryClasses.DAOFactory.CreateDiskDriveDAO();
+			bool success = dao.DeleteDiskDrive(this.Fields, base.Transaction, deleteRestriction);
+			if(success)
+			{
+				base.Delete(deleteRestriction);
+			}
+			return success;
+		}
+		
+		#endregion
+		
+
+		#region TestOriginalFieldValueForNull
+
+		/// <summary>Test original value of field for null value. </summary>
+		/// <param name="fieldIndex">Index of the field which original value should be tested for null.</param>
+		/// <returns>true if field's original value is null, false otherwise.</returns>
+		public bool TestOriginalFieldValueForNull(DiskDriveFieldIndex fieldIndex)
+		{
+			return this.Fields[(int)fieldIndex].IsNull;
+		}
+		#endregion
+
+
+		#region SingleEntityFetches
+
+		/// <summary>Retrieves in this instance the AvailabilityEntity related to this entity</summary>
+		/// <returns>A fetched entity of type 'AvailabilityEntity' which is related to this entity.</returns>
+		public virtual ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity GetSingleAvailability()
+		{
+			return GetSingleAvailability(false);
+		}
+
+		/// <summary>Retrieves in this instance the AvailabilityEntity related to this entity</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded related entity and will refetch the entity from the persistent storage</param>
+		/// <returns>A fetched entity of type 'AvailabilityEntity' which is related to this entity.</returns>
+		public virtual ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity GetSingleAvailability(bool forceFetch)
+		{
+			if( ( !_alreadyFetchedAvailability || forceFetch || _alwaysFetchAvailability) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity newEntity = new ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity();
+				if(base.ParticipatesInTransaction)
+				{
+					base.Transaction.Add(newEntity);
+				}
+				bool fetchResult = newEntity.FetchUsingPK(this.AvailabilityID);
+				if(_availabilityReturnsNewIfNotFound || fetchResult)
+				{
+					this.Availability = newEntity;
+					_alreadyFetchedAvailability = fetchResult;
+				}
+				else
+				{
+					this.Availability = null;
+				}
+			}
+			return _availability;
+		}
+
+		/// <summary>Retrieves in this instance the ComputerSystemEntity related to this entity</summary>
+		/// <returns>A fetched entity of type 'ComputerSystemEntity' which is related to this entity.</returns>
+		public virtual ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity GetSingleComputerSystem()
+		{
+			return GetSingleComputerSystem(false);
+		}
+
+		/// <summary>Retrieves in this instance the ComputerSystemEntity related to this entity</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded related entity and will refetch the entity from the persistent storage</param>
+		/// <returns>A fetched entity of type 'ComputerSystemEntity' which is related to this entity.</returns>
+		public virtual ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity GetSingleComputerSystem(bool forceFetch)
+		{
+			if( ( !_alreadyFetchedComputerSystem || forceFetch || _alwaysFetchComputerSystem) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity newEntity = new ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity();
+				if(base.ParticipatesInTransaction)
+				{
+					base.Transaction.Add(newEntity);
+				}
+				bool fetchResult = newEntity.FetchUsingPK(this.ComputerSystemID);
+				if(_computerSystemReturnsNewIfNotFound || fetchResult)
+				{
+					this.ComputerSystem = newEntity;
+					_alreadyFetchedComputerSystem = fetchResult;
+				}
+				else
+				{
+					this.ComputerSystem = null;
+				}
+			}
+			return _computerSystem;
+		}
+
+		/// <summary>Retrieves in this instance the ConfigManagerErrorCodeEntity related to this entity</summary>
+		/// <returns>A fetched entity of type 'ConfigManagerErrorCodeEntity' which is related to this entity.</returns>
+		public virtual ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntity GetSingleConfigManagerErrorCode()
+		{
+			return GetSingleConfigManagerErrorCode(false);
+		}
+
+		/// <summary>Retrieves in this instance the ConfigManagerErrorCodeEntity related to this entity</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded related entity and will refetch the entity from the persistent storage</param>
+		/// <returns>A fetched entity of type 'ConfigManagerErrorCodeEntity' which is related to this entity.</returns>
+		public virtual ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntity GetSingleConfigManagerErrorCode(bool forceFetch)
+		{
+			if( ( !_alreadyFetchedConfigManagerErrorCode || forceFetch || _alwaysFetchConfigManagerErrorCode) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntity newEntity = new ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntity();
+				if(base.ParticipatesInTransaction)
+				{
+					base.Transaction.Add(newEntity);
+				}
+				bool fetchResult = newEntity.FetchUsingPK(this.ConfigManagerErrorCodeID);
+				if(_configManagerErrorCodeReturnsNewIfNotFound || fetchResult)
+				{
+					this.ConfigManagerErrorCode = newEntity;
+					_alreadyFetchedConfigManagerErrorCode = fetchResult;
+				}
+				else
+				{
+					this.ConfigManagerErrorCode = null;
+				}
+			}
+			return _configManagerErrorCode;
+		}
+
+		/// <summary>Retrieves in this instance the StatusInfoEntity related to this entity</summary>
+		/// <returns>A fetched entity of type 'StatusInfoEntity' which is related to this entity.</returns>
+		public virtual ElreNex.GalroRo.Framework.EntityClasses.StatusInfoEntity GetSingleStatusInfo()
+		{
+			return GetSingleStatusInfo(false);
+		}
+
+		/// <summary>Retrieves in this instance the StatusInfoEntity related to this entity</summary>
+		/// <param name="forceFetch">if true, it will discard any changes currently in the currently loaded related entity and will refetch the entity from the persistent storage</param>
+		/// <returns>A fetched entity of type 'StatusInfoEntity' which is related to this entity.</returns>
+		public virtual ElreNex.GalroRo.Framework.EntityClasses.StatusInfoEntity GetSingleStatusInfo(bool forceFetch)
+		{
+			if( ( !_alreadyFetchedStatusInfo || forceFetch || _alwaysFetchStatusInfo) && !base.IsSerializing && !base.IsDeserializing)
+			{
+				ElreNex.GalroRo.Framework.EntityClasses.StatusInfoEntity newEntity = new ElreNex.GalroRo.Framework.EntityClasses.StatusInfoEntity();
+				if(base.ParticipatesInTransaction)
+				{
+					base.Transaction.Add(newEntity);
+				}
+				bool fetchResult = newEntity.FetchUsingPK(this.StatusInfoID);
+				if(_statusInfoReturnsNewIfNotFound || fetchResult)
+				{
+					this.StatusInfo = newEntity;
+					_alreadyFetchedStatusInfo = fetchResult;
+				}
+				else
+				{
+					this.StatusInfo = null;
+				}
+			}
+			return _statusInfo;
+		}
+		
+		#endregion
+
+
+		#endregion
+		
+		#region Class Property Declarations
+		
+		/// <summary>Returns the RelationCollection for relations of the entity. It is used by the engine to determine related elements and will be implemented by the single entities.</summary>
+		public static ElreNex.GalroRo.Framework.RelationClasses.DiskDriveRelations Relations {get { return new ElreNex.GalroRo.Framework.RelationClasses.DiskDriveRelations();}	}
+
+		/// <summary>Returns a new PrefetchPathElement object which contains all information to prefetch the related entity of type 'Availability' for this entity.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathAvailability
+		{
+			get
+			{
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection()), DiskDriveEntityBase.Relations.AvailabilityEntityUsingAvailabilityID, (int)ElreNex.GalroRo.Framework.EntityType.DiskDriveEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, null, "Availability", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+			}
+		}
+		
+		/// <summary>Returns a new PrefetchPathElement object which contains all information to prefetch the related entity of type 'ComputerSystem' for this entity.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathComputerSystem
+		{
+			get
+			{
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection()), DiskDriveEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.DiskDriveEntity, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, 0, null, null, null, "ComputerSystem", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+			}
+		}
+		
+		/// <summary>Returns a new PrefetchPathElement object which contains all information to prefetch the related entity of type 'ConfigManagerErrorCode' for this entity.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathConfigManagerErrorCode
+		{
+			get
+			{
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection()), DiskDriveEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.DiskDriveEntity, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, 0, null, null, null, "ConfigManagerErrorCode", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+			}
+		}
+		
+		/// <summary>Returns a new PrefetchPathElement object which contains all information to prefetch the related entity of type 'StatusInfo' for this entity.</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathStatusInfo
+		{
+			get
+			{
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection()), DiskDriveEntityBase.Relations.StatusInfoEntityUsingStatusInfoID, (int)ElreNex.GalroRo.Framework.EntityType.DiskDriveEntity, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, 0, null, null, null, "StatusInfo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
+			}
+		}
+		
+
+		/// <summary>The diskDriveID property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."DiskDriveID".<br/>Table field type characteristics (type, precision, scale, length): Int, 10, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, true, true</remarks>
+		public virtual System.Int32 DiskDriveID
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.DiskDriveID);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32));
+				}
+				return (System.Int32)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.DiskDriveID, value)) { OnDiskDriveIDChanged(); }}
+		}
+		/// <summary>The computerSystemID property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."ComputerSystemID".<br/>Table field type characteristics (type, precision, scale, length): Int, 10, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, false, false</remarks>
+		public virtual System.Int32 ComputerSystemID
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.ComputerSystemID);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32));
+				}
+				return (System.Int32)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.ComputerSystemID, value)) { OnComputerSystemIDChanged(); }}
+		}
+		/// <summary>The availabilityID property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."AvailabilityID".<br/>Table field type characteristics (type, precision, scale, length): SmallInt, 5, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int16 AvailabilityID
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.AvailabilityID);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int16));
+				}
+				return (System.Int16)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.AvailabilityID, value)) { OnAvailabilityIDChanged(); }}
+		}
+		/// <summary>The bytesPerSector property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."BytesPerSector".<br/>Table field type characteristics (type, precision, scale, length): Int, 10, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int32 BytesPerSector
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.BytesPerSector);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32));
+				}
+				return (System.Int32)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.BytesPerSector, value)) { OnBytesPerSectorChanged(); }}
+		}
+		/// <summary>The caption property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."Caption".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String Caption
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.Caption);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.Caption, value)) { OnCaptionChanged(); }}
+		}
+		/// <summary>The configManagerErrorCodeID property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."ConfigManagerErrorCodeID".<br/>Table field type characteristics (type, precision, scale, length): Int, 10, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int32 ConfigManagerErrorCodeID
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.ConfigManagerErrorCodeID);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32));
+				}
+				return (System.Int32)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.ConfigManagerErrorCodeID, value)) { OnConfigManagerErrorCodeIDChanged(); }}
+		}
+		/// <summary>The configManagerUserConfig property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."ConfigManagerUserConfig".<br/>Table field type characteristics (type, precision, scale, length): Bit, 1, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Boolean ConfigManagerUserConfig
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.ConfigManagerUserConfig);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Boolean));
+				}
+				return (System.Boolean)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.ConfigManagerUserConfig, value)) { OnConfigManagerUserConfigChanged(); }}
+		}
+		/// <summary>The creationClassName property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."CreationClassName".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String CreationClassName
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.CreationClassName);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.CreationClassName, value)) { OnCreationClassNameChanged(); }}
+		}
+		/// <summary>The description property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."Description".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String Description
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.Description);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.Description, value)) { OnDescriptionChanged(); }}
+		}
+		/// <summary>The deviceID property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."DeviceID".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, false, false</remarks>
+		public virtual System.String DeviceID
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.DeviceID);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.DeviceID, value)) { OnDeviceIDChanged(); }}
+		}
+		/// <summary>The diskDriveName property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."DiskDriveName".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String DiskDriveName
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.DiskDriveName);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.DiskDriveName, value)) { OnDiskDriveNameChanged(); }}
+		}
+		/// <summary>The errorCleared property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."ErrorCleared".<br/>Table field type characteristics (type, precision, scale, length): Bit, 1, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Boolean ErrorCleared
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.ErrorCleared);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Boolean));
+				}
+				return (System.Boolean)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.ErrorCleared, value)) { OnErrorClearedChanged(); }}
+		}
+		/// <summary>The errorDescription property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."ErrorDescription".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String ErrorDescription
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.ErrorDescription);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.ErrorDescription, value)) { OnErrorDescriptionChanged(); }}
+		}
+		/// <summary>The index property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."Index".<br/>Table field type characteristics (type, precision, scale, length): Int, 10, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int32 Index
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.Index);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32));
+				}
+				return (System.Int32)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.Index, value)) { OnIndexChanged(); }}
+		}
+		/// <summary>The installDate property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."InstallDate".<br/>Table field type characteristics (type, precision, scale, length): DateTime, 23, 3, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, false, false</remarks>
+		public virtual System.DateTime InstallDate
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.InstallDate);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.DateTime));
+				}
+				return (System.DateTime)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.InstallDate, value)) { OnInstallDateChanged(); }}
+		}
+		/// <summary>The interfaceType property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."InterfaceType".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String InterfaceType
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.InterfaceType);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.InterfaceType, value)) { OnInterfaceTypeChanged(); }}
+		}
+		/// <summary>The lastErrorCode property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."LastErrorCode".<br/>Table field type characteristics (type, precision, scale, length): Int, 10, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int32 LastErrorCode
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.LastErrorCode);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32));
+				}
+				return (System.Int32)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.LastErrorCode, value)) { OnLastErrorCodeChanged(); }}
+		}
+		/// <summary>The manufacturer property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."Manufacturer".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String Manufacturer
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.Manufacturer);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.Manufacturer, value)) { OnManufacturerChanged(); }}
+		}
+		/// <summary>The mediaLoaded property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."MediaLoaded".<br/>Table field type characteristics (type, precision, scale, length): Bit, 1, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Boolean MediaLoaded
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.MediaLoaded);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Boolean));
+				}
+				return (System.Boolean)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.MediaLoaded, value)) { OnMediaLoadedChanged(); }}
+		}
+		/// <summary>The mediaType property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."MediaType".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String MediaType
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.MediaType);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.MediaType, value)) { OnMediaTypeChanged(); }}
+		}
+		/// <summary>The model property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."Model".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String Model
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.Model);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.Model, value)) { OnModelChanged(); }}
+		}
+		/// <summary>The partitions property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."Partitions".<br/>Table field type characteristics (type, precision, scale, length): Int, 10, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int32 Partitions
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.Partitions);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32));
+				}
+				return (System.Int32)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.Partitions, value)) { OnPartitionsChanged(); }}
+		}
+		/// <summary>The pNPDeviceID property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."PNPDeviceID".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String PNPDeviceID
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.PNPDeviceID);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.PNPDeviceID, value)) { OnPNPDeviceIDChanged(); }}
+		}
+		/// <summary>The powerManagementSupported property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."PowerManagementSupported".<br/>Table field type characteristics (type, precision, scale, length): Bit, 1, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Boolean PowerManagementSupported
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.PowerManagementSupported);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Boolean));
+				}
+				return (System.Boolean)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.PowerManagementSupported, value)) { OnPowerManagementSupportedChanged(); }}
+		}
+		/// <summary>The sCSIBus property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."SCSIBus".<br/>Table field type characteristics (type, precision, scale, length): Int, 10, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int32 SCSIBus
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.SCSIBus);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32));
+				}
+				return (System.Int32)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.SCSIBus, value)) { OnSCSIBusChanged(); }}
+		}
+		/// <summary>The sCSILogicalUnit property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."SCSILogicalUnit".<br/>Table field type characteristics (type, precision, scale, length): SmallInt, 5, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int16 SCSILogicalUnit
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.SCSILogicalUnit);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int16));
+				}
+				return (System.Int16)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.SCSILogicalUnit, value)) { OnSCSILogicalUnitChanged(); }}
+		}
+		/// <summary>The sCSIPort property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."SCSIPort".<br/>Table field type characteristics (type, precision, scale, length): SmallInt, 5, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int16 SCSIPort
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.SCSIPort);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int16));
+				}
+				return (System.Int16)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.SCSIPort, value)) { OnSCSIPortChanged(); }}
+		}
+		/// <summary>The sCSITargetId property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."SCSITargetId".<br/>Table field type characteristics (type, precision, scale, length): SmallInt, 5, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int16 SCSITargetId
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.SCSITargetId);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int16));
+				}
+				return (System.Int16)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.SCSITargetId, value)) { OnSCSITargetIdChanged(); }}
+		}
+		/// <summary>The sectorsPerTrack property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."SectorsPerTrack".<br/>Table field type characteristics (type, precision, scale, length): Int, 10, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int32 SectorsPerTrack
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.SectorsPerTrack);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32));
+				}
+				return (System.Int32)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.SectorsPerTrack, value)) { OnSectorsPerTrackChanged(); }}
+		}
+		/// <summary>The signature property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."Signature".<br/>Table field type characteristics (type, precision, scale, length): BigInt, 19, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int64 Signature
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.Signature);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int64));
+				}
+				return (System.Int64)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.Signature, value)) { OnSignatureChanged(); }}
+		}
+		/// <summary>The size property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."Size".<br/>Table field type characteristics (type, precision, scale, length): BigInt, 19, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int64 Size
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.Size);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int64));
+				}
+				return (System.Int64)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.Size, value)) { OnSizeChanged(); }}
+		}
+		/// <summary>The stale property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."Stale".<br/>Table field type characteristics (type, precision, scale, length): Bit, 1, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, false, false</remarks>
+		public virtual System.Boolean Stale
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.Stale);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Boolean));
+				}
+				return (System.Boolean)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.Stale, value)) { OnStaleChanged(); }}
+		}
+		/// <summary>The status property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."Status".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 10.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String Status
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.Status);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.Status, value)) { OnStatusChanged(); }}
+		}
+		/// <summary>The statusInfoID property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."StatusInfoID".<br/>Table field type characteristics (type, precision, scale, length): SmallInt, 5, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int16 StatusInfoID
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.StatusInfoID);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int16));
+				}
+				return (System.Int16)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.StatusInfoID, value)) { OnStatusInfoIDChanged(); }}
+		}
+		/// <summary>The systemCreationClassName property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."SystemCreationClassName".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String SystemCreationClassName
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.SystemCreationClassName);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.SystemCreationClassName, value)) { OnSystemCreationClassNameChanged(); }}
+		}
+		/// <summary>The systemName property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."SystemName".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String SystemName
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.SystemName);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.SystemName, value)) { OnSystemNameChanged(); }}
+		}
+		/// <summary>The totalCylinders property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."TotalCylinders".<br/>Table field type characteristics (type, precision, scale, length): BigInt, 19, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int64 TotalCylinders
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.TotalCylinders);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int64));
+				}
+				return (System.Int64)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.TotalCylinders, value)) { OnTotalCylindersChanged(); }}
+		}
+		/// <summary>The totalHeads property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."TotalHeads".<br/>Table field type characteristics (type, precision, scale, length): Int, 10, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int32 TotalHeads
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.TotalHeads);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32));
+				}
+				return (System.Int32)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.TotalHeads, value)) { OnTotalHeadsChanged(); }}
+		}
+		/// <summary>The totalSectors property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."TotalSectors".<br/>Table field type characteristics (type, precision, scale, length): BigInt, 19, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int64 TotalSectors
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.TotalSectors);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int64));
+				}
+				return (System.Int64)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.TotalSectors, value)) { OnTotalSectorsChanged(); }}
+		}
+		/// <summary>The totalTracks property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."TotalTracks".<br/>Table field type characteristics (type, precision, scale, length): BigInt, 19, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int64 TotalTracks
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.TotalTracks);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int64));
+				}
+				return (System.Int64)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.TotalTracks, value)) { OnTotalTracksChanged(); }}
+		}
+		/// <summary>The tracksPerCylinder property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."TracksPerCylinder".<br/>Table field type characteristics (type, precision, scale, length): Int, 10, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.Int32 TracksPerCylinder
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.TracksPerCylinder);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32));
+				}
+				return (System.Int32)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.TracksPerCylinder, value)) { OnTracksPerCylinderChanged(); }}
+		}
+		/// <summary>The uninstallDate property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."UninstallDate".<br/>Table field type characteristics (type, precision, scale, length): DateTime, 23, 3, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.DateTime UninstallDate
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.UninstallDate);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.DateTime));
+				}
+				return (System.DateTime)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.UninstallDate, value)) { OnUninstallDateChanged(); }}
+		}
+		/// <summary>The uninstalled property of the Entity DiskDrive<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "DiskDrive"."Uninstalled".<br/>Table field type characteristics (type, precision, scale, length): Bit, 1, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, false, false</remarks>
+		public virtual System.Boolean Uninstalled
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)DiskDriveFieldIndex.Uninstalled);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Boolean));
+				}
+				return (System.Boolean)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)DiskDriveFieldIndex.Uninstalled, value)) { OnUninstalledChanged(); }}
+		}
+		/// <summary>Gets / assigns the related entity of type 'AvailabilityEntity' to this entity. By setting this property the current object's value will be updated in the object graph of 
+		/// this entity.</summary>
+		[System.ComponentModel.Browsable(false)]
+		public virtual ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity Availability
+		{
+			get	{ return GetSingleAvailability(false); }
+			set
+			{
+				if(base.IsDeserializing)
+				{
+					SetupSyncAvailability(value);
+				}
+				else
+				{
+					if(value==null)
+					{
+						if(_availability != null)
+						{
+							_availability.UnsetRelatedEntity(this, "DiskDrive");
+						}
+					}
+					else
+					{
+						value.SetRelatedEntity(this, "DiskDrive");
+					}
+				}
+			}
+		}
+		/// <summary> Gets / sets whether the related entity of type Availability is fetched again each time it is read.</summary>
+		[System.ComponentModel.Browsable(false)]
+		public bool AlwaysFetchAvailability
+		{
+			get	{ return _alwaysFetchAvailability; }
+			set	{ _alwaysFetchAvailability = value; }
+		}
+		/// <summary> Gets / sets whether GetSingleAvailability() returns a new instance instead of null when no entity of type Availability is found.</summary>
+		[System.ComponentModel.Browsable(false)]
+		public bool AvailabilityReturnsNewIfNotFound
+		{
+			get	{ return _availabilityReturnsNewIfNotFound; }
+			set	{ _availabilityReturnsNewIfNotFound = value; }
+		}
+		/// <summary>Gets / assigns the related entity of type 'ComputerSystemEntity' to this entity. By setting this property the current object's value will be updated in the object graph of 
+		/// this entity.</summary>
+		[System.ComponentModel.Browsable(false)]
+		public virtual ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity ComputerSystem
+		{
+			get	{ return GetSingleComputerSystem(false); }
+			set
+			{
+				if(base.IsDeserializing)
+				{
+					SetupSyncComputerSystem(value);
+				}
+				else
+				{
+					if(value==null)
+					{
+						if(_computerSystem != null)
+						{
+							_computerSystem.UnsetRelatedEntity(this, "DiskDrive");
+						}
+					}
+					else
+					{
+						value.SetRelatedEntity(this, "DiskDrive");
+					}
+				}
+			}
+		}
+		/// <summary> Gets / sets whether the related entity of type ComputerSystem is fetched again each time it is read.</summary>
+		[System.ComponentModel.Browsable(false)]
+		public bool AlwaysFetchComputerSystem
+		{
+			get	{ return _alwaysFetchComputerSystem; }
+			set	{ _alwaysFetchComputerSystem = value; }
+		}
+		/// <summary> Gets / sets whether GetSingleComputerSystem() returns a new instance instead of null when no entity of type ComputerSystem is found.</summary>
+		[System.ComponentModel.Browsable(false)]
+		public bool ComputerSystemReturnsNewIfNotFound
+		{
+			get	{ return _computerSystemReturnsNewIfNotFound; }
+			set	{ _computerSystemReturnsNewIfNotFound = value; }
+		}
+		/// <summary>Gets / assigns the related entity of type 'ConfigManagerErrorCodeEntity' to this entity. By setting this property the current object's value will be updated in the object graph of 
+		/// this entity.</summary>
+		[System.ComponentModel.Browsable(false)]
+		public virtual ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntity ConfigManagerErrorCode
+		{
+			get	{ return GetSingleConfigManagerErrorCode(false); }
+			set
+			{
+				if(base.IsDeserializing)
+				{
+					SetupSyncConfigManagerErrorCode(value);
+				}
+				else
+				{
+					if(value==null)
+					{
+						if(_configManagerErrorCode != null)
+						{
+							_configManagerErrorCode.UnsetRelatedEntity(this, "DiskDrive");
+						}
+					}
+					else
+					{
+						value.SetRelatedEntity(this, "DiskDrive");
+					}
+				}
+			}
+		}
+		/// <summary> Gets / sets whether the related entity of type ConfigManagerErrorCode is fetched again each time it is read.</summary>
+		[System.ComponentModel.Browsable(false)]
+		public bool AlwaysFetchConfigManagerErrorCode
+		{
+			get	{ return _alwaysFetchConfigManagerErrorCode; }
+			set	{ _alwaysFetchConfigManagerErrorCode = value; }
+		}
+		/// <summary> Gets / sets whether GetSingleConfigManagerErrorCode() returns a new instance instead of null when no entity of type ConfigManagerErrorCode is found.</summary>
+		[System.ComponentModel.Browsable(false)]
+		public bool ConfigManagerErrorCodeReturnsNewIfNotFound
+		{
+			get	{ return _configManagerErrorCodeReturnsNewIfNotFound; }
+			set	{ _configManagerErrorCodeReturnsNewIfNotFound = value; }
+		}
+		/// <summary>Gets / assigns the related entity of type 'StatusInfoEntity' to this entity. By setting this property the current object's value will be updated in the object graph of 
+		/// this entity.</summary>
+		[System.ComponentModel.Browsable(false)]
+		public virtual ElreNex.GalroRo.Framework.EntityClasses.StatusInfoEntity StatusInfo
+		{
+			get	{ return GetSingleStatusInfo(false); }
+			set
+			{
+				if(base.IsDeserializing)
+				{
+					SetupSyncStatusInfo(value);
+				}
+				else
+				{
+					if(value==null)
+					{
+						if(_statusInfo != null)
+						{
+							_statusInfo.UnsetRelatedEntity(this, "DiskDrive");
+						}
+					}
+					else
+					{
+						value.SetRelatedEntity(this, "DiskDrive");
+					}
+				}
+			}
+		}
+		/// <summary> Gets / sets whether the related entity of type StatusInfo is fetched again each time it is read.</summary>
+		[System.ComponentModel.Browsable(false)]
+		public bool AlwaysFetchStatusInfo
+		{
+			get	{ return _alwaysFetchStatusInfo; }
+			set	{ _alwaysFetchStatusInfo = value; }
+		}
+		/// <summary> Gets / sets whether GetSingleStatusInfo() returns a new instance instead of null when no entity of type StatusInfo is found.</summary>
+		[System.ComponentModel.Browsable(false)]
+		public bool StatusInfoReturnsNewIfNotFound
+		{
+			get	{ return _statusInfoReturnsNewIfNotFound; }
+			set	{ _statusInfoReturnsNewIfNotFound = value; }
+		}
+
+		#endregion
+
+
+		#region Custom Events
+		/// <summary>Triggers when the value of property DiskDriveID changes.</summary>
+		public event System.EventHandler DiskDriveIDChanged =null;
+		/// <summary>Triggers when the value of property ComputerSystemID changes.</summary>
+		public event System.EventHandler ComputerSystemIDChanged =null;
+		/// <summary>Triggers when the value of property AvailabilityID changes.</summary>
+		public event System.EventHandler AvailabilityIDChanged =null;
+		/// <summary>Triggers when the value of property BytesPerSector changes.</summary>
+		public event System.EventHandler BytesPerSectorChanged =null;
+		/// <summary>Triggers when the value of property Caption changes.</summary>
+		public event System.EventHandler CaptionChanged =null;
+		/// <summary>Triggers when the value of property ConfigManagerErrorCodeID changes.</summary>
+		public event System.EventHandler ConfigManagerErrorCodeIDChanged =null;
+		/// <summary>Triggers when the value of property ConfigManagerUserConfig changes.</summary>
+		public event System.EventHandler ConfigManagerUserConfigChanged =null;
+		/// <summary>Triggers when the value of property CreationClassName changes.</summary>
+		public event System.EventHandler CreationClassNameChanged =null;
+		/// <summary>Triggers when the value of property Description changes.</summary>
+		public event System.EventHandler DescriptionChanged =null;
+		/// <summary>Triggers when the value of property DeviceID changes.</summary>
+		public event System.EventHandler DeviceIDChanged =null;
+		/// <summary>Triggers when the value of property DiskDriveName changes.</summary>
+		public event System.EventHandler DiskDriveNameChanged =null;
+		/// <summary>Triggers when the value of property ErrorCleared changes.</summary>
+		public event System.EventHandler ErrorClearedChanged =null;
+		/// <summary>Triggers when the value of property ErrorDescription changes.</summary>
+		public event System.EventHandler ErrorDescriptionChanged =null;
+		/// <summary>Triggers when the value of property Index changes.</summary>
+		public event System.EventHandler IndexChanged =null;
+		/// <summary>Triggers when the value of property InstallDate changes.</summary>
+		public event System.EventHandler InstallDateChanged =null;
+		/// <summary>Triggers when the value of property InterfaceType changes.</summary>
+		public event System.EventHandler InterfaceTypeChanged =null;
+		/// <summary>Triggers when the value of property LastErrorCode changes.</summary>
+		public event System.EventHandler LastErrorCodeChanged =null;
+		/// <summary>Triggers when the value of property Manufacturer changes.</summary>
+		public event System.EventHandler ManufacturerChanged =null;
+		/// <summary>Triggers when the value of property MediaLoaded changes.</summary>
+		public event System.EventHandler MediaLoadedChanged =null;
+		/// <summary>Triggers when the value of property MediaType changes.</summary>
+		public event System.EventHandler MediaTypeChanged =null;
+		/// <summary>Triggers when the value of property Model changes.</summary>
+		public event System.EventHandler ModelChanged =null;
+		/// <summary>Triggers when the value of property Partitions changes.</summary>
+		public event System.EventHandler PartitionsChanged =null;
+		/// <summary>Triggers when the value of property PNPDeviceID changes.</summary>
+		public event System.EventHandler PNPDeviceIDChanged =null;
+		/// <summary>Triggers when the value of property PowerManagementSupported changes.</summary>
+		public event System.EventHandler PowerManagementSupportedChanged =null;
+		/// <summary>Triggers when the value of property SCSIBus changes.</summary>
+		public event System.EventHandler SCSIBusChanged =null;
+		/// <summary>Triggers when the value of property SCSILogicalUnit changes.</summary>
+		public event System.EventHandler SCSILogicalUnitChanged =null;
+		/// <summary>Triggers when the value of property SCSIPort changes.</summary>
+		public event System.EventHandler SCSIPortChanged =null;
+		/// <summary>Triggers when the value of property SCSITargetId changes.</summary>
+		public event System.EventHandler SCSITargetIdChanged =null;
+		/// <summary>Triggers when the value of property SectorsPerTrack changes.</summary>
+		public event System.EventHandler SectorsPerTrackChanged =null;
+		/// <summary>Triggers when the value of property Signature changes.</summary>
+		public event System.EventHandler SignatureChanged =null;
+		/// <summary>Triggers when the value of property Size changes.</summary>
+		public event System.EventHandler SizeChanged =null;
+		/// <summary>Triggers when the value of property Stale changes.</summary>
+		public event System.EventHandler StaleChanged =null;
+		/// <summary>Triggers when the value of property Status changes.</summary>
+		public event System.EventHandler StatusChanged =null;
+		/// <summary>Triggers when the value of property StatusInfoID changes.</summary>
+		public event System.EventHandler StatusInfoIDChanged =null;
+		/// <summary>Triggers when the value of property SystemCreationClassName changes.</summary>
+		public event System.EventHandler SystemCreationClassNameChanged =null;
+		/// <summary>Triggers when the value of property SystemName changes.</summary>
+		public event System.EventHandler SystemNameChanged =null;
+		/// <summary>Triggers when the value of property TotalCylinders changes.</summary>
+		public event System.EventHandler TotalCylindersChanged =null;
+		/// <summary>Triggers when the value of property TotalHeads changes.</summary>
+		public event System.EventHandler TotalHeadsChanged =null;
+		/// <summary>Triggers when the value of property TotalSectors changes.</summary>
+		public event System.EventHandler TotalSectorsChanged =null;
+		/// <summary>Triggers when the value of property TotalTracks changes.</summary>
+		public event System.EventHandler TotalTracksChanged =null;
+		/// <summary>Triggers when the value of property TracksPerCylinder changes.</summary>
+		public event System.EventHandler TracksPerCylinderChanged =null;
+		/// <summary>Triggers when the value of property UninstallDate changes.</summary>
+		public event System.EventHandler UninstallDateChanged =null;
+		/// <summary>Triggers when the value of property Uninstalled changes.</summary>
+		public event System.EventHandler UninstalledChanged =null;
+		#endregion
+
+
+		#region Custom Event Trigger methods
+		/// <summary>Called when [disk drive id changed].</summary>
+		protected virtual void OnDiskDriveIDChanged()
+		{
+			if(DiskDriveIDChanged!=null)
+			{
+				DiskDriveIDChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [computer system id changed].</summary>
+		protected virtual void OnComputerSystemIDChanged()
+		{
+			if(ComputerSystemIDChanged!=null)
+			{
+				ComputerSystemIDChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [availability id changed].</summary>
+		protected virtual void OnAvailabilityIDChanged()
+		{
+			if(AvailabilityIDChanged!=null)
+			{
+				AvailabilityIDChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [bytes per sector changed].</summary>
+		protected virtual void OnBytesPerSectorChanged()
+		{
+			if(BytesPerSectorChanged!=null)
+			{
+				BytesPerSectorChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [caption changed].</summary>
+		protected virtual void OnCaptionChanged()
+		{
+			if(CaptionChanged!=null)
+			{
+				CaptionChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [config manager error code id changed].</summary>
+		protected virtual void OnConfigManagerErrorCodeIDChanged()
+		{
+			if(ConfigManagerErrorCodeIDChanged!=null)
+			{
+				ConfigManagerErrorCodeIDChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [config manager user config changed].</summary>
+		protected virtual void OnConfigManagerUserConfigChanged()
+		{
+			if(ConfigManagerUserConfigChanged!=null)
+			{
+				ConfigManagerUserConfigChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [creation class name changed].</summary>
+		protected virtual void OnCreationClassNameChanged()
+		{
+			if(CreationClassNameChanged!=null)
+			{
+				CreationClassNameChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [description changed].</summary>
+		protected virtual void OnDescriptionChanged()
+		{
+			if(DescriptionChanged!=null)
+			{
+				DescriptionChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [device id changed].</summary>
+		protected virtual void OnDeviceIDChanged()
+		{
+			if(DeviceIDChanged!=null)
+			{
+				DeviceIDChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [disk drive name changed].</summary>
+		protected virtual void OnDiskDriveNameChanged()
+		{
+			if(DiskDriveNameChanged!=null)
+			{
+				DiskDriveNameChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [error cleared changed].</summary>
+		protected virtual void OnErrorClearedChanged()
+		{
+			if(ErrorClearedChanged!=null)
+			{
+				ErrorClearedChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [error description changed].</summary>
+		protected virtual void OnErrorDescriptionChanged()
+		{
+			if(ErrorDescriptionChanged!=null)
+			{
+				ErrorDescriptionChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [index changed].</summary>
+		protected virtual void OnIndexChanged()
+		{
+			if(IndexChanged!=null)
+			{
+				IndexChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [install date changed].</summary>
+		protected virtual void OnInstallDateChanged()
+		{
+			if(InstallDateChanged!=null)
+			{
+				InstallDateChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [interface type changed].</summary>
+		protected virtual void OnInterfaceTypeChanged()
+		{
+			if(InterfaceTypeChanged!=null)
+			{
+				InterfaceTypeChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [last error code changed].</summary>
+		protected virtual void OnLastErrorCodeChanged()
+		{
+			if(LastErrorCodeChanged!=null)
+			{
+				LastErrorCodeChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [manufacturer changed].</summary>
+		protected virtual void OnManufacturerChanged()
+		{
+			if(ManufacturerChanged!=null)
+			{
+				ManufacturerChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [media loaded changed].</summary>
+		protected virtual void OnMediaLoadedChanged()
+		{
+			if(MediaLoadedChanged!=null)
+			{
+				MediaLoadedChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [media type changed].</summary>
+		protected virtual void OnMediaTypeChanged()
+		{
+			if(MediaTypeChanged!=null)
+			{
+				MediaTypeChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [model changed].</summary>
+		protected virtual void OnModelChanged()
+		{
+			if(ModelChanged!=null)
+			{
+				ModelChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [partitions changed].</summary>
+		protected virtual void OnPartitionsChanged()
+		{
+			if(PartitionsChanged!=null)
+			{
+				PartitionsChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [pnpdevice id changed].</summary>
+		protected virtual void OnPNPDeviceIDChanged()
+		{
+			if(PNPDeviceIDChanged!=null)
+			{
+				PNPDeviceIDChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [power management supported changed].</summary>
+		protected virtual void OnPowerManagementSupportedChanged()
+		{
+			if(PowerManagementSupportedChanged!=null)
+			{
+				PowerManagementSupportedChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [scsibus changed].</summary>
+		protected virtual void OnSCSIBusChanged()
+		{
+			if(SCSIBusChanged!=null)
+			{
+				SCSIBusChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [scsilogical unit changed].</summary>
+		protected virtual void OnSCSILogicalUnitChanged()
+		{
+			if(SCSILogicalUnitChanged!=null)
+			{
+				SCSILogicalUnitChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [scsiport changed].</summary>
+		protected virtual void OnSCSIPortChanged()
+		{
+			if(SCSIPortChanged!=null)
+			{
+				SCSIPortChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [scsitarget id changed].</summary>
+		protected virtual void OnSCSITargetIdChanged()
+		{
+			if(SCSITargetIdChanged!=null)
+			{
+				SCSITargetIdChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [sectors per track changed].</summary>
+		protected virtual void OnSectorsPerTrackChanged()
+		{
+			if(SectorsPerTrackChanged!=null)
+			{
+				SectorsPerTrackChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [signature changed].</summary>
+		protected virtual void OnSignatureChanged()
+		{
+			if(SignatureChanged!=null)
+			{
+				SignatureChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [size changed].</summary>
+		protected virtual void OnSizeChanged()
+		{
+			if(SizeChanged!=null)
+			{
+				SizeChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [stale changed].</summary>
+		protected virtual void OnStaleChanged()
+		{
+			if(StaleChanged!=null)
+			{
+				StaleChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [status changed].</summary>
+		protected virtual void OnStatusChanged()
+		{
+			if(StatusChanged!=null)
+			{
+				StatusChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [status info id changed].</summary>
+		protected virtual void OnStatusInfoIDChanged()
+		{
+			if(StatusInfoIDChanged!=null)
+			{
+				StatusInfoIDChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [system creation class name changed].</summary>
+		protected virtual void OnSystemCreationClassNameChanged()
+		{
+			if(SystemCreationClassNameChanged!=null)
+			{
+				SystemCreationClassNameChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [system name changed].</summary>
+		protected virtual void OnSystemNameChanged()
+		{
+			if(SystemNameChanged!=null)
+			{
+				SystemNameChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [total cylinders changed].</summary>
+		protected virtual void OnTotalCylindersChanged()
+		{
+			if(TotalCylindersChanged!=null)
+			{
+				TotalCylindersChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [total heads changed].</summary>
+		protected virtual void OnTotalHeadsChanged()
+		{
+			if(TotalHeadsChanged!=null)
+			{
+				TotalHeadsChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [total sectors changed].</summary>
+		protected virtual void OnTotalSectorsChanged()
+		{
+			if(TotalSectorsChanged!=null)
+			{
+				TotalSectorsChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [total tracks changed].</summary>
+		protected virtual void OnTotalTracksChanged()
+		{
+			if(TotalTracksChanged!=null)
+			{
+				TotalTracksChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [tracks per cylinder changed].</summary>
+		protected virtual void OnTracksPerCylinderChanged()
+		{
+			if(TracksPerCylinderChanged!=null)
+			{
+				TracksPerCylinderChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [uninstall date changed].</summary>
+		protected virtual void OnUninstallDateChanged()
+		{
+			if(UninstallDateChanged!=null)
+			{
+				UninstallDateChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [uninstalled changed].</summary>
+		protected virtual void OnUninstalledChanged()
+		{
+			if(UninstalledChanged!=null)
+			{
+				UninstalledChanged(this, new System.EventArgs());
+			}
+		}
+
+		/// <summary>Raises the changed event of every field.</summary>
+		protected override void FlagAllFieldsAsChanged()
+		{
+			OnDiskDriveIDChanged();
+			OnComputerSystemIDChanged();
+			OnAvailabilityIDChanged();
+			OnBytesPerSectorChanged();
+			OnCaptionChanged();
+			OnConfigManagerErrorCodeIDChanged();
+			OnConfigManagerUserConfigChanged();
+			OnCreationClassNameChanged();
+			OnDescriptionChanged();
+			OnDeviceIDChanged();
+			OnDiskDriveNameChanged();
+			OnErrorClearedChanged();
+			OnErrorDescriptionChanged();
+			OnIndexChanged();
+			OnInstallDateChanged();
+			OnInterfaceTypeChanged();
+			OnLastErrorCodeChanged();
+			OnManufacturerChanged();
+			OnMediaLoadedChanged();
+			OnMediaTypeChanged();
+			OnModelChanged();
+			OnPartitionsChanged();
+			OnPNPDeviceIDChanged();
+			OnPowerManagementSupportedChanged();
+			OnSCSIBusChanged();
+			OnSCSILogicalUnitChanged();
+			OnSCSIPortChanged();
+			OnSCSITargetIdChanged();
+			OnSectorsPerTrackChanged();
+			OnSignatureChanged();
+			OnSizeChanged();
+			OnStaleChanged();
+			OnStatusChanged();
+			OnStatusInfoIDChanged();
+			OnSystemCreationClassNameChanged();
+			OnSystemNameChanged();
+			OnTotalCylindersChanged();
+			OnTotalHeadsChanged();
+			OnTotalSectorsChanged();
+			OnTotalTracksChanged();
+			OnTracksPerCylinderChanged();
+			OnUninstallDateChanged();
+			OnUninstalledChanged();
+		}
+		#endregion
+
+
+		#region Entity Lifetime methods called by the onXXXX event handlers
+	
+		/// <summary>Called when [after save].</summary>
+		/// <param name="sender">The sender.</param>
+		/// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
+		protected virtual void OnEntityAfterSave(object sender, System.EventArgs e)
+		{
+			SD.LLBLGen.Pro.ORMSupportClasses.IEntity entityRelatedToSender = (SD.LLBLGen.Pro.ORMSupportClasses.IEntity)sender;
+			System.Collections.ArrayList entitySyncInfos = new System.Collections.ArrayList(this.GetEntitySyncInformation(entityRelatedToSender).Values);
+			for(int i = 0; i < entitySyncInfos.Count; i++)
+			{
+				SD.LLBLGen.Pro.ORMSupportClasses.EntitySyncInfoSS eci = (SD.LLBLGen.Pro.ORMSupportClasses.EntitySyncInfoSS)entitySyncInfos[i];
+				this.SyncFKFields(eci.Relation, eci.DataSupplyingEntity);
+			}
+		}
+		#endregion
+
+
+		#region Entity save/update/clone methods
+
+		/// <summary>Perform the insert of the new entity in the persistent storage. Will be called by a protected method called 'Save'.</summary>
+		/// <returns>true if successful, false otherwise.</returns>
+		protected override bool InsertEntity()
+		{
+			ElreNex.GalroRo.Framework.DaoClasses.DiskDriveDAO dao = ElreNex.GalroRo.Framework.FactoryClasses.DAOFactory.CreateDiskDriveDAO();
+			return dao.AddDiskDrive(this.Fields, base.Transaction);
+		}
+		
+		/// <summary>Perform the actual update of this entity to the persistent storage. Will be called by base class Save method.</summary>
+		/// <returns>true if succeeded</returns>
+		protected override bool UpdateEntity()
+		{
+			ElreNex.GalroRo.Framework.DaoClasses.DiskDriveDAO dao = ElreNex.GalroRo.Framework.FactoryClasses.DAOFactory.CreateDiskDriveDAO();
+			return dao.UpdateDiskDrive(this.Fields, base.Transaction);
+		}
+		
+		/// <summary>Perform the actual update of this entity to the persistent storage. Will be called by base class Save method.</summary>
+		/// <param name="updateRestriction">The predicate expression to use as a filter for the UPDATE query</param>
+		/// <returns>true if succeeded</returns>
+		protected override bool UpdateEntity(SD.LLBLGen.Pro.ORMSupportClasses.IPredicate updateRestriction)
+		{
+			ElreNex.GalroRo.Framework.DaoClasses.DiskDriveDAO dao = ElreNex.GalroRo.Framework.FactoryClasses.DAOFactory.CreateDiskDriveDAO();
+			return dao.UpdateDiskDrive(this.Fields, base.Transaction, updateRestriction);
+		}
+		
+		#endregion
+
+
+		#region Private Methods
+		
+		/// <summary>Initializes the class with empty data, as if it is a new entity.</summary>
+		/// <param name="propertyDescriptorFactoryToUse">The IPropertyDescriptorFactory implementation to use for this entity.</param>
+		/// <param name="entityFactoryToUse">The entity factory to use when cloning the entity.</param>
+		private void InitClassEmpty(SD.LLBLGen.Pro.ORMSupportClasses.IPropertyDescriptorFactory propertyDescriptorFactoryToUse, SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory entityFactoryToUse)
+		{
+			InitClassMembers(propertyDescriptorFactoryToUse, entityFactoryToUse);
+			base.Fields = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.EntityType.DiskDriveEntity);
+			base.IsNew=true;
+			base.EntityFactoryToUse = entityFactoryToUse;
+
+			base.Validator = new ElreNex.GalroRo.Framework.ValidatorClasses.DiskDriveValidator();
+		}
+		
+		
+		/// <summary>Fetches the entity from the persistent storage.</summary>
+		/// <param name="diskDriveID">PK value for DiskDrive which data should be fetched into this DiskDrive object</param>
+		/// <param name="validator">The custom validator object for this DiskDriveEntity</param>
+		/// <param name="propertyDescriptorFactoryToUse">The IPropertyDescriptorFactory implementation to use for this entity.</param>
+		/// <param name="entityFactoryToUse">The entity factory to use when cloning the entity.</param>
+		/// <param name="prefetchPathToUse">The prefetch path to use for this fetch.</param>
+		private void InitClassFetch(System.Int32 diskDriveID, ElreNex.GalroRo.Framework.ValidatorClasses.DiskDriveValidator validator, SD.LLBLGen.Pro.ORMSupportClasses.IPropertyDescriptorFactory propertyDescriptorFactoryToUse, SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory entityFactoryToUse, SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPath prefetchPathToUse)
+		{
+			InitClassMembers(propertyDescriptorFactoryToUse, entityFactoryToUse);
+			base.Fields = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.EntityType.DiskDriveEntity);
+			bool wasSuccesful = Fetch(diskDriveID, prefetchPathToUse);
+			base.IsNew = !wasSuccesful;
+
+			base.Validator = validator;
+			base.EntityFactoryToUse = entityFactoryToUse;
+		}
+
+
+		/// <summary>Initializes the class members</summary>
+		/// <param name="propertyDescriptorFactoryToUse">The IPropertyDescriptorFactory implementation to use for this entity.</param>
+		/// <param name="entityFactoryToUse">The entity factory to use when cloning the entity.</param>
+		private void InitClassMembers(SD.LLBLGen.Pro.ORMSupportClasses.IPropertyDescriptorFactory propertyDescriptorFactoryToUse, SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory entityFactoryToUse)
+		{
+			_availability = null;
+			_availabilityReturnsNewIfNotFound = true;
+			_alwaysFetchAvailability = false;
+			_alreadyFetchedAvailability = false;
+			_computerSystem = null;
+			_computerSystemReturnsNewIfNotFound = true;
+			_alwaysFetchComputerSystem = false;
+			_alreadyFetchedComputerSystem = false;
+			_configManagerErrorCode = null;
+			_configManagerErrorCodeReturnsNewIfNotFound = true;
+			_alwaysFetchConfigManagerErrorCode = false;
+			_alreadyFetchedConfigManagerErrorCode = false;
+			_statusInfo = null;
+			_statusInfoReturnsNewIfNotFound = true;
+			_alwaysFetchStatusInfo = false;
+			_alreadyFetchedStatusInfo = false;
+		}
+
+		/// <summary> Removes the sync logic for member _availability</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		private void DesetupSyncAvailability(bool signalRelatedEntity)
+		{
+			if(_availability!=null)
+			{
+				_availability.AfterSave-=new System.EventHandler(OnEntityAfterSave);
+				if(signalRelatedEntity)
+				{
+					_availability.UnsetRelatedEntity(this, "DiskDrive");
+				}
+				base.UnsetEntitySyncInformation("Availability", _availability, Relations.AvailabilityEntityUsingAvailabilityID);
+				_availability = null;
+			}
+		}
+
+		/// <summary> setups the sync logic for member _availability</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncAvailability(SD.LLBLGen.Pro.ORMSupportClasses.IEntity relatedEntity)
+		{
+			DesetupSyncAvailability(true);
+			if(relatedEntity!=null)
+			{
+				_availability = (ElreNex.GalroRo.Framework.EntityClasses.AvailabilityEntity)relatedEntity;
+				_availability.AfterSave+=new System.EventHandler(OnEntityAfterSave);
+				base.SetEntitySyncInformation("Availability", _availability, Relations.AvailabilityEntityUsingAvailabilityID);
+				if(!_availability.IsNew)
+				{
+					base.SyncFKFields(Relations.AvailabilityEntityUsingAvailabilityID, _availability);
+				}
+			}
+			_alreadyFetchedAvailability = (relatedEntity != null);
+		}
+
+		/// <summary> Removes the sync logic for member _computerSystem</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		private void DesetupSyncComputerSystem(bool signalRelatedEntity)
+		{
+			if(_computerSystem!=null)
+			{
+				_computerSystem.AfterSave-=new System.EventHandler(OnEntityAfterSave);
+				if(signalRelatedEntity)
+				{
+					_computerSystem.UnsetRelatedEntity(this, "DiskDrive");
+				}
+				base.UnsetEntitySyncInformation("ComputerSystem", _computerSystem, Relations.ComputerSystemEntityUsingComputerSystemID);
+				_computerSystem = null;
+			}
+		}
+
+		/// <summary> setups the sync logic for member _computerSystem</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncComputerSystem(SD.LLBLGen.Pro.ORMSupportClasses.IEntity relatedEntity)
+		{
+			DesetupSyncComputerSystem(true);
+			if(relatedEntity!=null)
+			{
+				_computerSystem = (ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntity)relatedEntity;
+				_computerSystem.AfterSave+=new System.EventHandler(OnEntityAfterSave);
+				base.SetEntitySyncInformation("ComputerSystem", _computerSystem, Relations.ComputerSystemEntityUsingComputerSystemID);
+				if(!_computerSystem.IsNew)
+				{
+					base.SyncFKFields(Relations.ComputerSystemEntityUsingComputerSystemID, _computerSystem);
+				}
+			}
+			_alreadyFetchedComputerSystem = (relatedEntity != null);
+		}
+
+		/// <summary> Removes the sync logic for member _configManagerErrorCode</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		private void DesetupSyncConfigManagerErrorCode(bool signalRelatedEntity)
+		{
+			if(_configManagerErrorCode!=null)
+			{
+				_configManagerErrorCode.AfterSave-=new System.EventHandler(OnEntityAfterSave);
+				if(signalRelatedEntity)
+				{
+					_configManagerErrorCode.UnsetRelatedEntity(this, "DiskDrive");
+				}
+				base.UnsetEntitySyncInformation("ConfigManagerErrorCode", _configManagerErrorCode, Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID);
+				_configManagerErrorCode = null;
+			}
+		}
+
+		/// <summary> setups the sync logic for member _configManagerErrorCode</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncConfigManagerErrorCode(SD.LLBLGen.Pro.ORMSupportClasses.IEntity relatedEntity)
+		{
+			DesetupSyncConfigManagerErrorCode(true);
+			if(relatedEntity!=null)
+			{
+				_configManagerErrorCode = (ElreNex.GalroRo.Framework.EntityClasses.ConfigManagerErrorCodeEntity)relatedEntity;
+				_configManagerErrorCode.AfterSave+=new System.EventHandler(OnEntityAfterSave);
+				base.SetEntitySyncInformation("ConfigManagerErrorCode", _configManagerErrorCode, Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID);
+				if(!_configManagerErrorCode.IsNew)
+				{
+					base.SyncFKFields(Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID, _configManagerErrorCode);
+				}
+			}
+			_alreadyFetchedConfigManagerErrorCode = (relatedEntity != null);
+		}
+
+		/// <summary> Removes the sync logic for member _statusInfo</summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		private void DesetupSyncStatusInfo(bool signalRelatedEntity)
+		{
+			if(_statusInfo!=null)
+			{
+				_statusInfo.AfterSave-=new System.EventHandler(OnEntityAfterSave);
+				if(signalRelatedEntity)
+				{
+					_statusInfo.UnsetRelatedEntity(this, "DiskDrive");
+				}
+				base.UnsetEntitySyncInformation("StatusInfo", _statusInfo, Relations.StatusInfoEntityUsingStatusInfoID);
+				_statusInfo = null;
+			}
+		}
+
+		/// <summary> setups the sync logic for member _statusInfo</summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncStatusInfo(SD.LLBLGen.Pro.ORMSupportClasses.IEntity relatedEntity)
+		{
+			DesetupSyncStatusInfo(true);
+			if(relatedEntity!=null)
+			{
+				_statusInfo = (ElreNex.GalroRo.Framework.EntityClasses.StatusInfoEntity)relatedEntity;
+				_statusInfo.AfterSave+=new System.EventHandler(OnEntityAfterSave);
+				base.SetEntitySyncInformation("StatusInfo", _statusInfo, Relations.StatusInfoEntityUsingStatusInfoID);
+				if(!_statusInfo.IsNew)
+				{
+					base.SyncFKFields(Relations.StatusInfoEntityUsingStatusInfoID, _statusInfo);
+				}
+			}
+			_alreadyFetchedStatusInfo = (relatedEntity != null);
+		}
+
+		#endregion
+
+
+		#region Fetch using pk's
+
+		/// <summary> Retrieves, using a direct DB connection, a single row from the persistent storage, selected by the PK fields passed in and stores the retrieved
+		/// field values in the fields of this instance</summary>
+		/// <param name="diskDriveID">PK value for DiskDrive which data should be fetched into this DiskDrive object</param>
+		/// <param name="prefetchPathToUse">The prefetch path to use for this fetch.</param>
+		private bool Fetch(System.Int32 diskDriveID, SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPath prefetchPathToUse)
+		{
+			ElreNex.GalroRo.Framework.DaoClasses.DiskDriveDAO dao = ElreNex.GalroRo.Framework.FactoryClasses.DAOFactory.CreateDiskDriveDAO();
+
+			dao.FetchDiskDrive(this, base.Transaction, diskDriveID, prefetchPathToUse);
+			bool wasSuccessful = false;
+			if(base.Fields.State == SD.LLBLGen.Pro.ORMSupportClasses.EntityState.Fetched)
+			{
+				base.IsNew = false;
+				wasSuccessful = true;
+			}
+			return wasSuccessful;
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,410 @@
+namespace ElreNex.GalroRo.Framework.EntityClasses
+{
+	/// <summary>Entity base class which represents the base class for the entity 'FileSystemFlagsEx'.<br/><br/></summary>
+	[System.Serializable()]
+	public abstract class FileSystemFlagsExEntityBase : SD.LLBLGen.Pro.ORMSupportClasses.EntityBase, System.Runtime.Serialization.ISerializable
+	{
+		#region Class Constructors
+		/// <summary> Initializes a new instance of the <see cref="FileSystemFlagsExEntityBase"/> class.</summary>
+		public FileSystemFlagsExEntityBase()
+		{
+			InitClassEmpty(new ElreNex.GalroRo.Framework.FactoryClasses.PropertyDescriptorFactory(), new ElreNex.GalroRo.Framework.FactoryClasses.FileSystemFlagsExEntityFactory());
+		}
+		
+		/// <summary> Initializes a new instance of the <see cref="FileSystemFlagsExEntityBase"/> class.</summary>
+		/// <param name="fileSystemFlagsExID">PK value for FileSystemFlagsEx which data should be fetched into this FileSystemFlagsEx object</param>
+		public FileSystemFlagsExEntityBase(System.Int32 fileSystemFlagsExID)
+		{
+			InitClassFetch(fileSystemFlagsExID, new ElreNex.GalroRo.Framework.ValidatorClasses.FileSystemFlagsExValidator(), new ElreNex.GalroRo.Framework.FactoryClasses.PropertyDescriptorFactory(), new ElreNex.GalroRo.Framework.FactoryClasses.FileSystemFlagsExEntityFactory(), null);
+		}
+
+		/// <summary> Initializes a new instance of the <see cref="FileSystemFlagsExEntityBase"/> class.</summary>
+		/// <param name="fileSystemFlagsExID">PK value for FileSystemFlagsEx which data should be fetched into this FileSystemFlagsEx object</param>
+		/// <param name="prefetchPathToUse">The prefetch path to use for this fetch</param>
+		public FileSystemFlagsExEntityBase(System.Int32 fileSystemFlagsExID, SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPath prefetchPathToUse)
+		{
+			InitClassFetch(fileSystemFlagsExID, new ElreNex.GalroRo.Framework.ValidatorClasses.FileSystemFlagsExValidator(), new ElreNex.GalroRo.Framework.FactoryClasses.PropertyDescriptorFactory(), new ElreNex.GalroRo.Framework.FactoryClasses.FileSystemFlagsExEntityFactory(), prefetchPathToUse);
+		}
+
+		/// <summary> Initializes a new instance of the <see cref="FileSystemFlagsExEntityBase"/> class.</summary>
+		/// <param name="fileSystemFlagsExID">PK value for FileSystemFlagsEx which data should be fetched into this FileSystemFlagsEx object</param>
+		/// <param name="validator">The custom validator object for this FileSystemFlagsExEntity</param>
+		public FileSystemFlagsExEntityBase(System.Int32 fileSystemFlagsExID, ElreNex.GalroRo.Framework.ValidatorClasses.FileSystemFlagsExValidator validator)
+		{
+			InitClassFetch(fileSystemFlagsExID, validator, new ElreNex.GalroRo.Framework.FactoryClasses.PropertyDescriptorFactory(), new ElreNex.GalroRo.Framework.FactoryClasses.FileSystemFlagsExEntityFactory(), null);
+		}
+
+		/// <summary> Initializes a new instance of the <see cref="FileSystemFlagsExEntityBase"/> class.</summary>
+		/// <param name="propertyDescriptorFactoryToUse">The IPropertyDescriptorFactory implementation to use for this entity.</param>
+		/// <param name="entityFactoryToUse">The entity factory to use when cloning the entity.</param>
+		public FileSystemFlagsExEntityBase(SD.LLBLGen.Pro.ORMSupportClasses.IPropertyDescriptorFactory propertyDescriptorFactoryToUse, SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory entityFactoryToUse)
+		{
+			InitClassEmpty(propertyDescriptorFactoryToUse, entityFactoryToUse);
+		}
+
+		/// <summary> Initializes a new instance of the <see cref="FileSystemFlagsExEntityBase"/> class for deserialization purposes.</summary>
+		/// <param name="info">The serialization info.</param>
+		/// <param name="context">The context.</param>
+		protected FileSystemFlagsExEntityBase(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+		}
+		#endregion
+
+
+		#region Methods
+
+		/// <summary>
+		/// Saves the FileSystemFlagsExEntityBase and all it's depending subEntities. If a depending entity is new, it will be saved as well (Insert) and related to this FileSystemFlagsExEntityBase
+		/// object. If the entity is read-only, it will NOT be saved.
+		/// </summary>
+		/// <param name="updateRestriction">The predicate expression to use as a filter for the UPDATE query.</param>
+		/// <param name="recurse">When true, recursively all depending subEntities are saved as well, otherwise they will be ignored</param>
+		/// <returns>True if succeeded, false otherwise.</returns>
+		public override bool Save(SD.LLBLGen.Pro.ORMSupportClasses.IPredicate updateRestriction, bool recurse)
+		{
+			bool extraTransaction = false;
+			ElreNex.GalroRo.Framework.HelperClasses.Transaction transaction = null;
+			if(recurse && !base.ParticipatesInTransaction)
+			{
+				transaction = new ElreNex.GalroRo.Framework.HelperClasses.Transaction(System.Data.IsolationLevel.ReadCommitted, "SaveRecursively");
+				transaction.Add(this);
+				extraTransaction = true;
+			}
+			
+			try
+			{
+				bool success = base.Save(updateRestriction, recurse);
+					
+				if(extraTransaction)
+				{
+					transaction.Commit();
+				}
+				return success;
+			}
+			catch
+			{
+				if(extraTransaction)
+				{
+					transaction.Rollback();
+				}
+				throw;
+			}
+			finally
+			{
+				if(extraTransaction)
+				{
+					transaction.Dispose();
+				}
+			}
+		}
+		
+		/// <summary>Sets the related entity property to the entity specified. If the property is a collection, it will add the entity specified to that collection.</summary>
+		/// <param name="propertyName">Name of the property.</param>
+		/// <param name="entity">Entity to set as an related entity</param>
+		/// <remarks>Used by prefetch path logic.</remarks>
+		public override void SetRelatedEntityProperty(string propertyName, SD.LLBLGen.Pro.ORMSupportClasses.IEntityCore entity)
+		{
+			switch(propertyName)
+			{
+				default:
+					break;
+			}
+		}
+		
+		/// <summary>Sets the related entity property to the entity specified.</summary>
+		/// <param name="relatedEntity">Related entity.</param>
+		/// <param name="fieldName">Name of the field.</param>
+		/// <remarks> For internal use only. Used in, for example, the set accessors of properties.</remarks>
+		public override void SetRelatedEntity(SD.LLBLGen.Pro.ORMSupportClasses.IEntity relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				default:
+					break;
+			}
+		}
+
+		/// <summary>Unsets the related entity property currently set to the entity specified.</summary>
+		/// <param name="relatedEntity">Related entity.</param>
+		/// <param name="fieldName">Name of the field.</param>
+		public override void UnsetRelatedEntity(SD.LLBLGen.Pro.ORMSupportClasses.IEntity relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				default:
+					break;
+			}
+		}
+
+		/// <summary>Gets a list of all entities referenced by this entity using the relations in this entity, which entities must be saved first before this entity can be saved.</summary>
+		/// <returns>ArrayList with references to all related entities mapped onto this entity.</returns>
+		public override System.Collections.ArrayList GetDependingRelatedEntities()
+		{
+			System.Collections.ArrayList toReturn = new System.Collections.ArrayList();
+
+			// FileSystemFlagsEx has no depending entities
+			return toReturn;
+		}
+		
+		/// <summary>Gets a list of all entities referenced by this entity using the relations in this entity, which refer to this entity</summary>
+		/// <returns>ArrayList with references to all objects depending on this object.</returns>
+		public override System.Collections.ArrayList GetDependentRelatedEntities()
+		{
+			System.Collections.ArrayList toReturn = new System.Collections.ArrayList();
+
+			// FileSystemFlagsEx has no dependent entities.
+			return toReturn;
+		}
+		
+		/// <summary>Gets a list of all the member entity collections known by this entity. This means, the entities returned in this list can be casted to IEntityCollection descendents.</summary>
+		/// <returns>ArrayList with references to the entity collections residing as members in this entity.</returns>
+		public override System.Collections.ArrayList GetMemberEntityCollections()
+		{
+			System.Collections.ArrayList toReturn = new System.Collections.ArrayList();
+			return toReturn;
+		}
+
+		/// <summary>Creates a formatted XML string of this entity and its depending objects (recursively). Use for debug purposes only</summary>
+		/// <returns>The XML node representing this entity.</returns>
+		[System.Obsolete("ToXml is obsolete. use WriteXml instead.")]
+		public override System.Xml.XmlNode ToXml()
+		{
+			return base.ToXml("FileSystemFlagsExEntity");
+		}
+		
+
+		#region Fetch/Refetch
+
+		/// <summary>Fetches the entity of type 'FileSystemFlagsEx' using the primary key field values.</summary>
+		/// <param name="fileSystemFlagsExID">PK value for FileSystemFlagsEx which data should be fetched into this FileSystemFlagsEx object</param>
+		/// <returns>true if succeeded, false otherwise</returns>
+		public bool FetchUsingPK(System.Int32 fileSystemFlagsExID)
+		{
+			return FetchUsingPK(fileSystemFlagsExID, (SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPath)null);
+		}
+		
+		/// <summary>Fetches the entity of type 'FileSystemFlagsEx' using the primary key field values.</summary>
+		/// <param name="fileSystemFlagsExID">PK value for FileSystemFlagsEx which data should be fetched into this FileSystemFlagsEx object</param>
+		/// <param name="prefetchPathToUse">The prefetch path to use for fetching the current entity. Pass null to fetch without a prefetch path.</param>
+		/// <returns>true if succeeded, false otherwise</returns>
+		public bool FetchUsingPK(System.Int32 fileSystemFlagsExID, SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPath prefetchPathToUse)
+		{
+			return Fetch(fileSystemFlagsExID, prefetchPathToUse);
+		}
+		
+
+		/// <summary>Refetches this entity using the current primary key value. Any unsaved changes in the current entity will be discarded.</summary>
+		/// <returns>true if succeeded, false otherwise</returns>
+		public override bool Refetch()
+		{
+			return Fetch(this.FileSystemFlagsExID, null);
+		}
+		#endregion
+
+
+		#region Delete
+
+		/// <summary>Deletes the entity. 
+		/// This is a shorthand method which doesn't require an instantiated matching DAO object. When this entity does NOT exist in the persistent storage, nothing happens and false is returned.
+		/// </summary>
+		/// <param name="deleteRestriction">The delete restriction to use to perform the delete.</param>
+		/// <returns>true if succeeded, false otherwise</returns>
+		public override bool Delete(SD.LLBLGen.Pro.ORMSupportClasses.IPredicate deleteRestriction)
+		{
+			ElreNex.GalroRo.Framework.DaoClasses.FileSystemFlagsExDAO dao = ElreNex.GalroRo.Framework.FactoryClasses.DAOFactory.CreateFileSystemFlagsExDAO();
+			bool success = dao.DeleteFileSystemFlagsEx(this.Fields, base.Transaction, deleteRestriction);
+			if(success)
+			{
+				base.Delete(deleteRestriction);
+			}
+			return success;
+		}
+		
+		#endregion
+		
+
+		#region TestOriginalFieldValueForNull
+
+		/// <summary>Test original value of field for null value. </summary>
+		/// <param name="fieldIndex">Index of the field which original value should be tested for null.</param>
+		/// <returns>true if field's original value is null, false otherwise.</returns>
+		public bool TestOriginalFieldValueForNull(FileSystemFlagsExFieldIndex fieldIndex)
+		{
+			return this.Fields[(int)fieldIndex].IsNull;
+		}
+		#endregion
+
+
+		#endregion
+		
+		#region Class Property Declarations
+		
+		/// <summary>Returns the RelationCollection for relations of the entity. It is used by the engine to determine related elements and will be implemented by the single entities.</summary>
+		public static ElreNex.GalroRo.Framework.RelationClasses.FileSystemFlagsExRelations Relations {get { return new ElreNex.GalroRo.Framework.RelationClasses.FileSystemFlagsExRelations();}	}
+
+
+		/// <summary>The fileSystemFlagsExID property of the Entity FileSystemFlagsEx<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "FileSystemFlagsEx"."FileSystemFlagsExID".<br/>Table field type characteristics (type, precision, scale, length): Int, 10, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, true, false</remarks>
+		public virtual System.Int32 FileSystemFlagsExID
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)FileSystemFlagsExFieldIndex.FileSystemFlagsExID);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32));
+				}
+				return (System.Int32)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)FileSystemFlagsExFieldIndex.FileSystemFlagsExID, value)) { OnFileSystemFlagsExIDChanged(); }}
+		}
+		/// <summary>The fileSystemFlagsEx property of the Entity FileSystemFlagsEx<br/><br/></summary>
+		/// <remarks>Mapped on  table field: "FileSystemFlagsEx"."FileSystemFlagsEx".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 256.<br/>Table field behavior characteristics (is nullable, is PK, is identity): true, false, false</remarks>
+		public virtual System.String FileSystemFlagsEx
+		{
+			get
+			{
+				object valueToReturn = base.GetCurrentFieldValue((int)FileSystemFlagsExFieldIndex.FileSystemFlagsEx);
+				if(valueToReturn == null)
+				{
+					valueToReturn = ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.String));
+				}
+				return (System.String)valueToReturn;
+			}
+			set	{ if(SetNewFieldValue((int)FileSystemFlagsExFieldIndex.FileSystemFlagsEx, value)) { OnFileSystemFlagsExChanged(); }}
+		}
+
+		#endregion
+
+
+		#region Custom Events
+		/// <summary>Triggers when the value of property FileSystemFlagsExID changes.</summary>
+		public event System.EventHandler FileSystemFlagsExIDChanged =null;
+		/// <summary>Triggers when the value of property FileSystemFlagsEx changes.</summary>
+		public event System.EventHandler FileSystemFlagsExChanged =null;
+		#endregion
+
+
+		#region Custom Event Trigger methods
+		/// <summary>Called when [file system flags ex id changed].</summary>
+		protected virtual void OnFileSystemFlagsExIDChanged()
+		{
+			if(FileSystemFlagsExIDChanged!=null)
+			{
+				FileSystemFlagsExIDChanged(this, new System.EventArgs());
+			}
+		}
+		/// <summary>Called when [file system flags ex changed].</summary>
+		protected virtual void OnFileSystemFlagsExChanged()
+		{
+			if(FileSystemFlagsExChanged!=null)
+			{
+				FileSystemFlagsExChanged(this, new System.EventArgs());
+			}
+		}
+
+		/// <summary>Raises the changed event of every field.</summary>
+		protected override void FlagAllFieldsAsChanged()
+		{
+			OnFileSystemFlagsExIDChanged();
+			OnFileSystemFlagsExChanged();
+		}
+		#endregion
+
+
+		#region Entity save/update/clone methods
+
+		/// <summary>Perform the insert of the new entity in the persistent storage. Will be called by a protected method called 'Save'.</summary>
+		/// <returns>true if successful, false otherwise.</returns>
+		protected override bool InsertEntity()
+		{
+			ElreNex.GalroRo.Framework.DaoClasses.FileSystemFlagsExDAO dao = ElreNex.GalroRo.Framework.FactoryClasses.DAOFactory.CreateFileSystemFlagsExDAO();
+			return dao.AddFileSystemFlagsEx(this.Fields, base.Transaction);
+		}
+		
+		/// <summary>Perform the actual update of this entity to the persistent storage. Will be called by base class Save method.</summary>
+		/// <returns>true if succeeded</returns>
+		protected override bool UpdateEntity()
+		{
+			ElreNex.GalroRo.Framework.DaoClasses.FileSystemFlagsExDAO dao = ElreNex.GalroRo.Framework.FactoryClasses.DAOFactory.CreateFileSystemFlagsExDAO();
+			return dao.UpdateFileSystemFlagsEx(this.Fields, base.Transaction);
+		}
+		
+		/// <summary>Perform the actual update of this entity to the persistent storage. Will be called by base class Save method.</summary>
+		/// <param name="updateRestriction">The predicate expression to use as a filter for the UPDATE query</param>
+		/// <returns>true if succeeded</returns>
+		protected override bool UpdateEntity(SD.LLBLGen.Pro.ORMSupportClasses.IPredicate updateRestriction)
+		{
+			ElreNex.GalroRo.Framework.DaoClasses.FileSystemFlagsExDAO dao = ElreNex.GalroRo.Framework.FactoryClasses.DAOFactory.CreateFileSystemFlagsExDAO();
+			return dao.UpdateFileSystemFlagsEx(this.Fields, base.Transaction, updateRestriction);
+		}
+		
+		#endregion
+
+
+		#region Private Methods
+		
+		/// <summary>Initializes the class with empty data, as if it is a new entity.</summary>
+		/// <param name="propertyDescriptorFactoryToUse">The IPropertyDescriptorFactory implementation to use for this entity.</param>
+		/// <param name="entityFactoryToUse">The entity factory to use when cloning the entity.</param>
+		private void InitClassEmpty(SD.LLBLGen.Pro.ORMSupportClasses.IPropertyDescriptorFactory propertyDescriptorFactoryToUse, SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory entityFactoryToUse)
+		{
+			InitClassMembers(propertyDescriptorFactoryToUse, entityFactoryToUse);
+			base.Fields = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.EntityType.FileSystemFlagsExEntity);
+			base.IsNew=true;
+			base.EntityFactoryToUse = entityFactoryToUse;
+
+			base.Validator = new ElreNex.GalroRo.Framework.ValidatorClasses.FileSystemFlagsExValidator();
+		}
+		
+		
+		/// <summary>Fetches the entity from the persistent storage.</summary>
+		/// <param name="fileSystemFlagsExID">PK value for FileSystemFlagsEx which data should be fetched into this FileSystemFlagsEx object</param>
+		/// <param name="validator">The custom validator object for this FileSystemFlagsExEntity</param>
+		/// <param name="propertyDescriptorFactoryToUse">The IPropertyDescriptorFactory implementation to use for this entity.</param>
+		/// <param name="entityFactoryToUse">The entity factory to use when cloning the entity.</param>
+		/// <param name="prefetchPathToUse">The prefetch path to use for this fetch.</param>
+		private void InitClassFetch(System.Int32 fileSystemFlagsExID, ElreNex.GalroRo.Framework.ValidatorClasses.FileSystemFlagsExValidator validator, SD.LLBLGen.Pro.ORMSupportClasses.IPropertyDescriptorFactory propertyDescriptorFactoryToUse, SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory entityFactoryToUse, SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPath prefetchPathToUse)
+		{
+			InitClassMembers(propertyDescriptorFactoryToUse, entityFactoryToUse);
+			base.Fields = ElreNex.GalroRo.Framework.FactoryClasses.EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.EntityType.FileSystemFlagsExEntity);
+			bool wasSuccesful = Fetch(fileSystemFlagsExID, prefetchPathToUse);
+			base.IsNew = !wasSuccesful;
+
+			base.Validator = validator;
+			base.EntityFactoryToUse = entityFactoryToUse;
+		}
+
+
+		/// <summary>Initializes the class members</summary>
+		/// <param name="propertyDescriptorFactoryToUse">The IPropertyDescriptorFactory implementation to use for this entity.</param>
+		/// <param name="entityFactoryToUse">The entity factory to use when cloning the entity.</param>
+		private void InitClassMembers(SD.LLBLGen.Pro.ORMSupportClasses.IPropertyDescriptorFactory propertyDescriptorFactoryToUse, SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory entityFactoryToUse)
+		{
+		}
+
+		#endregion
+
+
+		#region Fetch using pk's
+
+		/// <summary> Retrieves, using a direct DB connection, a single row from the persistent storage, selected by the PK fields passed in and stores the retrieved
+		/// field values in the fields of this instance</summary>
+		/// <param name="fileSystemFlagsExID">PK value for FileSystemFlagsEx which data should be fetched into this FileSystemFlagsEx object</param>
+		/// <param name="prefetchPathToUse">The prefetch path to use for this fetch.</param>
+		private bool Fetch(System.Int32 fileSystemFlagsExID, SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPath prefetchPathToUse)
+		{
+			ElreNex.GalroRo.Framework.DaoClasses.FileSystemFlagsExDAO dao = ElreNex.GalroRo.Framework.FactoryClasses.DAOFactory.CreateFileSystemFlagsExDAO();
+
+			dao.FetchFileSystemFlagsEx(this, base.Transaction, fileSystemFlagsExID, prefetchPathToUse);
+			bool wasSuccessful = false;
+			if(base.Fields.State == SD.LLBLGen.Pro.ORMSupportClasses.EntityState.Fetched)
+			{
+				base.IsNew = false;
+				wasSuccessful = true;
+			}
+			return wasSuccessful;
+		}
+		#endregion
+	}
+}
