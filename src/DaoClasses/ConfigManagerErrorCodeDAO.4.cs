@@ -43,7 +43,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// of the join chain, so the predicate's field must belong to the entity joined last.
 			selectFilter.Add(new FieldCompareValuePredicate(mediaTypeInstance.Fields[(int)MediaTypeFieldIndex.MediaTypeID], ComparisonOperator.Equal, mediaTypeInstance.MediaTypeID));
 			
-			// Paging is left to the base query. pageNumber and pageSize go through unchanged, and
+			// Paging is left to the query. pageNumber and pageSize go through unchanged, and
 			// maxNumberOfItemsToReturn caps the rows in the same call.
 			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, pageNumber, pageSize);
 			// This returns true whether zero or many rows were found. Callers must check the
