@@ -1070,7 +1070,7 @@ SELECT
 	[Product].[Contact] AS [Contact],
 	[Product].[Description] AS [Description],
 	[Product].[EstimatedSize] AS [EstimatedSize],
-	CAST([Product].[Frequency] AS VARCHAR(12)) AS [Frequency],
+	[Product].[Frequency] AS [Frequency],
 	[Product].[HelpLink] AS [HelpLink],
 	[Product].[HelpTelephone] AS [HelpTelephone],
 	[Product].[IdentifyingNumber] AS [IdentifyingNumber],
