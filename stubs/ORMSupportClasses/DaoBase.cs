@@ -52,7 +52,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			}
 		}
 
-		/// <summary>Runs an insert, update or delete, in the transaction or on the query's own connection (opened and closed around it).</summary>
+		/// <summary>Runs an insert, update or delete, in the transaction or on the query's own connection (which the query opens and closes).</summary>
 		/// <returns>The number of rows affected.</returns>
 		protected int ExecuteActionQuery(IActionQuery queryToExecute, ITransaction containingTransaction)
 		{
@@ -60,7 +60,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			{
 				throw new ArgumentNullException("queryToExecute");
 			}
-			bool opened = PrepareConnection(queryToExecute, containingTransaction);
+			WireTransaction(queryToExecute, containingTransaction);
 			try
 			{
 				return queryToExecute.Execute();
@@ -68,10 +68,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			catch(DbException ex)
 			{
 				throw CreateExecutionException(queryToExecute, ex);
-			}
-			finally
-			{
-				CloseIfOpened(queryToExecute, opened);
 			}
 		}
 
@@ -87,7 +83,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			{
 				throw new ArgumentNullException("fieldsToFill");
 			}
-			bool opened = PrepareConnection(queryToExecute, containingTransaction);
+			WireTransaction(queryToExecute, containingTransaction);
 			try
 			{
 				using(IDataReader reader = queryToExecute.Execute(CommandBehavior.SingleRow))
@@ -107,10 +103,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			catch(DbException ex)
 			{
 				throw CreateExecutionException(queryToExecute, ex);
-			}
-			finally
-			{
-				CloseIfOpened(queryToExecute, opened);
 			}
 		}
 
@@ -145,7 +137,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				}
 			}
 			ArrayList fetched = new ArrayList();
-			bool opened = PrepareConnection(queryToExecute, containingTransaction);
+			WireTransaction(queryToExecute, containingTransaction);
 			try
 			{
 				using(IDataReader reader = queryToExecute.Execute(CommandBehavior.Default))
@@ -178,10 +170,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			catch(DbException ex)
 			{
 				throw CreateExecutionException(queryToExecute, ex);
-			}
-			finally
-			{
-				CloseIfOpened(queryToExecute, opened);
 			}
 			// added after the reader is closed: adding may relate the entity to the collection's owner, which may read.
 			foreach(IEntity entity in fetched)
@@ -240,7 +228,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				throw new ArgumentNullException("queryToExecute");
 			}
 			object value = null;
-			bool opened = PrepareConnection(queryToExecute, containingTransaction);
+			WireTransaction(queryToExecute, containingTransaction);
 			try
 			{
 				using(IDataReader reader = queryToExecute.Execute(CommandBehavior.Default))
@@ -254,10 +242,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			catch(DbException ex)
 			{
 				throw CreateExecutionException(queryToExecute, ex);
-			}
-			finally
-			{
-				CloseIfOpened(queryToExecute, opened);
 			}
 			if(value == null || value is DBNull)
 			{
@@ -546,43 +530,10 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		#endregion
 
 		#region Helpers
-		/// <summary>In a transaction wires the query to it; else opens the query's connection when closed. Returns true when it opened it.</summary>
-		private bool PrepareConnection(IQuery query, ITransaction containingTransaction)
-		{
-			if(containingTransaction != null)
-			{
-				WireTransaction(query, containingTransaction);
-				return false;
-			}
-			DbConnection connection = query.Connection;
-			if(connection != null && connection.State != ConnectionState.Open)
-			{
-				try
-				{
-					connection.Open();
-				}
-				catch(DbException ex)
-				{
-					throw CreateExecutionException(query, ex);
-				}
-				return true;
-			}
-			return false;
-		}
-
-		private static void CloseIfOpened(IQuery query, bool opened)
-		{
-			if(opened && query.Connection != null)
-			{
-				query.Connection.Close();
-			}
-		}
-
 		private static ORMQueryExecutionException CreateExecutionException(IQuery query, Exception caught)
 		{
 			string queryText = (query.Command == null) ? string.Empty : query.Command.CommandText;
-			return new ORMQueryExecutionException("An exception was caught during the execution of a query: " + caught.Message + " Query: " + queryText,
-				queryText, caught);
+			return new ORMQueryExecutionException("An exception was caught during the execution of a query: " + caught.Message + " Query: " + queryText, caught);
 		}
 
 		/// <summary>Fills the fields from the current row of reader: by position when the counts match, else by column name.</summary>

@@ -28,7 +28,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			{
 				if(value is DateTime)
 				{
-					return ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss.FFFFFFF", invariant);
+					return ((DateTime)value).ToString(QueryText.DateTimeFormat, invariant);
 				}
 				return Convert.ToString(value, invariant);
 			}

@@ -90,9 +90,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			this.Negate = negate;
 		}
 
-		/// <summary>The field compared.</summary>
-		public IEntityField FieldCore { get { return _field; } }
-
 		/// <summary>The operator used.</summary>
 		public ComparisonOperator Operator { get { return _operator; } }
 
@@ -136,9 +133,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			this.ObjectAlias = objectAlias;
 			this.Negate = negate;
 		}
-
-		/// <summary>The pattern, with % and _ as wildcards.</summary>
-		public string Pattern { get { return _pattern; } }
 
 		internal override string ToQueryText(QueryText text)
 		{

@@ -20,8 +20,8 @@ namespace ElreNex.GalroRo.Framework.Tests
 		[Fact]
 		public void SettingManyToOneSetsForeignKeyAndUnsettingClearsIt()
 		{
-			DomainRoleEntity workstation = SavedRole(1, "Workstation");
-			DomainRoleEntity server = SavedRole(3, "Server");
+			DomainRoleEntity workstation = CollectionTests.SaveDomainRole(1, "Workstation");
+			DomainRoleEntity server = CollectionTests.SaveDomainRole(3, "Server");
 			ComputerSystemEntity system = NewComputerSystem("ALPHA");
 			system.DomainRole = server;
 			Assert.Equal(3, system.DomainRoleID);
@@ -48,8 +48,8 @@ namespace ElreNex.GalroRo.Framework.Tests
 		[Fact]
 		public void OneToManyFetchesTheParentsRowsWithItsParameters()
 		{
-			DomainRoleEntity workstation = SavedRole(1, "Workstation");
-			DomainRoleEntity server = SavedRole(3, "Server");
+			DomainRoleEntity workstation = CollectionTests.SaveDomainRole(1, "Workstation");
+			DomainRoleEntity server = CollectionTests.SaveDomainRole(3, "Server");
 			foreach(string name in new string[] { "ALPHA", "GAMMA", "BETA" })
 			{
 				ComputerSystemEntity system = NewComputerSystem(name);
@@ -68,7 +68,7 @@ namespace ElreNex.GalroRo.Framework.Tests
 			Assert.Equal("GAMMA", firstTwo[0].ComputerSystemName);
 			Assert.Equal("BETA", firstTwo[1].ComputerSystemName);
 			Assert.Equal("DELTA", new DomainRoleEntity(3).GetMultiComputerSystem(false)[0].ComputerSystemName);
-			Assert.Empty(SavedRole(5, "Backup").GetMultiComputerSystem(true));
+			Assert.Empty(CollectionTests.SaveDomainRole(5, "Backup").GetMultiComputerSystem(true));
 		}
 
 		[Fact]
@@ -116,15 +116,6 @@ namespace ElreNex.GalroRo.Framework.Tests
 			Assert.True(ofOffline.GetMultiManyToManyUsingAvailability_(offline));
 			Assert.Equal(3, ((CompressionInfoEntity)Assert.Single(ofOffline)).CompressionInfoID);
 			Assert.Empty(NewAvailability(9, "Unknown").GetMultiCompressionInfo_(true));
-		}
-
-		private static DomainRoleEntity SavedRole(short id, string name)
-		{
-			DomainRoleEntity role = new DomainRoleEntity();
-			role.DomainRoleID = id;
-			role.DomainRole = name;
-			role.Save();
-			return role;
 		}
 
 		private static void SavedModem(ComputerSystemEntity system, short availabilityID, short compressionInfoID)
