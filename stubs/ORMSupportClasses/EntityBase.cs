@@ -433,7 +433,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public void UnsetEntitySyncInformation(string fieldName, IEntity relatedEntity, IEntityRelation relation)
 		{
 			_entitySyncInformation.Remove(fieldName);
-			if(relation == null || _fields == null)
+			// No related entity: its sync information was already removed (and its key cleared) by the callback of the entity that left.
+			if(relation == null || _fields == null || relatedEntity == null)
 			{
 				return;
 			}
@@ -441,7 +442,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			{
 				IEntityField fkField = FindOwnFkField(relation, i);
 				// A key the caller has meanwhile set to another value is kept: only the related entity's own key is cleared.
-				IEntityField suppliedField = (relatedEntity == null || relatedEntity.Fields == null) ? null : relatedEntity.Fields[relation.GetPKEntityFieldCore(i).Name];
+				IEntityField suppliedField = relatedEntity.Fields == null ? null : relatedEntity.Fields[relation.GetPKEntityFieldCore(i).Name];
 				if(fkField != null && fkField.CurrentValue != null && (suppliedField == null || FieldValueConverter.ValuesAreEqual(fkField.CurrentValue, suppliedField.CurrentValue)))
 				{
 					fkField.CurrentValue = null;

@@ -38,8 +38,16 @@ namespace ElreNex.GalroRo.Framework.Tests
 			fetched.Save();
 			Assert.True(new ComputerSystemEntity(system.ComputerSystemID).TestCurrentFieldValueForNull(ComputerSystemFieldIndex.DomainRoleID));
 
+			// A key that points at a missing row stays as it is when the property is read.
 			fetched.DomainRoleID = 7;
-			Assert.True(fetched.GetSingleDomainRole(true).IsNew);
+			fetched.Save();
+			ComputerSystemEntity missing = new ComputerSystemEntity(system.ComputerSystemID);
+			Assert.True(missing.DomainRole.IsNew);
+			Assert.True(missing.DomainRole.IsNew);
+			Assert.True(missing.GetSingleDomainRole(true).IsNew);
+			Assert.False(missing.IsDirty);
+			missing.Save();
+			Assert.Equal(7, new ComputerSystemEntity(system.ComputerSystemID).DomainRoleID);
 			fetched.DomainRoleReturnsNewIfNotFound = false;
 			Assert.Null(fetched.GetSingleDomainRole(true));
 			Assert.Equal(7, fetched.DomainRoleID);
