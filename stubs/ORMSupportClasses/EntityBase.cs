@@ -96,7 +96,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				_validator = (IValidator)info.GetValue("EntityBase.Validator", typeof(IValidator));
 				_entityFactoryToUse = (IEntityFactory)info.GetValue("EntityBase.EntityFactoryToUse", typeof(IEntityFactory));
 				Hashtable syncInformation = (Hashtable)info.GetValue("EntityBase.EntitySyncInformation", typeof(Hashtable));
-				_entitySyncInformation = (syncInformation == null) ? new Hashtable() : new Hashtable(syncInformation);
+				// Kept as it comes: a formatter fills the Hashtable only once the whole graph is read.
+				_entitySyncInformation = syncInformation ?? new Hashtable();
 			}
 			finally
 			{

@@ -38,7 +38,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 	/// <summary>The base of every entity collection: the list, its parameters for fetches, its containing entity, saving, deleting, XML and serialization.</summary>
 	[Serializable]
-	public abstract class EntityCollectionBase : CollectionBase, IEntityCollection, ISerializable
+	public abstract class EntityCollectionBase : CollectionBase, IEntityCollection, ISerializable, IDeserializationCallback
 	{
 		private IPropertyDescriptorFactory _propertyDescriptorFactoryToUse;
 		private Type _typeOfCollection;
@@ -51,6 +51,8 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		private long _maxNumberOfItemsToReturn;
 		[NonSerialized]
 		private ITransaction _transaction;
+		[NonSerialized]
+		private IEntity[] _deserializedEntities;
 
 		/// <summary>CTor</summary>
 		/// <param name="propertyDescriptorFactoryToUse">The property descriptor factory.</param>
@@ -87,13 +89,17 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			_suppressClearInGetMulti = info.GetBoolean("EntityCollectionBase.SuppressClearInGetMulti");
 			_sortClauses = (ISortExpression)info.GetValue("EntityCollectionBase.SortClauses", typeof(ISortExpression));
 			_maxNumberOfItemsToReturn = info.GetInt64("EntityCollectionBase.MaxNumberOfItemsToReturn");
-			IEntity[] entities = (IEntity[])info.GetValue("EntityCollectionBase.Entities", typeof(IEntity[]));
-			if(entities != null)
+			_deserializedEntities = (IEntity[])info.GetValue("EntityCollectionBase.Entities", typeof(IEntity[]));
+			((IDeserializationCallback)this).OnDeserialization(null);
+		}
+
+		/// <summary>Reads the entities again once a formatter has filled the array it handed to the serialization constructor.</summary>
+		void IDeserializationCallback.OnDeserialization(object sender)
+		{
+			if(_deserializedEntities != null)
 			{
-				foreach(IEntity entity in entities)
-				{
-					InnerList.Add(entity);
-				}
+				InnerList.Clear();
+				InnerList.AddRange(_deserializedEntities);
 			}
 		}
 

@@ -80,7 +80,10 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	public class EntityField : IEntityField
 	{
 		private readonly string _name;
-		private readonly Type _dataType;
+		// The type is kept by name: a formatter can't write a System.Type.
+		private readonly string _dataTypeName;
+		[NonSerialized]
+		private Type _dataType;
 		private readonly string _containingObjectName;
 		private readonly bool _isReadOnly;
 		private readonly object _defaultValue;
@@ -113,6 +116,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			bool isForeignKey, int fieldIndex)
 		{
 			_name = name;
+			_dataTypeName = dataType.AssemblyQualifiedName;
 			_dataType = dataType;
 			_containingObjectName = containingObjectName;
 			_isReadOnly = isReadOnly;
@@ -137,7 +141,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		/// <summary>The field's name.</summary>
 		public string Name { get { return _name; } }
 		/// <summary>The .NET type of the value.</summary>
-		public Type DataType { get { return _dataType; } }
+		public Type DataType { get { return _dataType ?? (_dataType = Type.GetType(_dataTypeName, true)); } }
 		/// <summary>The entity or typed view the field belongs to.</summary>
 		public string ContainingObjectName { get { return _containingObjectName; } }
 		/// <summary>The index of the field in its entity.</summary>
@@ -221,7 +225,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		/// <summary>Sets the current value (converted to DataType) without validation; IsChanged is left as it is.</summary>
 		public void ForcedCurrentValueWrite(object value)
 		{
-			_currentValue = FieldValueConverter.ToFieldType(value, _dataType);
+			_currentValue = FieldValueConverter.ToFieldType(value, DataType);
 		}
 
 		/// <summary>Makes the current value the database value: the field is no longer changed.</summary>

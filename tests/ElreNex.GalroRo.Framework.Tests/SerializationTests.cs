@@ -1,7 +1,6 @@
-#pragma warning disable SYSLIB0050 // GetObjectData and the serialization constructor are the job under test
 using System;
-using System.Reflection;
-using System.Runtime.Serialization;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 using ElreNex.GalroRo.Framework.CollectionClasses;
 using ElreNex.GalroRo.Framework.EntityClasses;
 using ElreNex.GalroRo.Framework.FactoryClasses;
@@ -21,18 +20,31 @@ namespace ElreNex.GalroRo.Framework.Tests
 		}
 
 		[Fact]
-		public void EntityAndCollectionRoundTripAndTheCopySavesItsChanges()
+		public void EntityAndCollectionRoundTripThroughAFormatterAndTheCopySavesItsChanges()
 		{
-			Assert.True(EntityTests.NewComputerSystem("ALPHA").Save());
-			Assert.True(EntityTests.NewComputerSystem("BETA").Save());
+			CollectionTests.SaveDomainRole(1, "Workstation");
+			for(int i = 0; i < 2; i++)
+			{
+				ComputerSystemEntity system = EntityTests.NewComputerSystem(i == 0 ? "ALPHA" : "BETA");
+				system.DomainRoleID = 1;
+				Assert.True(system.Save());
+			}
 			ComputerSystemCollection systems = new ComputerSystemCollection();
 			systems.GetMulti(null);
 
 			ComputerSystemCollection systemsCopy = RoundTrip(systems);
 			Assert.Equal(2, systemsCopy.Count);
 			Assert.Equal("BETA", systemsCopy[1].ComputerSystemName);
+			Assert.False(systemsCopy[1].IsNew || systemsCopy[1].IsDirty);
 
-			ComputerSystemEntity beta = systems[1];
+			DomainRoleEntity workstation = new DomainRoleEntity(1);
+			Assert.Equal(2, workstation.ComputerSystem.Count);
+			DomainRoleEntity workstationCopy = RoundTrip(workstation);
+			Assert.Equal("Workstation", workstationCopy.DomainRole);
+			Assert.Equal(2, workstationCopy.ComputerSystem.Count);
+			Assert.Equal("ALPHA", workstationCopy.ComputerSystem[0].ComputerSystemName);
+
+			ComputerSystemEntity beta = new ComputerSystemEntity(systems[1].ComputerSystemID);
 			beta.Model = "X2";
 			// The role gets its key after the link, so only its AfterSave, hooked again by the serialization constructor, hands the key to the copy.
 			DomainRoleEntity role = new DomainRoleEntity();
@@ -42,15 +54,19 @@ namespace ElreNex.GalroRo.Framework.Tests
 			ComputerSystemEntity copy = RoundTrip(beta);
 			Assert.False(copy.IsNew);
 			Assert.True(copy.IsDirty);
+			Assert.True(copy.Fields[(int)ComputerSystemFieldIndex.Model].IsChanged);
+			Assert.False(copy.Fields[(int)ComputerSystemFieldIndex.ComputerSystemName].IsChanged);
 			Assert.Equal("X2", copy.Model);
-			Assert.Same(role, copy.DomainRole);
+			Assert.True(copy.DomainRole.IsNew);
+			Assert.Equal("Server", copy.DomainRole.DomainRole);
+			Assert.Same(copy, copy.DomainRole.ComputerSystem[0]);
 			Assert.IsType<ComputerSystemValidator>(copy.Validator);
 
 			Assert.True(copy.Save(true));
 			Assert.Equal((short)5, copy.DomainRoleID);
 			ComputerSystemEntity saved = new ComputerSystemEntity(beta.ComputerSystemID);
 			Assert.Equal("X2", saved.Model);
-			Assert.Equal((short)5, saved.DomainRoleID);
+			Assert.Equal("Server", saved.DomainRole.DomainRole);
 			Assert.Equal(2, new ComputerSystemCollection().GetDbCount());
 		}
 
@@ -75,13 +91,16 @@ namespace ElreNex.GalroRo.Framework.Tests
 			}
 		}
 
-		/// <summary>Writes item through GetObjectData and reads it back through its serialization constructor.</summary>
+		/// <summary>Writes item through a BinaryFormatter and reads it back.</summary>
 		internal static T RoundTrip<T>(T item)
 		{
-			SerializationInfo info = new SerializationInfo(item.GetType(), new FormatterConverter());
-			StreamingContext context = new StreamingContext(StreamingContextStates.All);
-			((ISerializable)item).GetObjectData(info, context);
-			return (T)Activator.CreateInstance(item.GetType(), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { info, context }, null);
+			BinaryFormatter formatter = new BinaryFormatter();
+			using(MemoryStream stream = new MemoryStream())
+			{
+				formatter.Serialize(stream, item);
+				stream.Position = 0;
+				return (T)formatter.Deserialize(stream);
+			}
 		}
 	}
 }
