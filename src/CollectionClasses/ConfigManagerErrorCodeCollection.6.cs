@@ -53,6 +53,10 @@ namespace ElreNex.GalroRo.Framework.CollectionClasses
 					transaction.Rollback();
 					throw;
 				}
+				finally
+				{
+					transaction.Dispose();
+				}
 			}
 			else
 			{
@@ -85,6 +89,10 @@ namespace ElreNex.GalroRo.Framework.CollectionClasses
 					// unchanged.
 					transaction.Rollback();
 					throw;
+				}
+				finally
+				{
+					transaction.Dispose();
 				}
 			}
 			else
