@@ -168,8 +168,8 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <returns>The fields of the fetched entity.</returns>
 		public IEntityFields FetchMemoryType(IEntity entityToFetch, ITransaction containingTransaction, System.Int16 memoryTypeID, IPrefetchPath prefetchPathToUse)
 		{
-			// The state is set to Fetched before the query runs. The fields are therefore marked
-			// as coming from storage even when no row matches the key.
+			// The state is set to Fetched before the query runs. The retrieval sets it back to New
+			// when no row matches the key.
 			entityToFetch.Fields.State = EntityState.Fetched;
 			// The same filter is later passed to the prefetch step, so the related entities are
 			// loaded for exactly the row fetched here.
