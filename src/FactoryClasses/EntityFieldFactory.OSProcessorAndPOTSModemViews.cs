@@ -30,7 +30,7 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 			// Each case builds a fresh EntityField, so two calls with the same index return two
 			// separate objects. The case order here does not matter, because the final argument
 			// passes the index on unchanged.
-			switch((OperatingSystemViewFieldIndex)fieldIndex)
+			switch(fieldIndex)
 			{
 				// Every field names "OperatingSystemViewTypedView" as its containing object and
 				// dbo.OperatingSystemView as its source. A renamed view or schema has to be

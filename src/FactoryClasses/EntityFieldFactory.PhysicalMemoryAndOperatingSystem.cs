@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using ElreNex.GalroRo.Framework.HelperClasses;
 
@@ -25,60 +26,60 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 					// Only this field carries "SCOPE_IDENTITY()", the SQL Server function that
 					// returns the last identity value made in the current scope. The new key is
 					// read back with it after an insert, so the row gets its database-assigned ID.
-					toReturn = new EntityField("PhysicalMemoryID", typeof(System.Int32), "PhysicalMemoryEntity", true , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "PhysicalMemory", "PhysicalMemoryID", false, 8, 0, (byte)0, (byte)10, true, true, "SCOPE_IDENTITY()", false, (int)PhysicalMemoryFieldIndex.PhysicalMemoryID); break;
+					toReturn = new EntityField("PhysicalMemoryID", typeof(System.Int32), "PhysicalMemoryEntity", true , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "PhysicalMemory", "PhysicalMemoryID", false, (int)SqlDbType.Int, 0, 0, 10, true, true, "SCOPE_IDENTITY()", false, (int)PhysicalMemoryFieldIndex.PhysicalMemoryID); break;
 				case PhysicalMemoryFieldIndex.ComputerSystemID:
 					// This field and the other ID fields that reference lookup tables pass true in
 					// the next-to-last flag, unlike plain data columns.
-					toReturn = new EntityField("ComputerSystemID", typeof(System.Int32), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "PhysicalMemory", "ComputerSystemID", false, 8, 0, (byte)0, (byte)10, false, false, "", true, (int)PhysicalMemoryFieldIndex.ComputerSystemID); break;
+					toReturn = new EntityField("ComputerSystemID", typeof(System.Int32), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "PhysicalMemory", "ComputerSystemID", false, (int)SqlDbType.Int, 0, 0, 10, false, false, "", true, (int)PhysicalMemoryFieldIndex.ComputerSystemID); break;
 				case PhysicalMemoryFieldIndex.Capacity:
 					// Precision 19 is the digit count of a SQL Server bigint, which matches the
 					// Int64 type. Int32 fields use 10 digits and Int16 fields use 5.
-					toReturn = new EntityField("Capacity", typeof(System.Int64), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int64)), "dbo", "PhysicalMemory", "Capacity", true, 0, 0, (byte)0, (byte)19, false, false, "", false, (int)PhysicalMemoryFieldIndex.Capacity); break;
+					toReturn = new EntityField("Capacity", typeof(System.Int64), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int64)), "dbo", "PhysicalMemory", "Capacity", true, (int)SqlDbType.BigInt, 0, 0, 19, false, false, "", false, (int)PhysicalMemoryFieldIndex.Capacity); break;
 				case PhysicalMemoryFieldIndex.Caption:
 					// String columns declare a length of 256 and zero precision and scale. Keep
 					// the length equal to the column width in the table.
-					toReturn = new EntityField("Caption", typeof(System.String), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "PhysicalMemory", "Caption", true, 12, 256, (byte)0, (byte)0, false, false, "", false, (int)PhysicalMemoryFieldIndex.Caption); break;
+					toReturn = new EntityField("Caption", typeof(System.String), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "PhysicalMemory", "Caption", true, (int)SqlDbType.NVarChar, 256, 0, 0, false, false, "", false, (int)PhysicalMemoryFieldIndex.Caption); break;
 				case PhysicalMemoryFieldIndex.CreationClassName:
-					toReturn = new EntityField("CreationClassName", typeof(System.String), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "PhysicalMemory", "CreationClassName", false, 12, 256, (byte)0, (byte)0, false, false, "", false, (int)PhysicalMemoryFieldIndex.CreationClassName); break;
+					toReturn = new EntityField("CreationClassName", typeof(System.String), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "PhysicalMemory", "CreationClassName", false, (int)SqlDbType.NVarChar, 256, 0, 0, false, false, "", false, (int)PhysicalMemoryFieldIndex.CreationClassName); break;
 				case PhysicalMemoryFieldIndex.DataWidth:
-					toReturn = new EntityField("DataWidth", typeof(System.Int16), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "PhysicalMemory", "DataWidth", true, 16, 0, (byte)0, (byte)5, false, false, "", false, (int)PhysicalMemoryFieldIndex.DataWidth); break;
+					toReturn = new EntityField("DataWidth", typeof(System.Int16), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "PhysicalMemory", "DataWidth", true, (int)SqlDbType.SmallInt, 0, 0, 5, false, false, "", false, (int)PhysicalMemoryFieldIndex.DataWidth); break;
 				case PhysicalMemoryFieldIndex.Description:
-					toReturn = new EntityField("Description", typeof(System.String), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "PhysicalMemory", "Description", true, 12, 256, (byte)0, (byte)0, false, false, "", false, (int)PhysicalMemoryFieldIndex.Description); break;
+					toReturn = new EntityField("Description", typeof(System.String), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "PhysicalMemory", "Description", true, (int)SqlDbType.NVarChar, 256, 0, 0, false, false, "", false, (int)PhysicalMemoryFieldIndex.Description); break;
 				case PhysicalMemoryFieldIndex.DeviceLocator:
-					toReturn = new EntityField("DeviceLocator", typeof(System.String), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "PhysicalMemory", "DeviceLocator", true, 12, 256, (byte)0, (byte)0, false, false, "", false, (int)PhysicalMemoryFieldIndex.DeviceLocator); break;
+					toReturn = new EntityField("DeviceLocator", typeof(System.String), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "PhysicalMemory", "DeviceLocator", true, (int)SqlDbType.NVarChar, 256, 0, 0, false, false, "", false, (int)PhysicalMemoryFieldIndex.DeviceLocator); break;
 				case PhysicalMemoryFieldIndex.FormFactorID:
-					toReturn = new EntityField("FormFactorID", typeof(System.Int16), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "PhysicalMemory", "FormFactorID", true, 16, 0, (byte)0, (byte)5, false, false, "", true, (int)PhysicalMemoryFieldIndex.FormFactorID); break;
+					toReturn = new EntityField("FormFactorID", typeof(System.Int16), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "PhysicalMemory", "FormFactorID", true, (int)SqlDbType.SmallInt, 0, 0, 5, false, false, "", true, (int)PhysicalMemoryFieldIndex.FormFactorID); break;
 				case PhysicalMemoryFieldIndex.InstallDate:
 					// Precision 23 with scale 3 matches the SQL Server datetime format, which
 					// stores milliseconds. InstallDate passes false for the flag after the column
 					// name, while UninstallDate passes true.
-					toReturn = new EntityField("InstallDate", typeof(System.DateTime), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.DateTime)), "dbo", "PhysicalMemory", "InstallDate", false, 4, 0, (byte)3, (byte)23, false, false, "", false, (int)PhysicalMemoryFieldIndex.InstallDate); break;
+					toReturn = new EntityField("InstallDate", typeof(System.DateTime), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.DateTime)), "dbo", "PhysicalMemory", "InstallDate", false, (int)SqlDbType.DateTime, 0, 3, 23, false, false, "", false, (int)PhysicalMemoryFieldIndex.InstallDate); break;
 				case PhysicalMemoryFieldIndex.InterleaveDataDepth:
-					toReturn = new EntityField("InterleaveDataDepth", typeof(System.Int16), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "PhysicalMemory", "InterleaveDataDepth", true, 16, 0, (byte)0, (byte)5, false, false, "", false, (int)PhysicalMemoryFieldIndex.InterleaveDataDepth); break;
+					toReturn = new EntityField("InterleaveDataDepth", typeof(System.Int16), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "PhysicalMemory", "InterleaveDataDepth", true, (int)SqlDbType.SmallInt, 0, 0, 5, false, false, "", false, (int)PhysicalMemoryFieldIndex.InterleaveDataDepth); break;
 				case PhysicalMemoryFieldIndex.InterleavePositionID:
-					toReturn = new EntityField("InterleavePositionID", typeof(System.Int32), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "PhysicalMemory", "InterleavePositionID", true, 8, 0, (byte)0, (byte)10, false, false, "", true, (int)PhysicalMemoryFieldIndex.InterleavePositionID); break;
+					toReturn = new EntityField("InterleavePositionID", typeof(System.Int32), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "PhysicalMemory", "InterleavePositionID", true, (int)SqlDbType.Int, 0, 0, 10, false, false, "", true, (int)PhysicalMemoryFieldIndex.InterleavePositionID); break;
 				case PhysicalMemoryFieldIndex.MemoryTypeID:
-					toReturn = new EntityField("MemoryTypeID", typeof(System.Int16), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "PhysicalMemory", "MemoryTypeID", true, 16, 0, (byte)0, (byte)5, false, false, "", true, (int)PhysicalMemoryFieldIndex.MemoryTypeID); break;
+					toReturn = new EntityField("MemoryTypeID", typeof(System.Int16), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "PhysicalMemory", "MemoryTypeID", true, (int)SqlDbType.SmallInt, 0, 0, 5, false, false, "", true, (int)PhysicalMemoryFieldIndex.MemoryTypeID); break;
 				case PhysicalMemoryFieldIndex.PhysicalMemoryName:
-					toReturn = new EntityField("PhysicalMemoryName", typeof(System.String), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "PhysicalMemory", "PhysicalMemoryName", true, 12, 256, (byte)0, (byte)0, false, false, "", false, (int)PhysicalMemoryFieldIndex.PhysicalMemoryName); break;
+					toReturn = new EntityField("PhysicalMemoryName", typeof(System.String), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "PhysicalMemory", "PhysicalMemoryName", true, (int)SqlDbType.NVarChar, 256, 0, 0, false, false, "", false, (int)PhysicalMemoryFieldIndex.PhysicalMemoryName); break;
 				case PhysicalMemoryFieldIndex.PositionInRow:
-					toReturn = new EntityField("PositionInRow", typeof(System.Int32), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "PhysicalMemory", "PositionInRow", true, 8, 0, (byte)0, (byte)10, false, false, "", false, (int)PhysicalMemoryFieldIndex.PositionInRow); break;
+					toReturn = new EntityField("PositionInRow", typeof(System.Int32), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "PhysicalMemory", "PositionInRow", true, (int)SqlDbType.Int, 0, 0, 10, false, false, "", false, (int)PhysicalMemoryFieldIndex.PositionInRow); break;
 				case PhysicalMemoryFieldIndex.Speed:
-					toReturn = new EntityField("Speed", typeof(System.Int32), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "PhysicalMemory", "Speed", true, 8, 0, (byte)0, (byte)10, false, false, "", false, (int)PhysicalMemoryFieldIndex.Speed); break;
+					toReturn = new EntityField("Speed", typeof(System.Int32), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "PhysicalMemory", "Speed", true, (int)SqlDbType.Int, 0, 0, 10, false, false, "", false, (int)PhysicalMemoryFieldIndex.Speed); break;
 				case PhysicalMemoryFieldIndex.Stale:
 					// Boolean columns use precision 1. Stale and Uninstalled both pass false for
 					// the flag after the column name.
-					toReturn = new EntityField("Stale", typeof(System.Boolean), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "PhysicalMemory", "Stale", false, 2, 0, (byte)0, (byte)1, false, false, "", false, (int)PhysicalMemoryFieldIndex.Stale); break;
+					toReturn = new EntityField("Stale", typeof(System.Boolean), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "PhysicalMemory", "Stale", false, (int)SqlDbType.Bit, 0, 0, 1, false, false, "", false, (int)PhysicalMemoryFieldIndex.Stale); break;
 				case PhysicalMemoryFieldIndex.Tag:
-					toReturn = new EntityField("Tag", typeof(System.String), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "PhysicalMemory", "Tag", false, 12, 256, (byte)0, (byte)0, false, false, "", false, (int)PhysicalMemoryFieldIndex.Tag); break;
+					toReturn = new EntityField("Tag", typeof(System.String), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "PhysicalMemory", "Tag", false, (int)SqlDbType.NVarChar, 256, 0, 0, false, false, "", false, (int)PhysicalMemoryFieldIndex.Tag); break;
 				case PhysicalMemoryFieldIndex.TotalWidth:
-					toReturn = new EntityField("TotalWidth", typeof(System.Int16), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "PhysicalMemory", "TotalWidth", true, 16, 0, (byte)0, (byte)5, false, false, "", false, (int)PhysicalMemoryFieldIndex.TotalWidth); break;
+					toReturn = new EntityField("TotalWidth", typeof(System.Int16), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "PhysicalMemory", "TotalWidth", true, (int)SqlDbType.SmallInt, 0, 0, 5, false, false, "", false, (int)PhysicalMemoryFieldIndex.TotalWidth); break;
 				case PhysicalMemoryFieldIndex.TypeDetailID:
-					toReturn = new EntityField("TypeDetailID", typeof(System.Int16), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "PhysicalMemory", "TypeDetailID", true, 16, 0, (byte)0, (byte)5, false, false, "", true, (int)PhysicalMemoryFieldIndex.TypeDetailID); break;
+					toReturn = new EntityField("TypeDetailID", typeof(System.Int16), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "PhysicalMemory", "TypeDetailID", true, (int)SqlDbType.SmallInt, 0, 0, 5, false, false, "", true, (int)PhysicalMemoryFieldIndex.TypeDetailID); break;
 				case PhysicalMemoryFieldIndex.UninstallDate:
-					toReturn = new EntityField("UninstallDate", typeof(System.DateTime), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.DateTime)), "dbo", "PhysicalMemory", "UninstallDate", true, 4, 0, (byte)3, (byte)23, false, false, "", false, (int)PhysicalMemoryFieldIndex.UninstallDate); break;
+					toReturn = new EntityField("UninstallDate", typeof(System.DateTime), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.DateTime)), "dbo", "PhysicalMemory", "UninstallDate", true, (int)SqlDbType.DateTime, 0, 3, 23, false, false, "", false, (int)PhysicalMemoryFieldIndex.UninstallDate); break;
 				case PhysicalMemoryFieldIndex.Uninstalled:
-					toReturn = new EntityField("Uninstalled", typeof(System.Boolean), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "PhysicalMemory", "Uninstalled", false, 2, 0, (byte)0, (byte)1, false, false, "", false, (int)PhysicalMemoryFieldIndex.Uninstalled); break;
+					toReturn = new EntityField("Uninstalled", typeof(System.Boolean), "PhysicalMemoryEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "PhysicalMemory", "Uninstalled", false, (int)SqlDbType.Bit, 0, 0, 1, false, false, "", false, (int)PhysicalMemoryFieldIndex.Uninstalled); break;
 			}
 			// Null here means the index did not match any case, so a value added to
 			// PhysicalMemoryFieldIndex needs its own case above.
@@ -98,9 +99,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 					// The key is flagged as primary but has no identity-retrieval expression,
 					// unlike PhysicalMemoryID. Its value is therefore not taken back from the
 					// database after an insert.
-					toReturn = new EntityField("InstallStateID", typeof(System.Int16), "InstallStateEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "InstallState", "InstallStateID", false, 16, 0, (byte)0, (byte)5, true, false, "", false, (int)InstallStateFieldIndex.InstallStateID); break;
+					toReturn = new EntityField("InstallStateID", typeof(System.Int16), "InstallStateEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "InstallState", "InstallStateID", false, (int)SqlDbType.SmallInt, 0, 0, 5, true, false, "", false, (int)InstallStateFieldIndex.InstallStateID); break;
 				case InstallStateFieldIndex.InstallState:
-					toReturn = new EntityField("InstallState", typeof(System.String), "InstallStateEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "InstallState", "InstallState", true, 12, 256, (byte)0, (byte)0, false, false, "", false, (int)InstallStateFieldIndex.InstallState); break;
+					toReturn = new EntityField("InstallState", typeof(System.String), "InstallStateEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "InstallState", "InstallState", true, (int)SqlDbType.NVarChar, 256, 0, 0, false, false, "", false, (int)InstallStateFieldIndex.InstallState); break;
 			}
 			return toReturn;
 		}
@@ -116,9 +117,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 				case ThermalStateFieldIndex.ThermalStateID:
 					// Lookup key with the same shape as InstallStateID: an Int16 key with no
 					// identity retrieval.
-					toReturn = new EntityField("ThermalStateID", typeof(System.Int16), "ThermalStateEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "ThermalState", "ThermalStateID", false, 16, 0, (byte)0, (byte)5, true, false, "", false, (int)ThermalStateFieldIndex.ThermalStateID); break;
+					toReturn = new EntityField("ThermalStateID", typeof(System.Int16), "ThermalStateEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "ThermalState", "ThermalStateID", false, (int)SqlDbType.SmallInt, 0, 0, 5, true, false, "", false, (int)ThermalStateFieldIndex.ThermalStateID); break;
 				case ThermalStateFieldIndex.ThermalState:
-					toReturn = new EntityField("ThermalState", typeof(System.String), "ThermalStateEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "ThermalState", "ThermalState", true, 12, 256, (byte)0, (byte)0, false, false, "", false, (int)ThermalStateFieldIndex.ThermalState); break;
+					toReturn = new EntityField("ThermalState", typeof(System.String), "ThermalStateEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "ThermalState", "ThermalState", true, (int)SqlDbType.NVarChar, 256, 0, 0, false, false, "", false, (int)ThermalStateFieldIndex.ThermalState); break;
 			}
 			return toReturn;
 		}
@@ -133,9 +134,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 			{
 				case PrinterStatusFieldIndex.PrinterStatusID:
 					// Lookup key with the same shape as InstallStateID and ThermalStateID.
-					toReturn = new EntityField("PrinterStatusID", typeof(System.Int16), "PrinterStatusEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "PrinterStatus", "PrinterStatusID", false, 16, 0, (byte)0, (byte)5, true, false, "", false, (int)PrinterStatusFieldIndex.PrinterStatusID); break;
+					toReturn = new EntityField("PrinterStatusID", typeof(System.Int16), "PrinterStatusEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "PrinterStatus", "PrinterStatusID", false, (int)SqlDbType.SmallInt, 0, 0, 5, true, false, "", false, (int)PrinterStatusFieldIndex.PrinterStatusID); break;
 				case PrinterStatusFieldIndex.PrinterStatus:
-					toReturn = new EntityField("PrinterStatus", typeof(System.String), "PrinterStatusEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "PrinterStatus", "PrinterStatus", true, 12, 256, (byte)0, (byte)0, false, false, "", false, (int)PrinterStatusFieldIndex.PrinterStatus); break;
+					toReturn = new EntityField("PrinterStatus", typeof(System.String), "PrinterStatusEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "PrinterStatus", "PrinterStatus", true, (int)SqlDbType.NVarChar, 256, 0, 0, false, false, "", false, (int)PrinterStatusFieldIndex.PrinterStatus); break;
 			}
 			return toReturn;
 		}
@@ -149,113 +150,113 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 			switch(fieldIndex)
 			{
 				case OperatingSystemFieldIndex.OperatingSystemID:
-					toReturn = new EntityField("OperatingSystemID", typeof(System.Int32), "OperatingSystemEntity", true , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "OperatingSystem", "OperatingSystemID", false, 8, 0, (byte)0, (byte)10, true, true, "SCOPE_IDENTITY()", false, (int)OperatingSystemFieldIndex.OperatingSystemID); break;
+					toReturn = new EntityField("OperatingSystemID", typeof(System.Int32), "OperatingSystemEntity", true , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "OperatingSystem", "OperatingSystemID", false, (int)SqlDbType.Int, 0, 0, 10, true, true, "SCOPE_IDENTITY()", false, (int)OperatingSystemFieldIndex.OperatingSystemID); break;
 				case OperatingSystemFieldIndex.ComputerSystemID:
-					toReturn = new EntityField("ComputerSystemID", typeof(System.Int32), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "OperatingSystem", "ComputerSystemID", false, 8, 0, (byte)0, (byte)10, false, false, "", true, (int)OperatingSystemFieldIndex.ComputerSystemID); break;
+					toReturn = new EntityField("ComputerSystemID", typeof(System.Int32), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "OperatingSystem", "ComputerSystemID", false, (int)SqlDbType.Int, 0, 0, 10, false, false, "", true, (int)OperatingSystemFieldIndex.ComputerSystemID); break;
 				case OperatingSystemFieldIndex.BootDevice:
-					toReturn = new EntityField("BootDevice", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "BootDevice", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.BootDevice); break;
+					toReturn = new EntityField("BootDevice", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "BootDevice", true, (int)SqlDbType.NVarChar, 128, 0, 0, false, false, "", false, (int)OperatingSystemFieldIndex.BootDevice); break;
 				case OperatingSystemFieldIndex.BuildNumber:
-					toReturn = new EntityField("BuildNumber", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "BuildNumber", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.BuildNumber); break;
+					toReturn = new EntityField("BuildNumber", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "BuildNumber", true, (int)SqlDbType.NVarChar, 128, 0, 0, false, false, "", false, (int)OperatingSystemFieldIndex.BuildNumber); break;
 				case OperatingSystemFieldIndex.BuildType:
-					toReturn = new EntityField("BuildType", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "BuildType", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.BuildType); break;
+					toReturn = new EntityField("BuildType", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "BuildType", true, (int)SqlDbType.NVarChar, 128, 0, 0, false, false, "", false, (int)OperatingSystemFieldIndex.BuildType); break;
 				case OperatingSystemFieldIndex.Caption:
-					toReturn = new EntityField("Caption", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "Caption", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.Caption); break;
+					toReturn = new EntityField("Caption", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "Caption", true, (int)SqlDbType.NVarChar, 128, 0, 0, false, false, "", false, (int)OperatingSystemFieldIndex.Caption); break;
 				case OperatingSystemFieldIndex.CodeSet:
-					toReturn = new EntityField("CodeSet", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "CodeSet", true, 12, 6, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.CodeSet); break;
+					toReturn = new EntityField("CodeSet", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "CodeSet", true, (int)SqlDbType.NVarChar, 6, 0, 0, false, false, "", false, (int)OperatingSystemFieldIndex.CodeSet); break;
 				case OperatingSystemFieldIndex.CountryCode:
-					toReturn = new EntityField("CountryCode", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "CountryCode", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.CountryCode); break;
+					toReturn = new EntityField("CountryCode", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "CountryCode", true, (int)SqlDbType.NVarChar, 128, 0, 0, false, false, "", false, (int)OperatingSystemFieldIndex.CountryCode); break;
 				case OperatingSystemFieldIndex.CreationClassName:
-					toReturn = new EntityField("CreationClassName", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "CreationClassName", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.CreationClassName); break;
+					toReturn = new EntityField("CreationClassName", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "CreationClassName", true, (int)SqlDbType.NVarChar, 128, 0, 0, false, false, "", false, (int)OperatingSystemFieldIndex.CreationClassName); break;
 				case OperatingSystemFieldIndex.CSCreationClassName:
-					toReturn = new EntityField("CSCreationClassName", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "CSCreationClassName", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.CSCreationClassName); break;
+					toReturn = new EntityField("CSCreationClassName", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "CSCreationClassName", true, (int)SqlDbType.NVarChar, 128, 0, 0, false, false, "", false, (int)OperatingSystemFieldIndex.CSCreationClassName); break;
 				case OperatingSystemFieldIndex.CSDVersion:
-					toReturn = new EntityField("CSDVersion", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "CSDVersion", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.CSDVersion); break;
+					toReturn = new EntityField("CSDVersion", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "CSDVersion", true, (int)SqlDbType.NVarChar, 128, 0, 0, false, false, "", false, (int)OperatingSystemFieldIndex.CSDVersion); break;
 				case OperatingSystemFieldIndex.CSName:
-					toReturn = new EntityField("CSName", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "CSName", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.CSName); break;
+					toReturn = new EntityField("CSName", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "CSName", true, (int)SqlDbType.NVarChar, 128, 0, 0, false, false, "", false, (int)OperatingSystemFieldIndex.CSName); break;
 				case OperatingSystemFieldIndex.CurrentTimeZone:
-					toReturn = new EntityField("CurrentTimeZone", typeof(System.Int16), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "OperatingSystem", "CurrentTimeZone", true, 16, 0, (byte)0, (byte)5, false, false, "", false, (int)OperatingSystemFieldIndex.CurrentTimeZone); break;
+					toReturn = new EntityField("CurrentTimeZone", typeof(System.Int16), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "OperatingSystem", "CurrentTimeZone", true, (int)SqlDbType.SmallInt, 0, 0, 5, false, false, "", false, (int)OperatingSystemFieldIndex.CurrentTimeZone); break;
 				case OperatingSystemFieldIndex.Debug:
-					toReturn = new EntityField("Debug", typeof(System.Boolean), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "OperatingSystem", "Debug", true, 2, 0, (byte)0, (byte)1, false, false, "", false, (int)OperatingSystemFieldIndex.Debug); break;
+					toReturn = new EntityField("Debug", typeof(System.Boolean), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "OperatingSystem", "Debug", true, (int)SqlDbType.Bit, 0, 0, 1, false, false, "", false, (int)OperatingSystemFieldIndex.Debug); break;
 				case OperatingSystemFieldIndex.Description:
-					toReturn = new EntityField("Description", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "Description", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.Description); break;
+					toReturn = new EntityField("Description", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "Description", true, (int)SqlDbType.NVarChar, 128, 0, 0, false, false, "", false, (int)OperatingSystemFieldIndex.Description); break;
 				case OperatingSystemFieldIndex.Distributed:
-					toReturn = new EntityField("Distributed", typeof(System.Boolean), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "OperatingSystem", "Distributed", true, 2, 0, (byte)0, (byte)1, false, false, "", false, (int)OperatingSystemFieldIndex.Distributed); break;
+					toReturn = new EntityField("Distributed", typeof(System.Boolean), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "OperatingSystem", "Distributed", true, (int)SqlDbType.Bit, 0, 0, 1, false, false, "", false, (int)OperatingSystemFieldIndex.Distributed); break;
 				case OperatingSystemFieldIndex.EncryptionLevel:
-					toReturn = new EntityField("EncryptionLevel", typeof(System.Int32), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "OperatingSystem", "EncryptionLevel", true, 8, 0, (byte)0, (byte)10, false, false, "", false, (int)OperatingSystemFieldIndex.EncryptionLevel); break;
+					toReturn = new EntityField("EncryptionLevel", typeof(System.Int32), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "OperatingSystem", "EncryptionLevel", true, (int)SqlDbType.Int, 0, 0, 10, false, false, "", false, (int)OperatingSystemFieldIndex.EncryptionLevel); break;
 				case OperatingSystemFieldIndex.FreePhysicalMemory:
-					toReturn = new EntityField("FreePhysicalMemory", typeof(System.Int64), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int64)), "dbo", "OperatingSystem", "FreePhysicalMemory", true, 0, 0, (byte)0, (byte)19, false, false, "", false, (int)OperatingSystemFieldIndex.FreePhysicalMemory); break;
+					toReturn = new EntityField("FreePhysicalMemory", typeof(System.Int64), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int64)), "dbo", "OperatingSystem", "FreePhysicalMemory", true, (int)SqlDbType.BigInt, 0, 0, 19, false, false, "", false, (int)OperatingSystemFieldIndex.FreePhysicalMemory); break;
 				case OperatingSystemFieldIndex.FreeSpaceInPagingFiles:
-					toReturn = new EntityField("FreeSpaceInPagingFiles", typeof(System.Int64), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int64)), "dbo", "OperatingSystem", "FreeSpaceInPagingFiles", true, 0, 0, (byte)0, (byte)19, false, false, "", false, (int)OperatingSystemFieldIndex.FreeSpaceInPagingFiles); break;
+					toReturn = new EntityField("FreeSpaceInPagingFiles", typeof(System.Int64), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int64)), "dbo", "OperatingSystem", "FreeSpaceInPagingFiles", true, (int)SqlDbType.BigInt, 0, 0, 19, false, false, "", false, (int)OperatingSystemFieldIndex.FreeSpaceInPagingFiles); break;
 				case OperatingSystemFieldIndex.FreeVirtualMemory:
-					toReturn = new EntityField("FreeVirtualMemory", typeof(System.Int64), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int64)), "dbo", "OperatingSystem", "FreeVirtualMemory", true, 0, 0, (byte)0, (byte)19, false, false, "", false, (int)OperatingSystemFieldIndex.FreeVirtualMemory); break;
+					toReturn = new EntityField("FreeVirtualMemory", typeof(System.Int64), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int64)), "dbo", "OperatingSystem", "FreeVirtualMemory", true, (int)SqlDbType.BigInt, 0, 0, 19, false, false, "", false, (int)OperatingSystemFieldIndex.FreeVirtualMemory); break;
 				case OperatingSystemFieldIndex.InstallDate:
-					toReturn = new EntityField("InstallDate", typeof(System.DateTime), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.DateTime)), "dbo", "OperatingSystem", "InstallDate", false, 4, 0, (byte)3, (byte)23, false, false, "", false, (int)OperatingSystemFieldIndex.InstallDate); break;
+					toReturn = new EntityField("InstallDate", typeof(System.DateTime), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.DateTime)), "dbo", "OperatingSystem", "InstallDate", false, (int)SqlDbType.DateTime, 0, 3, 23, false, false, "", false, (int)OperatingSystemFieldIndex.InstallDate); break;
 				case OperatingSystemFieldIndex.LastBootUpTime:
-					toReturn = new EntityField("LastBootUpTime", typeof(System.DateTime), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.DateTime)), "dbo", "OperatingSystem", "LastBootUpTime", true, 4, 0, (byte)3, (byte)23, false, false, "", false, (int)OperatingSystemFieldIndex.LastBootUpTime); break;
+					toReturn = new EntityField("LastBootUpTime", typeof(System.DateTime), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.DateTime)), "dbo", "OperatingSystem", "LastBootUpTime", true, (int)SqlDbType.DateTime, 0, 3, 23, false, false, "", false, (int)OperatingSystemFieldIndex.LastBootUpTime); break;
 				case OperatingSystemFieldIndex.LocalDateTime:
-					toReturn = new EntityField("LocalDateTime", typeof(System.DateTime), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.DateTime)), "dbo", "OperatingSystem", "LocalDateTime", true, 4, 0, (byte)3, (byte)23, false, false, "", false, (int)OperatingSystemFieldIndex.LocalDateTime); break;
+					toReturn = new EntityField("LocalDateTime", typeof(System.DateTime), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.DateTime)), "dbo", "OperatingSystem", "LocalDateTime", true, (int)SqlDbType.DateTime, 0, 3, 23, false, false, "", false, (int)OperatingSystemFieldIndex.LocalDateTime); break;
 				case OperatingSystemFieldIndex.Manufacturer:
-					toReturn = new EntityField("Manufacturer", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "Manufacturer", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.Manufacturer); break;
+					toReturn = new EntityField("Manufacturer", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "Manufacturer", true, (int)SqlDbType.NVarChar, 128, 0, 0, false, false, "", false, (int)OperatingSystemFieldIndex.Manufacturer); break;
 				case OperatingSystemFieldIndex.MaxNumberOfProcesses:
-					toReturn = new EntityField("MaxNumberOfProcesses", typeof(System.Int64), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int64)), "dbo", "OperatingSystem", "MaxNumberOfProcesses", true, 0, 0, (byte)0, (byte)19, false, false, "", false, (int)OperatingSystemFieldIndex.MaxNumberOfProcesses); break;
+					toReturn = new EntityField("MaxNumberOfProcesses", typeof(System.Int64), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int64)), "dbo", "OperatingSystem", "MaxNumberOfProcesses", true, (int)SqlDbType.BigInt, 0, 0, 19, false, false, "", false, (int)OperatingSystemFieldIndex.MaxNumberOfProcesses); break;
 				case OperatingSystemFieldIndex.MaxProcessMemorySize:
-					toReturn = new EntityField("MaxProcessMemorySize", typeof(System.Int64), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int64)), "dbo", "OperatingSystem", "MaxProcessMemorySize", true, 0, 0, (byte)0, (byte)19, false, false, "", false, (int)OperatingSystemFieldIndex.MaxProcessMemorySize); break;
+					toReturn = new EntityField("MaxProcessMemorySize", typeof(System.Int64), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int64)), "dbo", "OperatingSystem", "MaxProcessMemorySize", true, (int)SqlDbType.BigInt, 0, 0, 19, false, false, "", false, (int)OperatingSystemFieldIndex.MaxProcessMemorySize); break;
 				case OperatingSystemFieldIndex.NumberOfLicensedUsers:
-					toReturn = new EntityField("NumberOfLicensedUsers", typeof(System.Int32), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "OperatingSystem", "NumberOfLicensedUsers", true, 8, 0, (byte)0, (byte)10, false, false, "", false, (int)OperatingSystemFieldIndex.NumberOfLicensedUsers); break;
+					toReturn = new EntityField("NumberOfLicensedUsers", typeof(System.Int32), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "OperatingSystem", "NumberOfLicensedUsers", true, (int)SqlDbType.Int, 0, 0, 10, false, false, "", false, (int)OperatingSystemFieldIndex.NumberOfLicensedUsers); break;
 				case OperatingSystemFieldIndex.NumberOfProcesses:
-					toReturn = new EntityField("NumberOfProcesses", typeof(System.Int32), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "OperatingSystem", "NumberOfProcesses", true, 8, 0, (byte)0, (byte)10, false, false, "", false, (int)OperatingSystemFieldIndex.NumberOfProcesses); break;
+					toReturn = new EntityField("NumberOfProcesses", typeof(System.Int32), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "OperatingSystem", "NumberOfProcesses", true, (int)SqlDbType.Int, 0, 0, 10, false, false, "", false, (int)OperatingSystemFieldIndex.NumberOfProcesses); break;
 				case OperatingSystemFieldIndex.NumberOfUsers:
-					toReturn = new EntityField("NumberOfUsers", typeof(System.Int32), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "OperatingSystem", "NumberOfUsers", true, 8, 0, (byte)0, (byte)10, false, false, "", false, (int)OperatingSystemFieldIndex.NumberOfUsers); break;
+					toReturn = new EntityField("NumberOfUsers", typeof(System.Int32), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "OperatingSystem", "NumberOfUsers", true, (int)SqlDbType.Int, 0, 0, 10, false, false, "", false, (int)OperatingSystemFieldIndex.NumberOfUsers); break;
 				case OperatingSystemFieldIndex.OperatingSystemName:
-					toReturn = new EntityField("OperatingSystemName", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "OperatingSystemName", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.OperatingSystemName); break;
+					toReturn = new EntityField("OperatingSystemName", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "OperatingSystemName", true, (int)SqlDbType.NVarChar, 128, 0, 0, false, false, "", false, (int)OperatingSystemFieldIndex.OperatingSystemName); break;
 				case OperatingSystemFieldIndex.Organization:
-					toReturn = new EntityField("Organization", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "Organization", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.Organization); break;
+					toReturn = new EntityField("Organization", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "Organization", true, (int)SqlDbType.NVarChar, 128, 0, 0, false, false, "", false, (int)OperatingSystemFieldIndex.Organization); break;
 				case OperatingSystemFieldIndex.OSLanguageID:
-					toReturn = new EntityField("OSLanguageID", typeof(System.Int32), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "OperatingSystem", "OSLanguageID", true, 8, 0, (byte)0, (byte)10, false, false, "", true, (int)OperatingSystemFieldIndex.OSLanguageID); break;
+					toReturn = new EntityField("OSLanguageID", typeof(System.Int32), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "OperatingSystem", "OSLanguageID", true, (int)SqlDbType.Int, 0, 0, 10, false, false, "", true, (int)OperatingSystemFieldIndex.OSLanguageID); break;
 				case OperatingSystemFieldIndex.OSProductSuiteID:
-					toReturn = new EntityField("OSProductSuiteID", typeof(System.Int32), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "OperatingSystem", "OSProductSuiteID", true, 8, 0, (byte)0, (byte)10, false, false, "", true, (int)OperatingSystemFieldIndex.OSProductSuiteID); break;
+					toReturn = new EntityField("OSProductSuiteID", typeof(System.Int32), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), "dbo", "OperatingSystem", "OSProductSuiteID", true, (int)SqlDbType.Int, 0, 0, 10, false, false, "", true, (int)OperatingSystemFieldIndex.OSProductSuiteID); break;
 				case OperatingSystemFieldIndex.OSTypeID:
-					toReturn = new EntityField("OSTypeID", typeof(System.Int16), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "OperatingSystem", "OSTypeID", true, 16, 0, (byte)0, (byte)5, false, false, "", true, (int)OperatingSystemFieldIndex.OSTypeID); break;
+					toReturn = new EntityField("OSTypeID", typeof(System.Int16), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "OperatingSystem", "OSTypeID", true, (int)SqlDbType.SmallInt, 0, 0, 5, false, false, "", true, (int)OperatingSystemFieldIndex.OSTypeID); break;
 				case OperatingSystemFieldIndex.OtherTypeDescription:
-					toReturn = new EntityField("OtherTypeDescription", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "OtherTypeDescription", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.OtherTypeDescription); break;
+					toReturn = new EntityField("OtherTypeDescription", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "OtherTypeDescription", true, (int)SqlDbType.NVarChar, 128, 0, 0, false, false, "", false, (int)OperatingSystemFieldIndex.OtherTypeDescription); break;
 				case OperatingSystemFieldIndex.PlusProductID:
-					toReturn = new EntityField("PlusProductID", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "PlusProductID", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.PlusProductID); break;
+					toReturn = new EntityField("PlusProductID", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "PlusProductID", true, (int)SqlDbType.NVarChar, 128, 0, 0, false, false, "", false, (int)OperatingSystemFieldIndex.PlusProductID); break;
 				case OperatingSystemFieldIndex.PlusVersionNumber:
-					toReturn = new EntityField("PlusVersionNumber", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "PlusVersionNumber", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.PlusVersionNumber); break;
+					toReturn = new EntityField("PlusVersionNumber", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "PlusVersionNumber", true, (int)SqlDbType.NVarChar, 128, 0, 0, false, false, "", false, (int)OperatingSystemFieldIndex.PlusVersionNumber); break;
 				case OperatingSystemFieldIndex.Primary:
-					toReturn = new EntityField("Primary", typeof(System.Boolean), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "OperatingSystem", "Primary", true, 2, 0, (byte)0, (byte)1, false, false, "", false, (int)OperatingSystemFieldIndex.Primary); break;
+					toReturn = new EntityField("Primary", typeof(System.Boolean), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "OperatingSystem", "Primary", true, (int)SqlDbType.Bit, 0, 0, 1, false, false, "", false, (int)OperatingSystemFieldIndex.Primary); break;
 				case OperatingSystemFieldIndex.ProductKey:
-					toReturn = new EntityField("ProductKey", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "ProductKey", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.ProductKey); break;
+					toReturn = new EntityField("ProductKey", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "ProductKey", true, (int)SqlDbType.NVarChar, 128, 0, 0, false, false, "", false, (int)OperatingSystemFieldIndex.ProductKey); break;
 				case OperatingSystemFieldIndex.RegisteredUser:
-					toReturn = new EntityField("RegisteredUser", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "RegisteredUser", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.RegisteredUser); break;
+					toReturn = new EntityField("RegisteredUser", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "RegisteredUser", true, (int)SqlDbType.NVarChar, 128, 0, 0, false, false, "", false, (int)OperatingSystemFieldIndex.RegisteredUser); break;
 				case OperatingSystemFieldIndex.SerialNumber:
-					toReturn = new EntityField("SerialNumber", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "SerialNumber", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.SerialNumber); break;
+					toReturn = new EntityField("SerialNumber", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "SerialNumber", true, (int)SqlDbType.NVarChar, 128, 0, 0, false, false, "", false, (int)OperatingSystemFieldIndex.SerialNumber); break;
 				case OperatingSystemFieldIndex.ServicePackMajorVersion:
-					toReturn = new EntityField("ServicePackMajorVersion", typeof(System.Int16), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "OperatingSystem", "ServicePackMajorVersion", true, 16, 0, (byte)0, (byte)5, false, false, "", false, (int)OperatingSystemFieldIndex.ServicePackMajorVersion); break;
+					toReturn = new EntityField("ServicePackMajorVersion", typeof(System.Int16), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "OperatingSystem", "ServicePackMajorVersion", true, (int)SqlDbType.SmallInt, 0, 0, 5, false, false, "", false, (int)OperatingSystemFieldIndex.ServicePackMajorVersion); break;
 				case OperatingSystemFieldIndex.ServicePackMinorVersion:
-					toReturn = new EntityField("ServicePackMinorVersion", typeof(System.Int16), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "OperatingSystem", "ServicePackMinorVersion", true, 16, 0, (byte)0, (byte)5, false, false, "", false, (int)OperatingSystemFieldIndex.ServicePackMinorVersion); break;
+					toReturn = new EntityField("ServicePackMinorVersion", typeof(System.Int16), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "OperatingSystem", "ServicePackMinorVersion", true, (int)SqlDbType.SmallInt, 0, 0, 5, false, false, "", false, (int)OperatingSystemFieldIndex.ServicePackMinorVersion); break;
 				case OperatingSystemFieldIndex.SizeStoredInPagingFiles:
-					toReturn = new EntityField("SizeStoredInPagingFiles", typeof(System.Int64), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int64)), "dbo", "OperatingSystem", "SizeStoredInPagingFiles", true, 0, 0, (byte)0, (byte)19, false, false, "", false, (int)OperatingSystemFieldIndex.SizeStoredInPagingFiles); break;
+					toReturn = new EntityField("SizeStoredInPagingFiles", typeof(System.Int64), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int64)), "dbo", "OperatingSystem", "SizeStoredInPagingFiles", true, (int)SqlDbType.BigInt, 0, 0, 19, false, false, "", false, (int)OperatingSystemFieldIndex.SizeStoredInPagingFiles); break;
 				case OperatingSystemFieldIndex.Stale:
-					toReturn = new EntityField("Stale", typeof(System.Boolean), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "OperatingSystem", "Stale", false, 2, 0, (byte)0, (byte)1, false, false, "", false, (int)OperatingSystemFieldIndex.Stale); break;
+					toReturn = new EntityField("Stale", typeof(System.Boolean), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "OperatingSystem", "Stale", false, (int)SqlDbType.Bit, 0, 0, 1, false, false, "", false, (int)OperatingSystemFieldIndex.Stale); break;
 				case OperatingSystemFieldIndex.Status:
-					toReturn = new EntityField("Status", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "Status", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.Status); break;
+					toReturn = new EntityField("Status", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "Status", true, (int)SqlDbType.NVarChar, 128, 0, 0, false, false, "", false, (int)OperatingSystemFieldIndex.Status); break;
 				case OperatingSystemFieldIndex.SystemDevice:
-					toReturn = new EntityField("SystemDevice", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "SystemDevice", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.SystemDevice); break;
+					toReturn = new EntityField("SystemDevice", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "SystemDevice", true, (int)SqlDbType.NVarChar, 128, 0, 0, false, false, "", false, (int)OperatingSystemFieldIndex.SystemDevice); break;
 				case OperatingSystemFieldIndex.SystemDirectory:
-					toReturn = new EntityField("SystemDirectory", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "SystemDirectory", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.SystemDirectory); break;
+					toReturn = new EntityField("SystemDirectory", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "SystemDirectory", true, (int)SqlDbType.NVarChar, 128, 0, 0, false, false, "", false, (int)OperatingSystemFieldIndex.SystemDirectory); break;
 				case OperatingSystemFieldIndex.TotalVirtualMemorySize:
-					toReturn = new EntityField("TotalVirtualMemorySize", typeof(System.Int64), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int64)), "dbo", "OperatingSystem", "TotalVirtualMemorySize", true, 0, 0, (byte)0, (byte)19, false, false, "", false, (int)OperatingSystemFieldIndex.TotalVirtualMemorySize); break;
+					toReturn = new EntityField("TotalVirtualMemorySize", typeof(System.Int64), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int64)), "dbo", "OperatingSystem", "TotalVirtualMemorySize", true, (int)SqlDbType.BigInt, 0, 0, 19, false, false, "", false, (int)OperatingSystemFieldIndex.TotalVirtualMemorySize); break;
 				case OperatingSystemFieldIndex.TotalVisibleMemorySize:
-					toReturn = new EntityField("TotalVisibleMemorySize", typeof(System.Int64), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int64)), "dbo", "OperatingSystem", "TotalVisibleMemorySize", true, 0, 0, (byte)0, (byte)19, false, false, "", false, (int)OperatingSystemFieldIndex.TotalVisibleMemorySize); break;
+					toReturn = new EntityField("TotalVisibleMemorySize", typeof(System.Int64), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int64)), "dbo", "OperatingSystem", "TotalVisibleMemorySize", true, (int)SqlDbType.BigInt, 0, 0, 19, false, false, "", false, (int)OperatingSystemFieldIndex.TotalVisibleMemorySize); break;
 				case OperatingSystemFieldIndex.UninstallDate:
-					toReturn = new EntityField("UninstallDate", typeof(System.DateTime), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.DateTime)), "dbo", "OperatingSystem", "UninstallDate", true, 4, 0, (byte)3, (byte)23, false, false, "", false, (int)OperatingSystemFieldIndex.UninstallDate); break;
+					toReturn = new EntityField("UninstallDate", typeof(System.DateTime), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.DateTime)), "dbo", "OperatingSystem", "UninstallDate", true, (int)SqlDbType.DateTime, 0, 3, 23, false, false, "", false, (int)OperatingSystemFieldIndex.UninstallDate); break;
 				case OperatingSystemFieldIndex.Uninstalled:
-					toReturn = new EntityField("Uninstalled", typeof(System.Boolean), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "OperatingSystem", "Uninstalled", false, 2, 0, (byte)0, (byte)1, false, false, "", false, (int)OperatingSystemFieldIndex.Uninstalled); break;
+					toReturn = new EntityField("Uninstalled", typeof(System.Boolean), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Boolean)), "dbo", "OperatingSystem", "Uninstalled", false, (int)SqlDbType.Bit, 0, 0, 1, false, false, "", false, (int)OperatingSystemFieldIndex.Uninstalled); break;
 				case OperatingSystemFieldIndex.Version:
-					toReturn = new EntityField("Version", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "Version", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.Version); break;
+					toReturn = new EntityField("Version", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "Version", true, (int)SqlDbType.NVarChar, 128, 0, 0, false, false, "", false, (int)OperatingSystemFieldIndex.Version); break;
 				case OperatingSystemFieldIndex.WindowsDirectory:
-					toReturn = new EntityField("WindowsDirectory", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "WindowsDirectory", true, 12, 128, (byte)0, (byte)0, false, false, "", false, (int)OperatingSystemFieldIndex.WindowsDirectory); break;
+					toReturn = new EntityField("WindowsDirectory", typeof(System.String), "OperatingSystemEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "OperatingSystem", "WindowsDirectory", true, (int)SqlDbType.NVarChar, 128, 0, 0, false, false, "", false, (int)OperatingSystemFieldIndex.WindowsDirectory); break;
 			}
 			return toReturn;
 		}
@@ -268,9 +269,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 			switch(fieldIndex)
 			{
 				case PowerSupplyStateFieldIndex.PowerSupplyStateID:
-					toReturn = new EntityField("PowerSupplyStateID", typeof(System.Int16), "PowerSupplyStateEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "PowerSupplyState", "PowerSupplyStateID", false, 16, 0, (byte)0, (byte)5, true, false, "", false, (int)PowerSupplyStateFieldIndex.PowerSupplyStateID); break;
+					toReturn = new EntityField("PowerSupplyStateID", typeof(System.Int16), "PowerSupplyStateEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.Int16)), "dbo", "PowerSupplyState", "PowerSupplyStateID", false, (int)SqlDbType.SmallInt, 0, 0, 5, true, false, "", false, (int)PowerSupplyStateFieldIndex.PowerSupplyStateID); break;
 				case PowerSupplyStateFieldIndex.PowerSupplyState:
-					toReturn = new EntityField("PowerSupplyState", typeof(System.String), "PowerSupplyStateEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "PowerSupplyState", "PowerSupplyState", true, 12, 256, (byte)0, (byte)0, false, false, "", false, (int)PowerSupplyStateFieldIndex.PowerSupplyState); break;
+					toReturn = new EntityField("PowerSupplyState", typeof(System.String), "PowerSupplyStateEntity", false , TypeDefaultValue.GetDefaultValue(typeof(System.String)), "dbo", "PowerSupplyState", "PowerSupplyState", true, (int)SqlDbType.NVarChar, 256, 0, 0, false, false, "", false, (int)PowerSupplyStateFieldIndex.PowerSupplyState); break;
 			}
 			return toReturn;
 		}

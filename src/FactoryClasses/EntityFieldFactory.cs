@@ -83,7 +83,7 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 			switch(fieldIndex)
 			{
 				case VideoControllerFieldIndex.VideoControllerID:
-					// This is the only field in the file whose fourth argument and sixteenth
+					// This is the only field in the file whose fourth argument and fifteenth
 					// argument are both true, and the only one naming SCOPE_IDENTITY(). The key is
 					// therefore produced by the database on insert and read back afterwards, so
 					// callers should not supply a value for it. Changing either flag without the
@@ -92,7 +92,7 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 					field = new EntityField("VideoControllerID", typeof(System.Int32), "VideoControllerEntity", true, ElreNex.GalroRo.Framework.HelperClasses.TypeDefaultValue.GetDefaultValue(typeof(System.Int32)), @"dbo", @"VideoController", @"VideoControllerID", false, (int)SqlDbType.Int, 0, 0,10, true, true, @"SCOPE_IDENTITY()", false, (int)fieldIndex);
 					break;
 				case VideoControllerFieldIndex.ComputerSystemID:
-					// The nineteenth argument marks this column as a foreign key while it stays
+					// The seventeenth argument marks this column as a foreign key while it stays
 					// non-nullable. A video controller row cannot be saved without a
 					// ComputerSystemID. Zero is the Int32 default and still counts as a value, not
 					// as a missing key.

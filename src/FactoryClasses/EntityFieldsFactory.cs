@@ -320,13 +320,10 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateDomainRoleEntityFields()
 		{
-			// The size given to EntityFields must equal the loop bound below. A larger size would
-			// leave trailing slots unassigned, and a smaller one would make the loop write past
-			// the end of the set.
-			IEntityFields fields = new EntityFields(2);
+			IEntityFields fields = new EntityFields((int)DomainRoleFieldIndex.AmountOfFields);
 			// The loop runs over 0 and 1, so each two-field lookup set holds the fields at
 			// positions 0 and 1 of its field index enum.
-			for(int i=0;i<2;i++)
+			for(int i=0;i<(int)DomainRoleFieldIndex.AmountOfFields;i++)
 			{
 				// Casting the loop counter to the field index enum assumes that enum's members run
 				// from 0 with no gaps, in the same order as the slots. Slot i always receives the
@@ -341,10 +338,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateTargetOperatingSystemEntityFields()
 		{
-			// This uses the same two-slot layout as the other small lookup entities. The size and
-			// loop bound must change together if the field index enum gains or loses members.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This uses the same two-slot layout as the other small lookup entities.
+			IEntityFields fields = new EntityFields((int)TargetOperatingSystemFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)TargetOperatingSystemFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((TargetOperatingSystemFieldIndex)i);
 			}
@@ -355,10 +351,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateVideoControllerEntityFields()
 		{
-			// 49 here and 49 in the loop must stay equal and must match the member count of
-			// VideoControllerFieldIndex. With 49 slots, the indexes filled run from 0 to 48.
-			IEntityFields fields = new EntityFields(49);
-			for(int i=0;i<49;i++)
+			// With 49 slots, the indexes filled run from 0 to 48.
+			IEntityFields fields = new EntityFields((int)VideoControllerFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)VideoControllerFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((VideoControllerFieldIndex)i);
 			}
@@ -369,9 +364,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateErrorControlInfoEntityFields()
 		{
-			// This is a two-field set; the count must track ErrorControlInfoFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)ErrorControlInfoFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)ErrorControlInfoFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((ErrorControlInfoFieldIndex)i);
 			}
@@ -382,9 +377,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreatePowerStateEntityFields()
 		{
-			// This is a two-field set; the count must track PowerStateFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)PowerStateFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)PowerStateFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((PowerStateFieldIndex)i);
 			}
@@ -395,9 +390,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateVideoArchitectureEntityFields()
 		{
-			// This is a two-field set; the count must track VideoArchitectureFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)VideoArchitectureFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)VideoArchitectureFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((VideoArchitectureFieldIndex)i);
 			}
@@ -408,9 +403,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateFileSystemFlagsExEntityFields()
 		{
-			// This is a two-field set; the count must track FileSystemFlagsExFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)FileSystemFlagsExFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)FileSystemFlagsExFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((FileSystemFlagsExFieldIndex)i);
 			}
@@ -422,9 +417,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		private static IEntityFields CreateProductEntityFields()
 		{
 			// 31 slots are filled from ProductFieldIndex 0 through 30. The product view below uses
-			// 30, so the two counts are kept separately and must not be copied between them.
-			IEntityFields fields = new EntityFields(31);
-			for(int i=0;i<31;i++)
+			// 30.
+			IEntityFields fields = new EntityFields((int)ProductFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)ProductFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((ProductFieldIndex)i);
 			}
@@ -435,9 +430,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateFrontPanelResetStatusEntityFields()
 		{
-			// This is a two-field set; the count must track FrontPanelResetStatusFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)FrontPanelResetStatusFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)FrontPanelResetStatusFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((FrontPanelResetStatusFieldIndex)i);
 			}
@@ -448,10 +443,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateProcessorEntityFields()
 		{
-			// 43 slots are filled from ProcessorFieldIndex 0 through 42. The size and loop bound
-			// are separate literals that must be edited together.
-			IEntityFields fields = new EntityFields(43);
-			for(int i=0;i<43;i++)
+			// 43 slots are filled from ProcessorFieldIndex 0 through 42.
+			IEntityFields fields = new EntityFields((int)ProcessorFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)ProcessorFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((ProcessorFieldIndex)i);
 			}
@@ -464,8 +458,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		{
 			// 24 slots are filled from FloppyDriveFieldIndex 0 through 23. The floppy drive view
 			// uses 20 and is sized on its own.
-			IEntityFields fields = new EntityFields(24);
-			for(int i=0;i<24;i++)
+			IEntityFields fields = new EntityFields((int)FloppyDriveFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)FloppyDriveFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((FloppyDriveFieldIndex)i);
 			}
@@ -476,9 +470,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateFamilyEntityFields()
 		{
-			// This is a two-field set; the count must track FamilyFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)FamilyFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)FamilyFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((FamilyFieldIndex)i);
 			}
@@ -489,9 +483,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateFormFactorEntityFields()
 		{
-			// This is a two-field set; the count must track FormFactorFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)FormFactorFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)FormFactorFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((FormFactorFieldIndex)i);
 			}
@@ -502,9 +496,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateInterleavePositionEntityFields()
 		{
-			// This is a two-field set; the count must track InterleavePositionFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)InterleavePositionFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)InterleavePositionFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((InterleavePositionFieldIndex)i);
 			}
@@ -517,8 +511,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		{
 			// 32 slots are filled from LogicalDiskFieldIndex 0 through 31. The logical disk view
 			// uses 30.
-			IEntityFields fields = new EntityFields(32);
-			for(int i=0;i<32;i++)
+			IEntityFields fields = new EntityFields((int)LogicalDiskFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)LogicalDiskFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((LogicalDiskFieldIndex)i);
 			}
@@ -531,8 +525,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		{
 			// 40 slots are filled from ComputerSystemFieldIndex 0 through 39. The computer system
 			// view uses 37.
-			IEntityFields fields = new EntityFields(40);
-			for(int i=0;i<40;i++)
+			IEntityFields fields = new EntityFields((int)ComputerSystemFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)ComputerSystemFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((ComputerSystemFieldIndex)i);
 			}
@@ -544,9 +538,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		private static IEntityFields CreateBIOSBiosCharacteristicEntityFields()
 		{
 			// Four slots are used here, which sets this apart from the two-field lookup sets
-			// around it. The count must track BIOSBiosCharacteristicFieldIndex.
-			IEntityFields fields = new EntityFields(4);
-			for(int i=0;i<4;i++)
+			// around it.
+			IEntityFields fields = new EntityFields((int)BIOSBiosCharacteristicFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)BIOSBiosCharacteristicFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((BIOSBiosCharacteristicFieldIndex)i);
 			}
@@ -557,9 +551,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateAdminPasswordStatusEntityFields()
 		{
-			// This is a two-field set; the count must track AdminPasswordStatusFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)AdminPasswordStatusFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)AdminPasswordStatusFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((AdminPasswordStatusFieldIndex)i);
 			}
@@ -572,8 +566,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		{
 			// 29 slots are filled from DesktopMonitorFieldIndex 0 through 28. The desktop monitor
 			// view uses 25.
-			IEntityFields fields = new EntityFields(29);
-			for(int i=0;i<29;i++)
+			IEntityFields fields = new EntityFields((int)DesktopMonitorFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)DesktopMonitorFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((DesktopMonitorFieldIndex)i);
 			}
@@ -584,9 +578,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateAvailabilityEntityFields()
 		{
-			// This is a two-field set; the count must track AvailabilityFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)AvailabilityFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)AvailabilityFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((AvailabilityFieldIndex)i);
 			}
@@ -597,9 +591,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateSpeakerVolumeInfoEntityFields()
 		{
-			// This is a two-field set; the count must track SpeakerVolumeInfoFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)SpeakerVolumeInfoFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)SpeakerVolumeInfoFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((SpeakerVolumeInfoFieldIndex)i);
 			}
@@ -610,10 +604,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateDNSServerSearchOrderEntityFields()
 		{
-			// Four slots are used here rather than two. The count must track
-			// DNSServerSearchOrderFieldIndex.
-			IEntityFields fields = new EntityFields(4);
-			for(int i=0;i<4;i++)
+			// Four slots are used here rather than two.
+			IEntityFields fields = new EntityFields((int)DNSServerSearchOrderFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)DNSServerSearchOrderFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((DNSServerSearchOrderFieldIndex)i);
 			}
@@ -624,9 +617,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateVideoMemoryTypeEntityFields()
 		{
-			// This is a two-field set; the count must track VideoMemoryTypeFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)VideoMemoryTypeFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)VideoMemoryTypeFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((VideoMemoryTypeFieldIndex)i);
 			}
@@ -637,9 +630,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateCurrentScanModeEntityFields()
 		{
-			// This is a two-field set; the count must track CurrentScanModeFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)CurrentScanModeFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)CurrentScanModeFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((CurrentScanModeFieldIndex)i);
 			}
@@ -650,9 +643,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateCompressionInfoEntityFields()
 		{
-			// This is a two-field set; the count must track CompressionInfoFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)CompressionInfoFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)CompressionInfoFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((CompressionInfoFieldIndex)i);
 			}
@@ -663,9 +656,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateAttributesEntityFields()
 		{
-			// This is a two-field set; the count must track AttributesFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)AttributesFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)AttributesFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((AttributesFieldIndex)i);
 			}
@@ -676,9 +669,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateDialTypeEntityFields()
 		{
-			// This is a two-field set; the count must track DialTypeFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)DialTypeFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)DialTypeFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((DialTypeFieldIndex)i);
 			}
@@ -691,8 +684,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		{
 			// 43 slots are filled from DiskDriveFieldIndex 0 through 42. The disk drive view uses
 			// 39.
-			IEntityFields fields = new EntityFields(43);
-			for(int i=0;i<43;i++)
+			IEntityFields fields = new EntityFields((int)DiskDriveFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)DiskDriveFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((DiskDriveFieldIndex)i);
 			}
@@ -703,9 +696,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreatePortSubClassEntityFields()
 		{
-			// This is a two-field set; the count must track PortSubClassFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)PortSubClassFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)PortSubClassFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((PortSubClassFieldIndex)i);
 			}
@@ -716,9 +709,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateTcpipNetbiosOptionsEntityFields()
 		{
-			// This is a two-field set; the count must track TcpipNetbiosOptionsFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)TcpipNetbiosOptionsFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)TcpipNetbiosOptionsFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((TcpipNetbiosOptionsFieldIndex)i);
 			}
@@ -729,9 +722,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateUpgradeMethodEntityFields()
 		{
-			// This is a two-field set; the count must track UpgradeMethodFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)UpgradeMethodFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)UpgradeMethodFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((UpgradeMethodFieldIndex)i);
 			}
@@ -742,9 +735,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateSoftwareElementStateEntityFields()
 		{
-			// This is a two-field set; the count must track SoftwareElementStateFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)SoftwareElementStateFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)SoftwareElementStateFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((SoftwareElementStateFieldIndex)i);
 			}
@@ -755,9 +748,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateStatusInfoEntityFields()
 		{
-			// This is a two-field set; the count must track StatusInfoFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)StatusInfoFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)StatusInfoFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((StatusInfoFieldIndex)i);
 			}
@@ -768,9 +761,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateCpuStatusEntityFields()
 		{
-			// This is a two-field set; the count must track CpuStatusFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)CpuStatusFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)CpuStatusFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((CpuStatusFieldIndex)i);
 			}
@@ -783,8 +776,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		{
 			// 27 slots are filled from SoundDeviceFieldIndex 0 through 26. The sound device view
 			// uses 23.
-			IEntityFields fields = new EntityFields(27);
-			for(int i=0;i<27;i++)
+			IEntityFields fields = new EntityFields((int)SoundDeviceFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)SoundDeviceFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((SoundDeviceFieldIndex)i);
 			}
@@ -795,9 +788,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateConfigManagerErrorCodeEntityFields()
 		{
-			// This is a two-field set; the count must track ConfigManagerErrorCodeFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)ConfigManagerErrorCodeFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)ConfigManagerErrorCodeFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((ConfigManagerErrorCodeFieldIndex)i);
 			}
@@ -808,9 +801,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateIPAddressEntityFields()
 		{
-			// Four slots are used here rather than two. The count must track IPAddressFieldIndex.
-			IEntityFields fields = new EntityFields(4);
-			for(int i=0;i<4;i++)
+			// Four slots are used here rather than two.
+			IEntityFields fields = new EntityFields((int)IPAddressFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)IPAddressFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((IPAddressFieldIndex)i);
 			}
@@ -821,9 +814,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateExtendedPrinterStatusEntityFields()
 		{
-			// This is a two-field set; the count must track ExtendedPrinterStatusFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)ExtendedPrinterStatusFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)ExtendedPrinterStatusFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((ExtendedPrinterStatusFieldIndex)i);
 			}
@@ -835,8 +828,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		private static IEntityFields CreateNetworkAdapterConfigurationEntityFields()
 		{
 			// 28 slots are filled from NetworkAdapterConfigurationFieldIndex 0 through 27.
-			IEntityFields fields = new EntityFields(28);
-			for(int i=0;i<28;i++)
+			IEntityFields fields = new EntityFields((int)NetworkAdapterConfigurationFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)NetworkAdapterConfigurationFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((NetworkAdapterConfigurationFieldIndex)i);
 			}
@@ -847,9 +840,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateMemoryTypeEntityFields()
 		{
-			// This is a two-field set; the count must track MemoryTypeFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)MemoryTypeFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)MemoryTypeFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((MemoryTypeFieldIndex)i);
 			}
@@ -860,9 +853,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateDriveTypeEntityFields()
 		{
-			// This is a two-field set; the count must track DriveTypeFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)DriveTypeFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)DriveTypeFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((DriveTypeFieldIndex)i);
 			}
@@ -873,9 +866,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateProcessorTypeEntityFields()
 		{
-			// This is a two-field set; the count must track ProcessorTypeFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)ProcessorTypeFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)ProcessorTypeFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((ProcessorTypeFieldIndex)i);
 			}
@@ -886,9 +879,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateNetConnectionStatusEntityFields()
 		{
-			// This is a two-field set; the count must track NetConnectionStatusFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)NetConnectionStatusFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)NetConnectionStatusFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((NetConnectionStatusFieldIndex)i);
 			}
@@ -899,9 +892,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateOSProductSuiteEntityFields()
 		{
-			// This is a two-field set; the count must track OSProductSuiteFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)OSProductSuiteFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)OSProductSuiteFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((OSProductSuiteFieldIndex)i);
 			}
@@ -914,8 +907,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		{
 			// 22 slots are filled from PhysicalMemoryFieldIndex 0 through 21. The physical memory
 			// view uses 20.
-			IEntityFields fields = new EntityFields(22);
-			for(int i=0;i<22;i++)
+			IEntityFields fields = new EntityFields((int)PhysicalMemoryFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)PhysicalMemoryFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((PhysicalMemoryFieldIndex)i);
 			}
@@ -926,9 +919,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateInstallStateEntityFields()
 		{
-			// This is a two-field set; the count must track InstallStateFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)InstallStateFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)InstallStateFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((InstallStateFieldIndex)i);
 			}
@@ -939,9 +932,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateThermalStateEntityFields()
 		{
-			// This is a two-field set; the count must track ThermalStateFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)ThermalStateFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)ThermalStateFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((ThermalStateFieldIndex)i);
 			}
@@ -952,9 +945,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreatePrinterStatusEntityFields()
 		{
-			// This is a two-field set; the count must track PrinterStatusFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)PrinterStatusFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)PrinterStatusFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((PrinterStatusFieldIndex)i);
 			}
@@ -967,8 +960,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		{
 			// 54 slots are filled from OperatingSystemFieldIndex 0 through 53. The operating
 			// system view uses 50.
-			IEntityFields fields = new EntityFields(54);
-			for(int i=0;i<54;i++)
+			IEntityFields fields = new EntityFields((int)OperatingSystemFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)OperatingSystemFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((OperatingSystemFieldIndex)i);
 			}
@@ -979,9 +972,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreatePowerSupplyStateEntityFields()
 		{
-			// This is a two-field set; the count must track PowerSupplyStateFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)PowerSupplyStateFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)PowerSupplyStateFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((PowerSupplyStateFieldIndex)i);
 			}
@@ -994,8 +987,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		{
 			// 39 slots are filled from CDROMDriveFieldIndex 0 through 38. The CD-ROM drive view
 			// uses 35.
-			IEntityFields fields = new EntityFields(39);
-			for(int i=0;i<39;i++)
+			IEntityFields fields = new EntityFields((int)CDROMDriveFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)CDROMDriveFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((CDROMDriveFieldIndex)i);
 			}
@@ -1006,9 +999,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateArchitectureEntityFields()
 		{
-			// This is a two-field set; the count must track ArchitectureFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)ArchitectureFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)ArchitectureFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((ArchitectureFieldIndex)i);
 			}
@@ -1019,10 +1012,10 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateBiosCharacteristicEntityFields()
 		{
-			// This is a two-field set; the count must track BiosCharacteristicFieldIndex. It is a
-			// different enum from BIOSBiosCharacteristicFieldIndex, which has four fields.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set. BiosCharacteristicFieldIndex is a different enum from
+			// BIOSBiosCharacteristicFieldIndex, which has four fields.
+			IEntityFields fields = new EntityFields((int)BiosCharacteristicFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)BiosCharacteristicFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((BiosCharacteristicFieldIndex)i);
 			}
@@ -1033,9 +1026,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateDetectedErrorStateEntityFields()
 		{
-			// This is a two-field set; the count must track DetectedErrorStateFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)DetectedErrorStateFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)DetectedErrorStateFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((DetectedErrorStateFieldIndex)i);
 			}
@@ -1046,9 +1039,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateModulationSchemeEntityFields()
 		{
-			// This is a two-field set; the count must track ModulationSchemeFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)ModulationSchemeFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)ModulationSchemeFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((ModulationSchemeFieldIndex)i);
 			}
@@ -1060,9 +1053,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		private static IEntityFields CreateNetworkAdapterEntityFields()
 		{
 			// 34 slots are filled from NetworkAdapterFieldIndex 0 through 33. The network adapter
-			// view uses 52, more than the entity, so the view count cannot be taken from here.
-			IEntityFields fields = new EntityFields(34);
-			for(int i=0;i<34;i++)
+			// view uses 52, more than the entity.
+			IEntityFields fields = new EntityFields((int)NetworkAdapterFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)NetworkAdapterFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((NetworkAdapterFieldIndex)i);
 			}
@@ -1075,8 +1068,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		{
 			// 25 slots are filled from BIOSFieldIndex 0 through 24. The BIOS view also uses 25,
 			// but it reads a different enum.
-			IEntityFields fields = new EntityFields(25);
-			for(int i=0;i<25;i++)
+			IEntityFields fields = new EntityFields((int)BIOSFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)BIOSFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((BIOSFieldIndex)i);
 			}
@@ -1087,9 +1080,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateMediaTypeEntityFields()
 		{
-			// This is a two-field set; the count must track MediaTypeFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)MediaTypeFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)MediaTypeFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((MediaTypeFieldIndex)i);
 			}
@@ -1100,9 +1093,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateTypeDetailEntityFields()
 		{
-			// This is a two-field set; the count must track TypeDetailFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)TypeDetailFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)TypeDetailFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((TypeDetailFieldIndex)i);
 			}
@@ -1114,8 +1107,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		private static IEntityFields CreatePrinterEntityFields()
 		{
 			// 58 slots are filled from PrinterFieldIndex 0 through 57. The printer view uses 54.
-			IEntityFields fields = new EntityFields(58);
-			for(int i=0;i<58;i++)
+			IEntityFields fields = new EntityFields((int)PrinterFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)PrinterFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((PrinterFieldIndex)i);
 			}
@@ -1126,9 +1119,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateExtendedDetectedErrorStateEntityFields()
 		{
-			// This is a two-field set; the count must track ExtendedDetectedErrorStateFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)ExtendedDetectedErrorStateFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)ExtendedDetectedErrorStateFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((ExtendedDetectedErrorStateFieldIndex)i);
 			}
@@ -1139,9 +1132,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateOSTypeEntityFields()
 		{
-			// This is a two-field set; the count must track OSTypeFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)OSTypeFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)OSTypeFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((OSTypeFieldIndex)i);
 			}
@@ -1154,8 +1147,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		{
 			// 73 is the largest set in this class, filled from POTSModemFieldIndex 0 through 72.
 			// The modem view uses 69.
-			IEntityFields fields = new EntityFields(73);
-			for(int i=0;i<73;i++)
+			IEntityFields fields = new EntityFields((int)POTSModemFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)POTSModemFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((POTSModemFieldIndex)i);
 			}
@@ -1166,9 +1159,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateOSLanguageEntityFields()
 		{
-			// This is a two-field set; the count must track OSLanguageFieldIndex.
-			IEntityFields fields = new EntityFields(2);
-			for(int i=0;i<2;i++)
+			// This is a two-field set.
+			IEntityFields fields = new EntityFields((int)OSLanguageFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)OSLanguageFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((OSLanguageFieldIndex)i);
 			}
@@ -1179,10 +1172,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreatePollScheduleEntityFields()
 		{
-			// Four slots are used here rather than two. The count must track
-			// PollScheduleFieldIndex.
-			IEntityFields fields = new EntityFields(4);
-			for(int i=0;i<4;i++)
+			// Four slots are used here rather than two.
+			IEntityFields fields = new EntityFields((int)PollScheduleFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)PollScheduleFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((PollScheduleFieldIndex)i);
 			}
@@ -1195,8 +1187,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		{
 			// 11 slots are filled from QuickFixEngineeringFieldIndex 0 through 10. The view of the
 			// same name also uses 11, but it reads a different enum.
-			IEntityFields fields = new EntityFields(11);
-			for(int i=0;i<11;i++)
+			IEntityFields fields = new EntityFields((int)QuickFixEngineeringFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)QuickFixEngineeringFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((QuickFixEngineeringFieldIndex)i);
 			}
@@ -1207,9 +1199,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreatePropertyEntityFields()
 		{
-			// Four slots are used here rather than two. The count must track PropertyFieldIndex.
-			IEntityFields fields = new EntityFields(4);
-			for(int i=0;i<4;i++)
+			// Four slots are used here rather than two.
+			IEntityFields fields = new EntityFields((int)PropertyFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)PropertyFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((PropertyFieldIndex)i);
 			}
@@ -1221,8 +1213,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		private static IEntityFields CreateComputerSystemAttributeEntityFields()
 		{
 			// Five slots are filled from ComputerSystemAttributeFieldIndex 0 through 4.
-			IEntityFields fields = new EntityFields(5);
-			for(int i=0;i<5;i++)
+			IEntityFields fields = new EntityFields((int)ComputerSystemAttributeFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)ComputerSystemAttributeFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((ComputerSystemAttributeFieldIndex)i);
 			}
@@ -1235,8 +1227,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		{
 			// View fields come from ComputerSystemViewFieldIndex, not the entity enum. This set
 			// has 37 slots, indexes 0 through 36.
-			IEntityFields fields = new EntityFields(37);
-			for(int i=0;i<37;i++)
+			IEntityFields fields = new EntityFields((int)ComputerSystemViewFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)ComputerSystemViewFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((ComputerSystemViewFieldIndex)i);
 			}
@@ -1247,9 +1239,9 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		/// <returns>A filled EntityFields object.</returns>
 		private static IEntityFields CreateBIOSViewTypedViewEntityFields()
 		{
-			// This set has 25 slots from BIOSViewFieldIndex. Size and loop bound must stay equal.
-			IEntityFields fields = new EntityFields(25);
-			for(int i=0;i<25;i++)
+			// This set has 25 slots from BIOSViewFieldIndex.
+			IEntityFields fields = new EntityFields((int)BIOSViewFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)BIOSViewFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((BIOSViewFieldIndex)i);
 			}
@@ -1261,8 +1253,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		private static IEntityFields CreateProductViewTypedViewEntityFields()
 		{
 			// This set has 30 slots from ProductViewFieldIndex, one fewer than the product entity.
-			IEntityFields fields = new EntityFields(30);
-			for(int i=0;i<30;i++)
+			IEntityFields fields = new EntityFields((int)ProductViewFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)ProductViewFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((ProductViewFieldIndex)i);
 			}
@@ -1274,8 +1266,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		private static IEntityFields CreateCDROMDriveViewTypedViewEntityFields()
 		{
 			// This set has 35 slots from CDROMDriveViewFieldIndex, indexes 0 through 34.
-			IEntityFields fields = new EntityFields(35);
-			for(int i=0;i<35;i++)
+			IEntityFields fields = new EntityFields((int)CDROMDriveViewFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)CDROMDriveViewFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((CDROMDriveViewFieldIndex)i);
 			}
@@ -1287,8 +1279,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		private static IEntityFields CreateDesktopMonitorViewTypedViewEntityFields()
 		{
 			// This set has 25 slots from DesktopMonitorViewFieldIndex.
-			IEntityFields fields = new EntityFields(25);
-			for(int i=0;i<25;i++)
+			IEntityFields fields = new EntityFields((int)DesktopMonitorViewFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)DesktopMonitorViewFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((DesktopMonitorViewFieldIndex)i);
 			}
@@ -1300,8 +1292,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		private static IEntityFields CreateDiskDriveViewTypedViewEntityFields()
 		{
 			// This set has 39 slots from DiskDriveViewFieldIndex.
-			IEntityFields fields = new EntityFields(39);
-			for(int i=0;i<39;i++)
+			IEntityFields fields = new EntityFields((int)DiskDriveViewFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)DiskDriveViewFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((DiskDriveViewFieldIndex)i);
 			}
@@ -1313,8 +1305,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		private static IEntityFields CreateFloppyDriveViewTypedViewEntityFields()
 		{
 			// This set has 20 slots from FloppyDriveViewFieldIndex.
-			IEntityFields fields = new EntityFields(20);
-			for(int i=0;i<20;i++)
+			IEntityFields fields = new EntityFields((int)FloppyDriveViewFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)FloppyDriveViewFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((FloppyDriveViewFieldIndex)i);
 			}
@@ -1326,8 +1318,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		private static IEntityFields CreateLogicalDiskViewTypedViewEntityFields()
 		{
 			// This set has 30 slots from LogicalDiskViewFieldIndex.
-			IEntityFields fields = new EntityFields(30);
-			for(int i=0;i<30;i++)
+			IEntityFields fields = new EntityFields((int)LogicalDiskViewFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)LogicalDiskViewFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((LogicalDiskViewFieldIndex)i);
 			}
@@ -1339,8 +1331,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		private static IEntityFields CreatePhysicalMemoryViewTypedViewEntityFields()
 		{
 			// This set has 20 slots from PhysicalMemoryViewFieldIndex.
-			IEntityFields fields = new EntityFields(20);
-			for(int i=0;i<20;i++)
+			IEntityFields fields = new EntityFields((int)PhysicalMemoryViewFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)PhysicalMemoryViewFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((PhysicalMemoryViewFieldIndex)i);
 			}
@@ -1352,8 +1344,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		private static IEntityFields CreateOperatingSystemViewTypedViewEntityFields()
 		{
 			// This set has 50 slots from OperatingSystemViewFieldIndex, indexes 0 through 49.
-			IEntityFields fields = new EntityFields(50);
-			for(int i=0;i<50;i++)
+			IEntityFields fields = new EntityFields((int)OperatingSystemViewFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)OperatingSystemViewFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((OperatingSystemViewFieldIndex)i);
 			}
@@ -1366,8 +1358,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		{
 			// This set has 39 slots from ProcessorViewFieldIndex, four fewer than the processor
 			// entity.
-			IEntityFields fields = new EntityFields(39);
-			for(int i=0;i<39;i++)
+			IEntityFields fields = new EntityFields((int)ProcessorViewFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)ProcessorViewFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((ProcessorViewFieldIndex)i);
 			}
@@ -1379,8 +1371,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		private static IEntityFields CreatePOTSModemViewTypedViewEntityFields()
 		{
 			// This set has 69 slots from POTSModemViewFieldIndex, the largest of the view sets.
-			IEntityFields fields = new EntityFields(69);
-			for(int i=0;i<69;i++)
+			IEntityFields fields = new EntityFields((int)POTSModemViewFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)POTSModemViewFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((POTSModemViewFieldIndex)i);
 			}
@@ -1392,8 +1384,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		private static IEntityFields CreatePrinterViewTypedViewEntityFields()
 		{
 			// This set has 54 slots from PrinterViewFieldIndex.
-			IEntityFields fields = new EntityFields(54);
-			for(int i=0;i<54;i++)
+			IEntityFields fields = new EntityFields((int)PrinterViewFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)PrinterViewFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((PrinterViewFieldIndex)i);
 			}
@@ -1406,8 +1398,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		{
 			// This set has 45 slots from VideoControllerViewFieldIndex, four fewer than the video
 			// controller entity.
-			IEntityFields fields = new EntityFields(45);
-			for(int i=0;i<45;i++)
+			IEntityFields fields = new EntityFields((int)VideoControllerViewFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)VideoControllerViewFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((VideoControllerViewFieldIndex)i);
 			}
@@ -1419,8 +1411,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		private static IEntityFields CreateSoundDeviceViewTypedViewEntityFields()
 		{
 			// This set has 23 slots from SoundDeviceViewFieldIndex.
-			IEntityFields fields = new EntityFields(23);
-			for(int i=0;i<23;i++)
+			IEntityFields fields = new EntityFields((int)SoundDeviceViewFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)SoundDeviceViewFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((SoundDeviceViewFieldIndex)i);
 			}
@@ -1433,8 +1425,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		{
 			// This set has 52 slots from NetworkAdapterViewFieldIndex. It is larger than the
 			// 34-field network adapter entity, so it draws on more columns than that entity alone.
-			IEntityFields fields = new EntityFields(52);
-			for(int i=0;i<52;i++)
+			IEntityFields fields = new EntityFields((int)NetworkAdapterViewFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)NetworkAdapterViewFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((NetworkAdapterViewFieldIndex)i);
 			}
@@ -1446,8 +1438,8 @@ namespace ElreNex.GalroRo.Framework.FactoryClasses
 		private static IEntityFields CreateQuickFixEngineeringViewTypedViewEntityFields()
 		{
 			// This set has 11 slots from QuickFixEngineeringViewFieldIndex, indexes 0 through 10.
-			IEntityFields fields = new EntityFields(11);
-			for(int i=0;i<11;i++)
+			IEntityFields fields = new EntityFields((int)QuickFixEngineeringViewFieldIndex.AmountOfFields);
+			for(int i=0;i<(int)QuickFixEngineeringViewFieldIndex.AmountOfFields;i++)
 			{
 				fields[i] = EntityFieldFactory.Create((QuickFixEngineeringViewFieldIndex)i);
 			}
