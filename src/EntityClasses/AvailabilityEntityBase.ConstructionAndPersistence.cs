@@ -138,7 +138,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		protected virtual void OnEntityAfterSave(object sender, EventArgs e)
 		{
 			// This can happen in the normal course of use, if this entity is saved after the reference was set,
-			// but the reference entity itself had not yet been saved. [BIDIRECTIONAL SYNCHRONIZATION PROBLEM]
+			// but the reference entity itself had not yet been saved.
 			// Synchronize! 
 			IEntity iSender = (IEntity)sender;
 			// Iterate over a copy of the sync information. SyncFKFields may change that

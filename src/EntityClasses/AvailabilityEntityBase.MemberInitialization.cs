@@ -16,9 +16,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			// build.
 			_cDROMDrive = new ElreNex.GalroRo.Framework.CollectionClasses.CDROMDriveCollection(propertyDescriptorFactoryToUse, new ElreNex.GalroRo.Framework.FactoryClasses.CDROMDriveEntityFactory());
 			// This registers this entity as the owner of the collection under the name
-			// "Availability". Each of the eleven collections above line 61 repeats the same call
-			// with the same name. It has to come after the collection is constructed and before
-			// the collection is used.
+			// "Availability". Each of the eleven collections from here through _videoController
+			// repeats the same call with the same name. It has to come after the collection is
+			// constructed and before the collection is used.
 			_cDROMDrive.SetContainingEntityInfo(this, "Availability");
 			// Both fetch flags start false, so a new entity neither forces a fetch of this
 			// collection nor treats it as already loaded. Every collection in this method begins
@@ -86,7 +86,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			_statusInfo________________ = new ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection(propertyDescriptorFactoryToUse, new ElreNex.GalroRo.Framework.FactoryClasses.StatusInfoEntityFactory());
 			_alwaysFetchStatusInfo________________ = false;
 			_alreadyFetchedStatusInfo________________ = false;
-			// This is a separate field from _computerSystem________________ on line 61, even
+			// This is a separate field from _computerSystem________________ above, even
 			// though both hold a ComputerSystemCollection built the same way. Fields that differ
 			// only by trailing underscores are independent, and each has its own pair of fetch
 			// flags.

@@ -112,10 +112,10 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
         /// </returns>
         public override bool Save(IPredicate updateRestriction, bool recurse)
         {
-            // Despite its name, this flag means "this method created the transaction and owns it".
+            // This flag means "this method created the transaction and owns it".
             // It does not mean the save worked. It controls whether Commit, Rollback and Dispose
             // run below.
-            bool success = false;
+            bool createdTransaction = false;
             // Stays null unless this method has to create its own transaction. That is why every
             // use of it below is guarded by the ownership flag.
             ElreNex.GalroRo.Framework.HelperClasses.Transaction transaction = null;
@@ -130,7 +130,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
                 // and the dependent entities' saves would run outside it and could not be rolled
                 // back together.
                 transaction.Add(this);
-                success = true;
+                createdTransaction = true;
             }
             try
             {
@@ -140,7 +140,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
                 // Commit depends only on whether this method owns the transaction, not on what the
                 // save returned. A false result is still committed. Only an exception leads to
                 // rollback.
-                if(success)
+                if(createdTransaction)
                 {
                     // Commit happens after the base save returns, so the entity and all
                     // recursively saved dependents become visible together.
@@ -152,7 +152,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
             {
                 // Rolls back only a transaction this method created. A transaction owned by the
                 // caller is left for the caller to end.
-                if(success)
+                if(createdTransaction)
                 {
                     transaction.Rollback();
                 }
@@ -165,7 +165,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
                 // Runs on success and on failure alike, so a transaction created here is always
                 // released. Dispose comes after Commit or Rollback because the finally block runs
                 // last.
-                if(success)
+                if(createdTransaction)
                 {
                     transaction.Dispose();
                 }

@@ -100,8 +100,8 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		[Browsable(false)]
 		public bool AlwaysFetchNetworkAdapter 
 		{
-			// This flag has no matching collection property in this region. It is stored like the
-			// others and read back unchanged.
+			// This flag belongs to the NetworkAdapter collection property above. It is stored like
+			// the others and read back unchanged.
 			get { return _alwaysFetchNetworkAdapter; }
 			// Assigning the flag has no side effect here; it only records the value.
 			set	{ _alwaysFetchNetworkAdapter = value; }

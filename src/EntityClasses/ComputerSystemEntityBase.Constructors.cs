@@ -30,7 +30,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 	public abstract partial class ComputerSystemEntityBase : SD.LLBLGen.Pro.ORMSupportClasses.EntityBase, System.Runtime.Serialization.ISerializable	{
 		#region Class Events
 		/// <summary>Handlers of the events below, raised by the matching OnXXXChanged methods.</summary>
-		private System.EventHandler dm, dn, dp, dq, dr, ds, dt, du, dv, dw, dx, dy, dz;
+		private System.EventHandler _powerSupplyStateIDChanged, _primaryOwnerNameChanged, _resetCountChanged, _resetLimitChanged, _staleChanged, _statusChanged, _systemStartupDelayChanged, _systemStartupSettingChanged, _systemTypeChanged, _thermalStateIDChanged, _totalPhysicalMemoryChanged, _userNameChanged, _workgroupChanged;
 		/// <summary>Occurs when the value of the PowerSupplyStateID property has been changed.</summary>
 		public event System.EventHandler PowerSupplyStateIDChanged
 		{
@@ -39,107 +39,107 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			// handler in the non-atomic delegate combine. Every add and remove accessor below
 			// carries the same attribute, so they all share the one instance lock.
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { dm += value; }
+			add { _powerSupplyStateIDChanged += value; }
 			// The remove accessor is locked the same way as add. A removal that races an add can
 			// therefore never read a stale delegate list and write it back.
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { dm -= value; }
+			remove { _powerSupplyStateIDChanged -= value; }
 		}
 		/// <summary>Occurs when the value of the PrimaryOwnerName property has been changed.</summary>
 		public event System.EventHandler PrimaryOwnerNameChanged
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { dn += value; }
+			add { _primaryOwnerNameChanged += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { dn -= value; }
+			remove { _primaryOwnerNameChanged -= value; }
 		}
 		/// <summary>Occurs when the value of the ResetCount property has been changed.</summary>
 		public event System.EventHandler ResetCountChanged
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { dp += value; }
+			add { _resetCountChanged += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { dp -= value; }
+			remove { _resetCountChanged -= value; }
 		}
 		/// <summary>Occurs when the value of the ResetLimit property has been changed.</summary>
 		public event System.EventHandler ResetLimitChanged
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { dq += value; }
+			add { _resetLimitChanged += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { dq -= value; }
+			remove { _resetLimitChanged -= value; }
 		}
 		/// <summary>Occurs when the value of the Stale property has been changed.</summary>
 		public event System.EventHandler StaleChanged
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { dr += value; }
+			add { _staleChanged += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { dr -= value; }
+			remove { _staleChanged -= value; }
 		}
 		/// <summary>Occurs when the value of the Status property has been changed.</summary>
 		public event System.EventHandler StatusChanged
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { ds += value; }
+			add { _statusChanged += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { ds -= value; }
+			remove { _statusChanged -= value; }
 		}
 		/// <summary>Occurs when the value of the SystemStartupDelay property has been changed.</summary>
 		public event System.EventHandler SystemStartupDelayChanged
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { dt += value; }
+			add { _systemStartupDelayChanged += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { dt -= value; }
+			remove { _systemStartupDelayChanged -= value; }
 		}
 		/// <summary>Occurs when the value of the SystemStartupSetting property has been changed.</summary>
 		public event System.EventHandler SystemStartupSettingChanged
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { du += value; }
+			add { _systemStartupSettingChanged += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { du -= value; }
+			remove { _systemStartupSettingChanged -= value; }
 		}
 		/// <summary>Occurs when the value of the SystemType property has been changed.</summary>
 		public event System.EventHandler SystemTypeChanged
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { dv += value; }
+			add { _systemTypeChanged += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { dv -= value; }
+			remove { _systemTypeChanged -= value; }
 		}
 		/// <summary>Occurs when the value of the ThermalStateID property has been changed.</summary>
 		public event System.EventHandler ThermalStateIDChanged
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { dw += value; }
+			add { _thermalStateIDChanged += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { dw -= value; }
+			remove { _thermalStateIDChanged -= value; }
 		}
 		/// <summary>Occurs when the value of the TotalPhysicalMemory property has been changed.</summary>
 		public event System.EventHandler TotalPhysicalMemoryChanged
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { dx += value; }
+			add { _totalPhysicalMemoryChanged += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { dx -= value; }
+			remove { _totalPhysicalMemoryChanged -= value; }
 		}
 		/// <summary>Occurs when the value of the UserName property has been changed.</summary>
 		public event System.EventHandler UserNameChanged
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { dy += value; }
+			add { _userNameChanged += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { dy -= value; }
+			remove { _userNameChanged -= value; }
 		}
 		/// <summary>Occurs when the value of the Workgroup property has been changed.</summary>
 		public event System.EventHandler WorkgroupChanged
 		{
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			add { dz += value; }
+			add { _workgroupChanged += value; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
-			remove { dz -= value; }
+			remove { _workgroupChanged -= value; }
 		}
 		#endregion
 		

@@ -404,9 +404,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnPowerSupplyStateIDChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(dm!=null)
+			if(_powerSupplyStateIDChanged!=null)
 			{
-				dm(this, new System.EventArgs());
+				_powerSupplyStateIDChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnPrimaryOwnerNameChanged event. </summary>
@@ -414,9 +414,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnPrimaryOwnerNameChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(dn!=null)
+			if(_primaryOwnerNameChanged!=null)
 			{
-				dn(this, new System.EventArgs());
+				_primaryOwnerNameChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnResetCountChanged event. </summary>
@@ -424,9 +424,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnResetCountChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(dp!=null)
+			if(_resetCountChanged!=null)
 			{
-				dp(this, new System.EventArgs());
+				_resetCountChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnResetLimitChanged event. </summary>
@@ -434,9 +434,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnResetLimitChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(dq!=null)
+			if(_resetLimitChanged!=null)
 			{
-				dq(this, new System.EventArgs());
+				_resetLimitChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnStaleChanged event. </summary>
@@ -444,9 +444,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnStaleChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(dr!=null)
+			if(_staleChanged!=null)
 			{
-				dr(this, new System.EventArgs());
+				_staleChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnStatusChanged event. </summary>
@@ -454,9 +454,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnStatusChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(ds!=null)
+			if(_statusChanged!=null)
 			{
-				ds(this, new System.EventArgs());
+				_statusChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnSystemStartupDelayChanged event. </summary>
@@ -464,9 +464,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnSystemStartupDelayChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(dt!=null)
+			if(_systemStartupDelayChanged!=null)
 			{
-				dt(this, new System.EventArgs());
+				_systemStartupDelayChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnSystemStartupSettingChanged event. </summary>
@@ -474,9 +474,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnSystemStartupSettingChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(du!=null)
+			if(_systemStartupSettingChanged!=null)
 			{
-				du(this, new System.EventArgs());
+				_systemStartupSettingChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnSystemTypeChanged event. </summary>
@@ -484,9 +484,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnSystemTypeChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(dv!=null)
+			if(_systemTypeChanged!=null)
 			{
-				dv(this, new System.EventArgs());
+				_systemTypeChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnThermalStateIDChanged event. </summary>
@@ -494,9 +494,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnThermalStateIDChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(dw!=null)
+			if(_thermalStateIDChanged!=null)
 			{
-				dw(this, new System.EventArgs());
+				_thermalStateIDChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnTotalPhysicalMemoryChanged event. </summary>
@@ -504,9 +504,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnTotalPhysicalMemoryChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(dx!=null)
+			if(_totalPhysicalMemoryChanged!=null)
 			{
-				dx(this, new System.EventArgs());
+				_totalPhysicalMemoryChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnUserNameChanged event. </summary>
@@ -514,9 +514,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnUserNameChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(dy!=null)
+			if(_userNameChanged!=null)
 			{
-				dy(this, new System.EventArgs());
+				_userNameChanged(this, new System.EventArgs());
 			}
 		}
 		/// <summary> Event raiser for the OnWorkgroupChanged event. </summary>
@@ -524,9 +524,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// __LLBLGENPRO_USER_CODE_REGION_START OnWorkgroupChanged
 			// __LLBLGENPRO_USER_CODE_REGION_END
-			if(dz!=null)
+			if(_workgroupChanged!=null)
 			{
-				dz(this, new System.EventArgs());
+				_workgroupChanged(this, new System.EventArgs());
 			}
 		}
 		#endregion
@@ -538,10 +538,10 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		protected virtual void OnEntityAfterSave(object sender, System.EventArgs e)
 		{
 			SD.LLBLGen.Pro.ORMSupportClasses.IEntity refreshingEntity = (SD.LLBLGen.Pro.ORMSupportClasses.IEntity)sender;
-			System.Collections.ArrayList arr = new System.Collections.ArrayList(this.GetEntitySyncInformation(refreshingEntity).Values);
-			for(int i = 0; i < arr.Count; i++)
+			System.Collections.ArrayList syncInfoCopy = new System.Collections.ArrayList(this.GetEntitySyncInformation(refreshingEntity).Values);
+			for(int i = 0; i < syncInfoCopy.Count; i++)
 			{
-				SD.LLBLGen.Pro.ORMSupportClasses.EntitySyncInfoSS info = (SD.LLBLGen.Pro.ORMSupportClasses.EntitySyncInfoSS)arr[i];
+				SD.LLBLGen.Pro.ORMSupportClasses.EntitySyncInfoSS info = (SD.LLBLGen.Pro.ORMSupportClasses.EntitySyncInfoSS)syncInfoCopy[i];
 				base.SyncFKFields(info.Relation, info.DataSupplyingEntity);
 			}
 		}

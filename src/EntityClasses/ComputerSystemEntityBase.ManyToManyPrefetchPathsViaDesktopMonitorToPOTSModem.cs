@@ -34,7 +34,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
                 SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
                 relations.Add(ComputerSystemEntity.Relations.DesktopMonitorEntityUsingComputerSystemID);
 				relations.Add(DesktopMonitorEntityBase.Relations.AvailabilityEntityUsingAvailabilityID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)ComputerSystemEntity.Relations.DesktopMonitorEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection(), ComputerSystemEntity.Relations.DesktopMonitorEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -46,7 +46,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
                 SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
                 relations.Add(ComputerSystemEntity.Relations.DesktopMonitorEntityUsingComputerSystemID);
 				relations.Add(DesktopMonitorEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)ComputerSystemEntity.Relations.DesktopMonitorEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, 0, null, null, relations, "ConfigManagerErrorCode", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection(), ComputerSystemEntity.Relations.DesktopMonitorEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, 0, null, null, relations, "ConfigManagerErrorCode", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -58,7 +58,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
                 SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
                 relations.Add(ComputerSystemEntity.Relations.DesktopMonitorEntityUsingComputerSystemID);
 				relations.Add(DesktopMonitorEntityBase.Relations.StatusInfoEntityUsingStatusInfoID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)ComputerSystemEntity.Relations.DesktopMonitorEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, 0, null, null, relations, "StatusInfo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection(), ComputerSystemEntity.Relations.DesktopMonitorEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, 0, null, null, relations, "StatusInfo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -70,7 +70,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
 				relations.Add(ComputerSystemEntity.Relations.DiskDriveEntityUsingComputerSystemID);
 				relations.Add(DiskDriveEntityBase.Relations.AvailabilityEntityUsingAvailabilityID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)ComputerSystemEntity.Relations.DiskDriveEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability__________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection(), ComputerSystemEntity.Relations.DiskDriveEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability__________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -82,7 +82,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
 				relations.Add(ComputerSystemEntity.Relations.DiskDriveEntityUsingComputerSystemID);
 				relations.Add(DiskDriveEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)ComputerSystemEntity.Relations.DiskDriveEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, 0, null, null, relations, "ConfigManagerErrorCode_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection(), ComputerSystemEntity.Relations.DiskDriveEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, 0, null, null, relations, "ConfigManagerErrorCode_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -94,7 +94,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
 				relations.Add(ComputerSystemEntity.Relations.DiskDriveEntityUsingComputerSystemID);
 				relations.Add(DiskDriveEntityBase.Relations.StatusInfoEntityUsingStatusInfoID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)ComputerSystemEntity.Relations.DiskDriveEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, 0, null, null, relations, "StatusInfo_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection(), ComputerSystemEntity.Relations.DiskDriveEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, 0, null, null, relations, "StatusInfo_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -106,7 +106,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
 				relations.Add(ComputerSystemEntity.Relations.FloppyDriveEntityUsingComputerSystemID);
 				relations.Add(FloppyDriveEntityBase.Relations.AvailabilityEntityUsingAvailabilityID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)ComputerSystemEntity.Relations.FloppyDriveEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection(), ComputerSystemEntity.Relations.FloppyDriveEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -118,7 +118,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
 				relations.Add(ComputerSystemEntity.Relations.FloppyDriveEntityUsingComputerSystemID);
 				relations.Add(FloppyDriveEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)ComputerSystemEntity.Relations.FloppyDriveEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, 0, null, null, relations, "ConfigManagerErrorCode__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection(), ComputerSystemEntity.Relations.FloppyDriveEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, 0, null, null, relations, "ConfigManagerErrorCode__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -130,7 +130,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
 				relations.Add(ComputerSystemEntity.Relations.FloppyDriveEntityUsingComputerSystemID);
 				relations.Add(FloppyDriveEntityBase.Relations.StatusInfoEntityUsingStatusInfoID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)ComputerSystemEntity.Relations.FloppyDriveEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, 0, null, null, relations, "StatusInfo__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection(), ComputerSystemEntity.Relations.FloppyDriveEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, 0, null, null, relations, "StatusInfo__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -142,7 +142,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
 				relations.Add(ComputerSystemEntity.Relations.LogicalDiskEntityUsingComputerSystemID);
 				relations.Add(LogicalDiskEntityBase.Relations.AvailabilityEntityUsingAvailabilityID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)ComputerSystemEntity.Relations.LogicalDiskEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection(), ComputerSystemEntity.Relations.LogicalDiskEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -154,7 +154,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
 				relations.Add(ComputerSystemEntity.Relations.LogicalDiskEntityUsingComputerSystemID);
 				relations.Add(LogicalDiskEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)ComputerSystemEntity.Relations.LogicalDiskEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, 0, null, null, relations, "ConfigManagerErrorCode___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection(), ComputerSystemEntity.Relations.LogicalDiskEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, 0, null, null, relations, "ConfigManagerErrorCode___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -166,7 +166,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
 				relations.Add(ComputerSystemEntity.Relations.LogicalDiskEntityUsingComputerSystemID);
 				relations.Add(LogicalDiskEntityBase.Relations.DriveTypeEntityUsingDriveTypeID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.DriveTypeCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)ComputerSystemEntity.Relations.LogicalDiskEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.DriveTypeEntity, 0, null, null, relations, "DriveType", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.DriveTypeCollection(), ComputerSystemEntity.Relations.LogicalDiskEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.DriveTypeEntity, 0, null, null, relations, "DriveType", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -178,7 +178,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
 				relations.Add(ComputerSystemEntity.Relations.LogicalDiskEntityUsingComputerSystemID);
 				relations.Add(LogicalDiskEntityBase.Relations.MediaTypeEntityUsingMediaTypeID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.MediaTypeCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)ComputerSystemEntity.Relations.LogicalDiskEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.MediaTypeEntity, 0, null, null, relations, "MediaType", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.MediaTypeCollection(), ComputerSystemEntity.Relations.LogicalDiskEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.MediaTypeEntity, 0, null, null, relations, "MediaType", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -190,7 +190,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
 				relations.Add(ComputerSystemEntity.Relations.LogicalDiskEntityUsingComputerSystemID);
 				relations.Add(LogicalDiskEntityBase.Relations.StatusInfoEntityUsingStatusInfoID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)ComputerSystemEntity.Relations.LogicalDiskEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, 0, null, null, relations, "StatusInfo___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection(), ComputerSystemEntity.Relations.LogicalDiskEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, 0, null, null, relations, "StatusInfo___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -202,7 +202,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
 				relations.Add(ComputerSystemEntity.Relations.NetworkAdapterEntityUsingComputerSystemID);
 				relations.Add(NetworkAdapterEntityBase.Relations.AvailabilityEntityUsingAvailabilityID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)ComputerSystemEntity.Relations.NetworkAdapterEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability__________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection(), ComputerSystemEntity.Relations.NetworkAdapterEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability__________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -214,7 +214,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
 				relations.Add(ComputerSystemEntity.Relations.NetworkAdapterEntityUsingComputerSystemID);
 				relations.Add(NetworkAdapterEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)ComputerSystemEntity.Relations.NetworkAdapterEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, 0, null, null, relations, "ConfigManagerErrorCode__________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection(), ComputerSystemEntity.Relations.NetworkAdapterEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, 0, null, null, relations, "ConfigManagerErrorCode__________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -226,7 +226,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
 				relations.Add(ComputerSystemEntity.Relations.NetworkAdapterEntityUsingComputerSystemID);
 				relations.Add(NetworkAdapterEntityBase.Relations.NetConnectionStatusEntityUsingNetConnectionStatusID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.NetConnectionStatusCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)ComputerSystemEntity.Relations.NetworkAdapterEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.NetConnectionStatusEntity, 0, null, null, relations, "NetConnectionStatus_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.NetConnectionStatusCollection(), ComputerSystemEntity.Relations.NetworkAdapterEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.NetConnectionStatusEntity, 0, null, null, relations, "NetConnectionStatus_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -238,7 +238,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
 				relations.Add(ComputerSystemEntity.Relations.NetworkAdapterEntityUsingComputerSystemID);
 				relations.Add(NetworkAdapterEntityBase.Relations.StatusInfoEntityUsingStatusInfoID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)ComputerSystemEntity.Relations.NetworkAdapterEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, 0, null, null, relations, "StatusInfo__________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection(), ComputerSystemEntity.Relations.NetworkAdapterEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, 0, null, null, relations, "StatusInfo__________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -250,7 +250,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
 				relations.Add(ComputerSystemEntity.Relations.OperatingSystemEntityUsingComputerSystemID);
 				relations.Add(OperatingSystemEntityBase.Relations.OSLanguageEntityUsingOSLanguageID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.OSLanguageCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)ComputerSystemEntity.Relations.OperatingSystemEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.OSLanguageEntity, 0, null, null, relations, "OSLanguage", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.OSLanguageCollection(), ComputerSystemEntity.Relations.OperatingSystemEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.OSLanguageEntity, 0, null, null, relations, "OSLanguage", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -262,7 +262,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
 				relations.Add(ComputerSystemEntity.Relations.OperatingSystemEntityUsingComputerSystemID);
 				relations.Add(OperatingSystemEntityBase.Relations.OSProductSuiteEntityUsingOSProductSuiteID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.OSProductSuiteCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)ComputerSystemEntity.Relations.OperatingSystemEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.OSProductSuiteEntity, 0, null, null, relations, "OSProductSuite_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.OSProductSuiteCollection(), ComputerSystemEntity.Relations.OperatingSystemEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.OSProductSuiteEntity, 0, null, null, relations, "OSProductSuite_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -274,7 +274,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
 				relations.Add(ComputerSystemEntity.Relations.OperatingSystemEntityUsingComputerSystemID);
 				relations.Add(OperatingSystemEntityBase.Relations.OSTypeEntityUsingOSTypeID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.OSTypeCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)ComputerSystemEntity.Relations.OperatingSystemEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.OSTypeEntity, 0, null, null, relations, "OSType", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.OSTypeCollection(), ComputerSystemEntity.Relations.OperatingSystemEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.OSTypeEntity, 0, null, null, relations, "OSType", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -286,7 +286,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
 				relations.Add(ComputerSystemEntity.Relations.PhysicalMemoryEntityUsingComputerSystemID);
 				relations.Add(PhysicalMemoryEntityBase.Relations.FormFactorEntityUsingFormFactorID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.FormFactorCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)ComputerSystemEntity.Relations.PhysicalMemoryEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.FormFactorEntity, 0, null, null, relations, "FormFactor_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.FormFactorCollection(), ComputerSystemEntity.Relations.PhysicalMemoryEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.FormFactorEntity, 0, null, null, relations, "FormFactor_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -298,7 +298,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
 				relations.Add(ComputerSystemEntity.Relations.PhysicalMemoryEntityUsingComputerSystemID);
 				relations.Add(PhysicalMemoryEntityBase.Relations.InterleavePositionEntityUsingInterleavePositionID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.InterleavePositionCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)ComputerSystemEntity.Relations.PhysicalMemoryEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.InterleavePositionEntity, 0, null, null, relations, "InterleavePosition_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.InterleavePositionCollection(), ComputerSystemEntity.Relations.PhysicalMemoryEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.InterleavePositionEntity, 0, null, null, relations, "InterleavePosition_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -310,7 +310,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
 				relations.Add(ComputerSystemEntity.Relations.PhysicalMemoryEntityUsingComputerSystemID);
 				relations.Add(PhysicalMemoryEntityBase.Relations.MemoryTypeEntityUsingMemoryTypeID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.MemoryTypeCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)ComputerSystemEntity.Relations.PhysicalMemoryEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.MemoryTypeEntity, 0, null, null, relations, "MemoryType_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.MemoryTypeCollection(), ComputerSystemEntity.Relations.PhysicalMemoryEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.MemoryTypeEntity, 0, null, null, relations, "MemoryType_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -322,7 +322,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
 				relations.Add(ComputerSystemEntity.Relations.PhysicalMemoryEntityUsingComputerSystemID);
 				relations.Add(PhysicalMemoryEntityBase.Relations.TypeDetailEntityUsingTypeDetailID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.TypeDetailCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)ComputerSystemEntity.Relations.PhysicalMemoryEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.TypeDetailEntity, 0, null, null, relations, "TypeDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.TypeDetailCollection(), ComputerSystemEntity.Relations.PhysicalMemoryEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.TypeDetailEntity, 0, null, null, relations, "TypeDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -334,7 +334,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
 				relations.Add(ComputerSystemEntity.Relations.POTSModemEntityUsingComputerSystemID);
 				relations.Add(POTSModemEntityBase.Relations.AvailabilityEntityUsingAvailabilityID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)ComputerSystemEntity.Relations.POTSModemEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability____________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection(), ComputerSystemEntity.Relations.POTSModemEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability____________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -346,7 +346,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
 				relations.Add(ComputerSystemEntity.Relations.POTSModemEntityUsingComputerSystemID);
 				relations.Add(POTSModemEntityBase.Relations.CompressionInfoEntityUsingCompressionInfoID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.CompressionInfoCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)ComputerSystemEntity.Relations.POTSModemEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.CompressionInfoEntity, 0, null, null, relations, "CompressionInfo_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.CompressionInfoCollection(), ComputerSystemEntity.Relations.POTSModemEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.CompressionInfoEntity, 0, null, null, relations, "CompressionInfo_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -358,7 +358,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations = new SD.LLBLGen.Pro.ORMSupportClasses.RelationCollection();
 				relations.Add(ComputerSystemEntity.Relations.POTSModemEntityUsingComputerSystemID);
 				relations.Add(POTSModemEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)ComputerSystemEntity.Relations.POTSModemEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, 0, null, null, relations, "ConfigManagerErrorCode____________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection(), ComputerSystemEntity.Relations.POTSModemEntityUsingComputerSystemID, (int) ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, 0, null, null, relations, "ConfigManagerErrorCode____________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 		#endregion

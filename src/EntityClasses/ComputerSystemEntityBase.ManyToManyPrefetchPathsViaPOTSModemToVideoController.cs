@@ -16,7 +16,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
     /// </summary>
 	public abstract partial class ComputerSystemEntityBase : EntityBase, ISerializable
 	{
-		/// <summary>CPI: Get the prefetchpath to use to prefetch the related entity DialType using the member(s) related to that entity</summary>
+		/// <summary>Get the prefetchpath to use to prefetch the related entity DialType using the member(s) related to that entity</summary>
 		public static IPrefetchPathElement PrefetchPathDialType_
 		{
 			// Each read builds a fresh element with an empty collection and a new relation list.
@@ -39,7 +39,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 		}
 		
-		/// <summary>CPI: Get the prefetchpath to use to prefetch the related entity ErrorControlInfo using the member(s) related to that entity</summary>
+		/// <summary>Get the prefetchpath to use to prefetch the related entity ErrorControlInfo using the member(s) related to that entity</summary>
 		public static IPrefetchPathElement PrefetchPathErrorControlInfo_
 		{
 			get
@@ -54,7 +54,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 		}
 
-		/// <summary>CPI: Get the prefetchpath to use to prefetch the related entity ModulationScheme using the member(s) related to that entity</summary>
+		/// <summary>Get the prefetchpath to use to prefetch the related entity ModulationScheme using the member(s) related to that entity</summary>
 		public static IPrefetchPathElement PrefetchPathModulationScheme_
 		{
 			get
@@ -67,7 +67,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 		}
 
-		/// <summary>CPI: Get the prefetchpath to use to prefetch the related entity PortSubClass using the member(s) related to that entity</summary>
+		/// <summary>Get the prefetchpath to use to prefetch the related entity PortSubClass using the member(s) related to that entity</summary>
 		public static IPrefetchPathElement PrefetchPathPortSubClass_
 		{
 			get
@@ -80,7 +80,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 		}
 
-		/// <summary>CPI: Get the prefetchpath to use to prefetch the related entity SpeakerVolumeInfo using the member(s) related to that entity</summary>
+		/// <summary>Get the prefetchpath to use to prefetch the related entity SpeakerVolumeInfo using the member(s) related to that entity</summary>
 		public static IPrefetchPathElement PrefetchPathSpeakerVolumeInfo_
 		{
 			get
@@ -93,7 +93,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 		}
 
-		/// <summary>CPI: Get the prefetchpath to use to prefetch the related entity StatusInfo____________________ using the member(s) related to that entity</summary>
+		/// <summary>Get the prefetchpath to use to prefetch the related entity StatusInfo____________________ using the member(s) related to that entity</summary>
 		public static IPrefetchPathElement PrefetchPathStatusInfo____________________
 		{
 			get
@@ -109,7 +109,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 		}
 
-		/// <summary>CPI: Get the prefetchpath to use to prefetch the related entity Attributes_ using the member(s) related to that entity</summary>
+		/// <summary>Get the prefetchpath to use to prefetch the related entity Attributes_ using the member(s) related to that entity</summary>
 		public static IPrefetchPathElement PrefetchPathAttributes_
 		{
 			get
@@ -125,7 +125,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 		}
 
-		/// <summary>CPI: Get the prefetchpath to use to prefetch the related entity Availability___________________ using the member(s) related to that entity</summary>
+		/// <summary>Get the prefetchpath to use to prefetch the related entity Availability___________________ using the member(s) related to that entity</summary>
 		public static IPrefetchPathElement PrefetchPathAvailability___________________
 		{
 			get
@@ -142,7 +142,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 		}
 
-		/// <summary>CPI: Get the prefetchpath to use to prefetch the related entity ConfigManagerErrorCode___________________ using the member(s) related to that entity</summary>
+		/// <summary>Get the prefetchpath to use to prefetch the related entity ConfigManagerErrorCode___________________ using the member(s) related to that entity</summary>
 		public static IPrefetchPathElement PrefetchPathConfigManagerErrorCode___________________
 		{
 			get
@@ -158,7 +158,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 		}
 
-		/// <summary>CPI: Get the prefetchpath to use to prefetch the related entity DetectedErrorState_ using the member(s) related to that entity</summary>
+		/// <summary>Get the prefetchpath to use to prefetch the related entity DetectedErrorState_ using the member(s) related to that entity</summary>
 		public static IPrefetchPathElement PrefetchPathDetectedErrorState_
 		{
 			get
@@ -171,7 +171,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 		}
 
-		/// <summary>CPI: Get the prefetchpath to use to prefetch the related entity ExtendedDetectedErrorState using the member(s) related to that entity</summary>
+		/// <summary>Get the prefetchpath to use to prefetch the related entity ExtendedDetectedErrorState using the member(s) related to that entity</summary>
 		public static IPrefetchPathElement PrefetchPathExtendedDetectedErrorState
 		{
 			get
@@ -186,7 +186,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 		}
 
-		/// <summary>CPI: Get the prefetchpath to use to prefetch the related entity ExtendedPrinterStatus_ using the member(s) related to that entity</summary>
+		/// <summary>Get the prefetchpath to use to prefetch the related entity ExtendedPrinterStatus_ using the member(s) related to that entity</summary>
 		public static IPrefetchPathElement PrefetchPathExtendedPrinterStatus_
 		{
 			get
@@ -199,7 +199,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 		}
 
-		/// <summary>CPI: Get the prefetchpath to use to prefetch the related entity PrinterStatus_ using the member(s) related to that entity</summary>
+		/// <summary>Get the prefetchpath to use to prefetch the related entity PrinterStatus_ using the member(s) related to that entity</summary>
 		public static IPrefetchPathElement PrefetchPathPrinterStatus_
 		{
 			get
@@ -212,7 +212,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 		}
 
-		/// <summary>CPI: Get the prefetchpath to use to prefetch the related entity StatusInfo___________________ using the member(s) related to that entity</summary>
+		/// <summary>Get the prefetchpath to use to prefetch the related entity StatusInfo___________________ using the member(s) related to that entity</summary>
 		public static IPrefetchPathElement PrefetchPathStatusInfo___________________
 		{
 			get
@@ -228,7 +228,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 		}
 
-		/// <summary>CPI: Get the prefetchpath to use to prefetch the related entity Architecture using the member(s) related to that entity</summary>
+		/// <summary>Get the prefetchpath to use to prefetch the related entity Architecture using the member(s) related to that entity</summary>
 		public static IPrefetchPathElement PrefetchPathArchitecture
 		{
 			get
@@ -244,7 +244,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 		}
 
-		/// <summary>CPI: Get the prefetchpath to use to prefetch the related entity Availability___ using the member(s) related to that entity</summary>
+		/// <summary>Get the prefetchpath to use to prefetch the related entity Availability___ using the member(s) related to that entity</summary>
 		public static IPrefetchPathElement PrefetchPathAvailability___
 		{
 			get
@@ -260,7 +260,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 		}
 
-		/// <summary>CPI: Get the prefetchpath to use to prefetch the related entity ConfigManagerErrorCode____ using the member(s) related to that entity</summary>
+		/// <summary>Get the prefetchpath to use to prefetch the related entity ConfigManagerErrorCode____ using the member(s) related to that entity</summary>
 		public static IPrefetchPathElement PrefetchPathConfigManagerErrorCode____
 		{
 			get
@@ -275,7 +275,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 		}
 
-		/// <summary>CPI: Get the prefetchpath to use to prefetch the related entity CpuStatus using the member(s) related to that entity</summary>
+		/// <summary>Get the prefetchpath to use to prefetch the related entity CpuStatus using the member(s) related to that entity</summary>
 		public static IPrefetchPathElement PrefetchPathCpuStatus
 		{
 			get
@@ -290,7 +290,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 		}
 
-		/// <summary>CPI: Get the prefetchpath to use to prefetch the related entity Family using the member(s) related to that entity</summary>
+		/// <summary>Get the prefetchpath to use to prefetch the related entity Family using the member(s) related to that entity</summary>
 		public static IPrefetchPathElement PrefetchPathFamily
 		{
 			get
@@ -303,7 +303,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 		}
 
-		/// <summary>CPI: Get the prefetchpath to use to prefetch the related entity ProcessorType using the member(s) related to that entity</summary>
+		/// <summary>Get the prefetchpath to use to prefetch the related entity ProcessorType using the member(s) related to that entity</summary>
 		public static IPrefetchPathElement PrefetchPathProcessorType
 		{
 			get
@@ -316,7 +316,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 		}
 
-		/// <summary>CPI: Get the prefetchpath to use to prefetch the related entity StatusInfo____ using the member(s) related to that entity</summary>
+		/// <summary>Get the prefetchpath to use to prefetch the related entity StatusInfo____ using the member(s) related to that entity</summary>
 		public static IPrefetchPathElement PrefetchPathStatusInfo____
 		{
 			get
@@ -332,7 +332,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 		}
 
-		/// <summary>CPI: Get the prefetchpath to use to prefetch the related entity UpgradeMethod using the member(s) related to that entity</summary>
+		/// <summary>Get the prefetchpath to use to prefetch the related entity UpgradeMethod using the member(s) related to that entity</summary>
 		public static IPrefetchPathElement PrefetchPathUpgradeMethod
 		{
 			get
@@ -345,7 +345,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 		}
 
-		/// <summary>CPI: Get the prefetchpath to use to prefetch the related entity InstallState using the member(s) related to that entity</summary>
+		/// <summary>Get the prefetchpath to use to prefetch the related entity InstallState using the member(s) related to that entity</summary>
 		public static IPrefetchPathElement PrefetchPathInstallState
 		{
 			get
@@ -360,7 +360,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 		}
 
-		/// <summary>CPI: Get the prefetchpath to use to prefetch the related entity OSLanguage_ using the member(s) related to that entity</summary>
+		/// <summary>Get the prefetchpath to use to prefetch the related entity OSLanguage_ using the member(s) related to that entity</summary>
 		public static IPrefetchPathElement PrefetchPathOSLanguage_
 		{
 			get
@@ -376,7 +376,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 		}
 
-		/// <summary>CPI: Get the prefetchpath to use to prefetch the related entity Availability____________ using the member(s) related to that entity</summary>
+		/// <summary>Get the prefetchpath to use to prefetch the related entity Availability____________ using the member(s) related to that entity</summary>
 		public static IPrefetchPathElement PrefetchPathAvailability____________
 		{
 			get
@@ -392,7 +392,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 		}
 
-		/// <summary>CPI: Get the prefetchpath to use to prefetch the related entity ConfigManagerErrorCode_____ using the member(s) related to that entity</summary>
+		/// <summary>Get the prefetchpath to use to prefetch the related entity ConfigManagerErrorCode_____ using the member(s) related to that entity</summary>
 		public static IPrefetchPathElement PrefetchPathConfigManagerErrorCode_____
 		{
 			get
@@ -407,7 +407,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 		}
 
-		/// <summary>CPI: Get the prefetchpath to use to prefetch the related entity StatusInfo____________ using the member(s) related to that entity</summary>
+		/// <summary>Get the prefetchpath to use to prefetch the related entity StatusInfo____________ using the member(s) related to that entity</summary>
 		public static IPrefetchPathElement PrefetchPathStatusInfo____________
 		{
 			get
@@ -423,7 +423,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 		}
 
-		/// <summary>CPI: Get the prefetchpath to use to prefetch the related entity Availability________ using the member(s) related to that entity</summary>
+		/// <summary>Get the prefetchpath to use to prefetch the related entity Availability________ using the member(s) related to that entity</summary>
 		public static IPrefetchPathElement PrefetchPathAvailability________
 		{
 			get

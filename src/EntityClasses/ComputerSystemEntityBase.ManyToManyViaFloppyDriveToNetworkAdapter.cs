@@ -38,8 +38,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 					// The collection joins this entity's transaction so its read runs on the same
 					// connection. It is enrolled only once, because the check on
 					// ParticipatesInTransaction skips it after that.
-					ITransactionalElement element = (ITransactionalElement)_configManagerErrorCode__;
-					this.Transaction.Add(element);
+					this.Transaction.Add(_configManagerErrorCode__);
 				}
 				
 				IRelationCollection relations = new RelationCollection();
@@ -126,8 +125,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				{
 					// The collection is added to this entity's transaction so the read shares its
 					// connection.
-					ITransactionalElement element = (ITransactionalElement)_statusInfo__;
-					this.Transaction.Add(element);
+					this.Transaction.Add(_statusInfo__);
 				}
 				
 				IRelationCollection relations = new RelationCollection();
@@ -205,8 +203,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				{
 					// The collection is enrolled in the entity's transaction only if it is not
 					// already part of one.
-					ITransactionalElement element = (ITransactionalElement)_availability__;
-					this.Transaction.Add(element);
+					this.Transaction.Add(_availability__);
 				}
 				
 				IRelationCollection relations = new RelationCollection();
@@ -278,8 +275,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				{
 					// The collection joins the entity's transaction so its read uses the same
 					// connection.
-					ITransactionalElement element = (ITransactionalElement)_configManagerErrorCode___;
-					this.Transaction.Add(element);
+					this.Transaction.Add(_configManagerErrorCode___);
 				}
 				
 				IRelationCollection relations = new RelationCollection();
@@ -352,8 +348,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				if(base.ParticipatesInTransaction && !_driveType.ParticipatesInTransaction)
 				{
 					// The collection joins the entity's transaction only once.
-					ITransactionalElement element = (ITransactionalElement)_driveType;
-					this.Transaction.Add(element);
+					this.Transaction.Add(_driveType);
 				}
 				
 				IRelationCollection relations = new RelationCollection();
@@ -424,8 +419,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				if(base.ParticipatesInTransaction && !_mediaType.ParticipatesInTransaction)
 				{
 					// The collection joins the entity's transaction if it is not already in one.
-					ITransactionalElement element = (ITransactionalElement)_mediaType;
-					this.Transaction.Add(element);
+					this.Transaction.Add(_mediaType);
 				}
 				
 				IRelationCollection relations = new RelationCollection();
@@ -497,8 +491,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				{
 					// The collection joins the entity's transaction only if it is not already in
 					// one.
-					ITransactionalElement element = (ITransactionalElement)_statusInfo___;
-					this.Transaction.Add(element);
+					this.Transaction.Add(_statusInfo___);
 				}
 				
 				IRelationCollection relations = new RelationCollection();
@@ -569,8 +562,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				if(base.ParticipatesInTransaction && !_availability__________________.ParticipatesInTransaction)
 				{
 					// The collection is enrolled in the entity's transaction at most once.
-					ITransactionalElement element = (ITransactionalElement)_availability__________________;
-					this.Transaction.Add(element);
+					this.Transaction.Add(_availability__________________);
 				}
 				
 				IRelationCollection relations = new RelationCollection();
@@ -642,8 +634,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				{
 					// The collection joins the entity's transaction if it is not already part of
 					// one.
-					ITransactionalElement element = (ITransactionalElement)_configManagerErrorCode__________________;
-					this.Transaction.Add(element);
+					this.Transaction.Add(_configManagerErrorCode__________________);
 				}
 				
 				IRelationCollection relations = new RelationCollection();
@@ -713,8 +704,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				if(base.ParticipatesInTransaction && !_netConnectionStatus_.ParticipatesInTransaction)
 				{
 					// The collection joins the entity's transaction at most once.
-					ITransactionalElement element = (ITransactionalElement)_netConnectionStatus_;
-					this.Transaction.Add(element);
+					this.Transaction.Add(_netConnectionStatus_);
 				}
 				
 				IRelationCollection relations = new RelationCollection();
@@ -786,8 +776,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				{
 					// The collection joins the entity's transaction only if it is not already in
 					// one.
-					ITransactionalElement element = (ITransactionalElement)_statusInfo__________________;
-					this.Transaction.Add(element);
+					this.Transaction.Add(_statusInfo__________________);
 				}
 				
 				IRelationCollection relations = new RelationCollection();

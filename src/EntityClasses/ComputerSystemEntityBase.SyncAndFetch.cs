@@ -303,7 +303,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			// Success is judged by the field state alone. When no row matches the key, the state
 			// is not Fetched, false is returned, and IsNew is left unchanged.
 			bool wasSuccessful = this.Fields.State == SD.LLBLGen.Pro.ORMSupportClasses.EntityState.Fetched;
-			if(this.Fields.State == SD.LLBLGen.Pro.ORMSupportClasses.EntityState.Fetched)
+			if(wasSuccessful)
 			{
 				// IsNew is cleared only on a successful fetch, so a later save updates the
 				// existing row instead of inserting a new one.
@@ -393,7 +393,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			// Each read builds a new element, so adding sub-paths or filters to one result does
 			// not alter other prefetch paths. The 0 passed for the maximum number of rows places
 			// no limit. The name string must match the property that receives the BIOS collection.
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.BIOSCollection(), (IEntityRelation)ComputerSystemEntity.Relations.BIOSEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.BIOSEntity, 0, null, null, null, "BIOS", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.BIOSCollection(), ComputerSystemEntity.Relations.BIOSEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.BIOSEntity, 0, null, null, null, "BIOS", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> Returns prefetch path element which will load the entire object graph the C# type specified in the entityWithRelationsType parameter points to.</summary>
@@ -401,20 +401,20 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// A one-to-many path over the CDROMDrive rows whose ComputerSystemID matches this
 			// entity, built fresh on each read.
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.CDROMDriveCollection(), (IEntityRelation)ComputerSystemEntity.Relations.CDROMDriveEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.CDROMDriveEntity, 0, null, null, null, "CDROMDrive", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.CDROMDriveCollection(), ComputerSystemEntity.Relations.CDROMDriveEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.CDROMDriveEntity, 0, null, null, null, "CDROMDrive", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> Returns prefetch path element which will load the entire object graph the C# type specified in the entityWithRelationsType parameter points to.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathComputerSystemAttribute
 		{
 			// A one-to-many path to the ComputerSystemAttribute rows, keyed on ComputerSystemID.
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemAttributeCollection(), (IEntityRelation)ComputerSystemEntity.Relations.ComputerSystemAttributeEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemAttributeEntity, 0, null, null, null, "ComputerSystemAttribute", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemAttributeCollection(), ComputerSystemEntity.Relations.ComputerSystemAttributeEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemAttributeEntity, 0, null, null, null, "ComputerSystemAttribute", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> Returns prefetch path element which will load the entire object graph the C# type specified in the entityWithRelationsType parameter points to.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathDesktopMonitor
 		{
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.DesktopMonitorCollection(), (IEntityRelation)ComputerSystemEntity.Relations.DesktopMonitorEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.DesktopMonitorEntity, 0, null, null, null, "DesktopMonitor", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.DesktopMonitorCollection(), ComputerSystemEntity.Relations.DesktopMonitorEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.DesktopMonitorEntity, 0, null, null, null, "DesktopMonitor", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> Returns prefetch path element which will load the entire object graph the C# type specified in the entityWithRelationsType parameter points to.</summary>
@@ -422,82 +422,82 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// A one-to-many path to the DiskDrive rows. The name argument must match the receiving
 			// property name.
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.DiskDriveCollection(), (IEntityRelation)ComputerSystemEntity.Relations.DiskDriveEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.DiskDriveEntity, 0, null, null, null, "DiskDrive", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.DiskDriveCollection(), ComputerSystemEntity.Relations.DiskDriveEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.DiskDriveEntity, 0, null, null, null, "DiskDrive", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> Returns prefetch path element which will load the entire object graph the C# type specified in the entityWithRelationsType parameter points to.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathFloppyDrive
 		{
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.FloppyDriveCollection(), (IEntityRelation)ComputerSystemEntity.Relations.FloppyDriveEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.FloppyDriveEntity, 0, null, null, null, "FloppyDrive", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.FloppyDriveCollection(), ComputerSystemEntity.Relations.FloppyDriveEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.FloppyDriveEntity, 0, null, null, null, "FloppyDrive", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> Returns prefetch path element which will load the entire object graph the C# type specified in the entityWithRelationsType parameter points to.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathLogicalDisk
 		{
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.LogicalDiskCollection(), (IEntityRelation)ComputerSystemEntity.Relations.LogicalDiskEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.LogicalDiskEntity, 0, null, null, null, "LogicalDisk", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.LogicalDiskCollection(), ComputerSystemEntity.Relations.LogicalDiskEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.LogicalDiskEntity, 0, null, null, null, "LogicalDisk", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> Returns prefetch path element which will load the entire object graph the C# type specified in the entityWithRelationsType parameter points to.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathNetworkAdapter
 		{
 			// A one-to-many path to the NetworkAdapter rows, keyed on ComputerSystemID.
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.NetworkAdapterCollection(), (IEntityRelation)ComputerSystemEntity.Relations.NetworkAdapterEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.NetworkAdapterEntity, 0, null, null, null, "NetworkAdapter", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.NetworkAdapterCollection(), ComputerSystemEntity.Relations.NetworkAdapterEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.NetworkAdapterEntity, 0, null, null, null, "NetworkAdapter", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> Returns prefetch path element which will load the entire object graph the C# type specified in the entityWithRelationsType parameter points to.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathOperatingSystem
 		{
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.OperatingSystemCollection(), (IEntityRelation)ComputerSystemEntity.Relations.OperatingSystemEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.OperatingSystemEntity, 0, null, null, null, "OperatingSystem", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.OperatingSystemCollection(), ComputerSystemEntity.Relations.OperatingSystemEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.OperatingSystemEntity, 0, null, null, null, "OperatingSystem", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> Returns prefetch path element which will load the entire object graph the C# type specified in the entityWithRelationsType parameter points to.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathPhysicalMemory
 		{
 			// A one-to-many path to the PhysicalMemory rows, keyed on ComputerSystemID.
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.PhysicalMemoryCollection(), (IEntityRelation)ComputerSystemEntity.Relations.PhysicalMemoryEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.PhysicalMemoryEntity, 0, null, null, null, "PhysicalMemory", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.PhysicalMemoryCollection(), ComputerSystemEntity.Relations.PhysicalMemoryEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.PhysicalMemoryEntity, 0, null, null, null, "PhysicalMemory", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> Returns prefetch path element which will load the entire object graph the C# type specified in the entityWithRelationsType parameter points to.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathPOTSModem
 		{
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.POTSModemCollection(), (IEntityRelation)ComputerSystemEntity.Relations.POTSModemEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.POTSModemEntity, 0, null, null, null, "POTSModem", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.POTSModemCollection(), ComputerSystemEntity.Relations.POTSModemEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.POTSModemEntity, 0, null, null, null, "POTSModem", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> Returns prefetch path element which will load the entire object graph the C# type specified in the entityWithRelationsType parameter points to.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathPrinter
 		{
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.PrinterCollection(), (IEntityRelation)ComputerSystemEntity.Relations.PrinterEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.PrinterEntity, 0, null, null, null, "Printer", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.PrinterCollection(), ComputerSystemEntity.Relations.PrinterEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.PrinterEntity, 0, null, null, null, "Printer", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> Returns prefetch path element which will load the entire object graph the C# type specified in the entityWithRelationsType parameter points to.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathProcessor
 		{
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ProcessorCollection(), (IEntityRelation)ComputerSystemEntity.Relations.ProcessorEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.ProcessorEntity, 0, null, null, null, "Processor", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ProcessorCollection(), ComputerSystemEntity.Relations.ProcessorEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.ProcessorEntity, 0, null, null, null, "Processor", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> Returns prefetch path element which will load the entire object graph the C# type specified in the entityWithRelationsType parameter points to.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathProduct
 		{
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ProductCollection(), (IEntityRelation)ComputerSystemEntity.Relations.ProductEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.ProductEntity, 0, null, null, null, "Product", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ProductCollection(), ComputerSystemEntity.Relations.ProductEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.ProductEntity, 0, null, null, null, "Product", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> Returns prefetch path element which will load the entire object graph the C# type specified in the entityWithRelationsType parameter points to.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathQuickFixEngineering
 		{
 			// A one-to-many path to the QuickFixEngineering rows, keyed on ComputerSystemID.
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.QuickFixEngineeringCollection(), (IEntityRelation)ComputerSystemEntity.Relations.QuickFixEngineeringEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.QuickFixEngineeringEntity, 0, null, null, null, "QuickFixEngineering", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.QuickFixEngineeringCollection(), ComputerSystemEntity.Relations.QuickFixEngineeringEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.QuickFixEngineeringEntity, 0, null, null, null, "QuickFixEngineering", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> Returns prefetch path element which will load the entire object graph the C# type specified in the entityWithRelationsType parameter points to.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathSoundDevice
 		{
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.SoundDeviceCollection(), (IEntityRelation)ComputerSystemEntity.Relations.SoundDeviceEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.SoundDeviceEntity, 0, null, null, null, "SoundDevice", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.SoundDeviceCollection(), ComputerSystemEntity.Relations.SoundDeviceEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.SoundDeviceEntity, 0, null, null, null, "SoundDevice", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> Returns prefetch path element which will load the entire object graph the C# type specified in the entityWithRelationsType parameter points to.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathVideoController
 		{
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.VideoControllerCollection(), (IEntityRelation)ComputerSystemEntity.Relations.VideoControllerEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.VideoControllerEntity, 0, null, null, null, "VideoController", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.VideoControllerCollection(), ComputerSystemEntity.Relations.VideoControllerEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.VideoControllerEntity, 0, null, null, null, "VideoController", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary> Returns prefetch path element which will load the entire object graph the C# type specified in the entityWithRelationsType parameter points to.</summary>
@@ -514,7 +514,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 
 				// The first hop is passed as the main relation, and the full two-hop collection is
 				// passed alongside it. Changing either one alone breaks the path.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.SoftwareElementStateCollection(), (IEntityRelation)ComputerSystemEntity.Relations.BIOSEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.SoftwareElementStateEntity, 0, null, null, relations, "SoftwareElementState", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.SoftwareElementStateCollection(), ComputerSystemEntity.Relations.BIOSEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.SoftwareElementStateEntity, 0, null, null, relations, "SoftwareElementState", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
@@ -529,7 +529,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				relations.Add(ComputerSystemEntity.Relations.BIOSEntityUsingComputerSystemID);
 				relations.Add(BIOSEntity.Relations.TargetOperatingSystemEntityUsingTargetOperatingSystemID);
 
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.TargetOperatingSystemCollection(), (IEntityRelation)ComputerSystemEntity.Relations.BIOSEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.TargetOperatingSystemEntity, 0, null, null, relations, "TargetOperatingSystem", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.TargetOperatingSystemCollection(), ComputerSystemEntity.Relations.BIOSEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.TargetOperatingSystemEntity, 0, null, null, relations, "TargetOperatingSystem", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
@@ -546,7 +546,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 
 				// The name string, trailing underscores included, must stay identical to the
 				// property name, because the prefetch places its results by that name.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection(), (IEntityRelation)ComputerSystemEntity.Relations.CDROMDriveEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection(), ComputerSystemEntity.Relations.CDROMDriveEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
@@ -561,7 +561,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				relations.Add(ComputerSystemEntity.Relations.CDROMDriveEntityUsingComputerSystemID);
 				relations.Add(CDROMDriveEntity.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID);
 
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection(), (IEntityRelation)ComputerSystemEntity.Relations.CDROMDriveEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, 0, null, null, relations, "ConfigManagerErrorCode________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection(), ComputerSystemEntity.Relations.CDROMDriveEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, 0, null, null, relations, "ConfigManagerErrorCode________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
@@ -576,7 +576,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				relations.Add(CDROMDriveEntity.Relations.FileSystemFlagsExEntityUsingFileSystemFlagsExID);
 
 				// The trailing underscore in the name must match the property name exactly.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.FileSystemFlagsExCollection(), (IEntityRelation)ComputerSystemEntity.Relations.CDROMDriveEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.FileSystemFlagsExEntity, 0, null, null, relations, "FileSystemFlagsEx_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.FileSystemFlagsExCollection(), ComputerSystemEntity.Relations.CDROMDriveEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.FileSystemFlagsExEntity, 0, null, null, relations, "FileSystemFlagsEx_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
@@ -591,44 +591,44 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				relations.Add(CDROMDriveEntity.Relations.StatusInfoEntityUsingStatusInfoID);
 
 				// The name must match the underscore-suffixed property name exactly.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection(), (IEntityRelation)ComputerSystemEntity.Relations.CDROMDriveEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, 0, null, null, relations, "StatusInfo________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection(), ComputerSystemEntity.Relations.CDROMDriveEntityUsingComputerSystemID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, 0, null, null, relations, "StatusInfo________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany); 
 			}
 		}
 
 		/// <summary> Creates a new PrefetchPathElement object which contains all the information to prefetch the related entity of type 'AdminPasswordStatusEntity' for this entity to fetch.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathAdminPasswordStatus
 		{
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AdminPasswordStatusCollection(), (IEntityRelation)ComputerSystemEntity.Relations.AdminPasswordStatusEntityUsingAdminPasswordStatusID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.AdminPasswordStatusEntity, 0, null, null, null, "AdminPasswordStatus", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AdminPasswordStatusCollection(), ComputerSystemEntity.Relations.AdminPasswordStatusEntityUsingAdminPasswordStatusID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.AdminPasswordStatusEntity, 0, null, null, null, "AdminPasswordStatus", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> Creates a new PrefetchPathElement object which contains all the information to prefetch the related entity of type 'DomainRoleEntity' for this entity to fetch.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathDomainRole
 		{
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.DomainRoleCollection(), (IEntityRelation)ComputerSystemEntity.Relations.DomainRoleEntityUsingDomainRoleID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.DomainRoleEntity, 0, null, null, null, "DomainRole", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.DomainRoleCollection(), ComputerSystemEntity.Relations.DomainRoleEntityUsingDomainRoleID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.DomainRoleEntity, 0, null, null, null, "DomainRole", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> Creates a new PrefetchPathElement object which contains all the information to prefetch the related entity of type 'FrontPanelResetStatusEntity' for this entity to fetch.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathFrontPanelResetStatus
 		{
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.FrontPanelResetStatusCollection(), (IEntityRelation)ComputerSystemEntity.Relations.FrontPanelResetStatusEntityUsingFrontPanelResetStatusID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.FrontPanelResetStatusEntity, 0, null, null, null, "FrontPanelResetStatus", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.FrontPanelResetStatusCollection(), ComputerSystemEntity.Relations.FrontPanelResetStatusEntityUsingFrontPanelResetStatusID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.FrontPanelResetStatusEntity, 0, null, null, null, "FrontPanelResetStatus", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> Creates a new PrefetchPathElement object which contains all the information to prefetch the related entity of type 'PowerStateEntity' for this entity to fetch.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathPowerState
 		{
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.PowerStateCollection(), (IEntityRelation)ComputerSystemEntity.Relations.PowerStateEntityUsingPowerStateID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.PowerStateEntity, 0, null, null, null, "PowerState", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.PowerStateCollection(), ComputerSystemEntity.Relations.PowerStateEntityUsingPowerStateID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.PowerStateEntity, 0, null, null, null, "PowerState", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> Creates a new PrefetchPathElement object which contains all the information to prefetch the related entity of type 'PowerSupplyStateEntity' for this entity to fetch.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathPowerSupplyState
 		{
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.PowerSupplyStateCollection(), (IEntityRelation)ComputerSystemEntity.Relations.PowerSupplyStateEntityUsingPowerSupplyStateID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.PowerSupplyStateEntity, 0, null, null, null, "PowerSupplyState", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.PowerSupplyStateCollection(), ComputerSystemEntity.Relations.PowerSupplyStateEntityUsingPowerSupplyStateID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.PowerSupplyStateEntity, 0, null, null, null, "PowerSupplyState", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary> Creates a new PrefetchPathElement object which contains all the information to prefetch the related entity of type 'ThermalStateEntity' for this entity to fetch.</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPathElement PrefetchPathThermalState
 		{
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ThermalStateCollection(), (IEntityRelation)ComputerSystemEntity.Relations.ThermalStateEntityUsingThermalStateID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.ThermalStateEntity, 0, null, null, null, "ThermalState", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ThermalStateCollection(), ComputerSystemEntity.Relations.ThermalStateEntityUsingThermalStateID, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, (int)ElreNex.GalroRo.Framework.EntityType.ThermalStateEntity, 0, null, null, null, "ThermalState", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		#endregion

@@ -41,8 +41,8 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		/// <summary> Handles the behaviour after the save of an entity. Syncs the FK fields with the entities that supply their data.</summary>
 		protected virtual void OnEntityAfterSave(object sender, EventArgs e)
 		{
-			IEntity entityToRefetch = (IEntity)sender;
-			ArrayList syncedElementInfos = new ArrayList(base.GetEntitySyncInformation(entityToRefetch).Values);
+			IEntity senderAsEntity = (IEntity)sender;
+			ArrayList syncedElementInfos = new ArrayList(base.GetEntitySyncInformation(senderAsEntity).Values);
 			for(int i = 0; i < syncedElementInfos.Count; i++)
 			{
 				EntitySyncInfoSS syncInfo = (EntitySyncInfoSS)syncedElementInfos[i];

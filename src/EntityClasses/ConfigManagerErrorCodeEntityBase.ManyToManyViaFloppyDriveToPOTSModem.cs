@@ -12,7 +12,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 {
 	public abstract partial class ConfigManagerErrorCodeEntityBase : EntityBase, ISerializable
 	{
-		#region Class Property Declarations
+		#region MemberCollectionFetches
 		/// <summary> Gets the StatusInfoCollection</summary>
 		public virtual StatusInfoCollection GetMultiStatusInfo__(bool forceFetch, SD.LLBLGen.Pro.ORMSupportClasses.IEntityFactory entityFactoryToUse)
 		{

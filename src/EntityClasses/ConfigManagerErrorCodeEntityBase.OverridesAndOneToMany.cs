@@ -574,9 +574,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		/// <returns>true if succeeded, false otherwise</returns>
 		public bool FetchUsingPK(System.Int32 configManagerErrorCodeID)
 		{
-			// The cast picks the prefetch-path overload, because a bare null would be ambiguous
-			// between the overloads.
-			return FetchUsingPK(configManagerErrorCodeID, (SD.LLBLGen.Pro.ORMSupportClasses.IPrefetchPath)null);
+			return FetchUsingPK(configManagerErrorCodeID, null);
 		}
 		
 		/// <summary>Fetches the entity of type 'ConfigManagerErrorCode' using the primary key field values.</summary>

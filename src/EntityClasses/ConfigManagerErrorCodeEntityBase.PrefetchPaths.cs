@@ -14,7 +14,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			// fetched. The three nulls leave the fetch unfiltered, unsorted and without extra
 			// joins. The element is one-to-many because CDROMDrive rows point back through
 			// ConfigManagerErrorCodeID.
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.CDROMDriveCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)Relations.CDROMDriveEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.CDROMDriveEntity, 0, null, null, null, "CDROMDrive", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.CDROMDriveCollection(), Relations.CDROMDriveEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.CDROMDriveEntity, 0, null, null, null, "CDROMDrive", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Prefetch path method for prefetch path 'DesktopMonitor'.</summary>
@@ -24,7 +24,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			// Same shape as PrefetchPathCDROMDrive, but it follows
 			// DesktopMonitorEntityUsingConfigManagerErrorCodeID. The name string "DesktopMonitor"
 			// matches the property suffix, so loaded rows land under the matching member name.
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.DesktopMonitorCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)Relations.DesktopMonitorEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.DesktopMonitorEntity, 0, null, null, null, "DesktopMonitor", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.DesktopMonitorCollection(), Relations.DesktopMonitorEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.DesktopMonitorEntity, 0, null, null, null, "DesktopMonitor", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Prefetch path method for prefetch path 'DiskDrive'.</summary>
@@ -34,7 +34,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			// One-to-many from the error code to DiskDrive. The source type
 			// ConfigManagerErrorCodeEntity and the target type DiskDriveEntity must agree with the
 			// ends of the relation passed beside them.
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.DiskDriveCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)Relations.DiskDriveEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.DiskDriveEntity, 0, null, null, null, "DiskDrive", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.DiskDriveCollection(), Relations.DiskDriveEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.DiskDriveEntity, 0, null, null, null, "DiskDrive", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Prefetch path method for prefetch path 'FloppyDrive'.</summary>
@@ -43,7 +43,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// One-to-many to FloppyDrive. Because a new FloppyDriveCollection is created on each
 			// read, adding sub-paths to the returned element affects only this call's result.
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.FloppyDriveCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)Relations.FloppyDriveEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.FloppyDriveEntity, 0, null, null, null, "FloppyDrive", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.FloppyDriveCollection(), Relations.FloppyDriveEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.FloppyDriveEntity, 0, null, null, null, "FloppyDrive", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Prefetch path method for prefetch path 'LogicalDisk'.</summary>
@@ -53,7 +53,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			// One-to-many to LogicalDisk. The LogicalDisk relation is also the first hop of the
 			// DriveType, MediaType, Availability___, ComputerSystem___ and StatusInfo___ paths
 			// below, so changing it changes those too.
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.LogicalDiskCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)Relations.LogicalDiskEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.LogicalDiskEntity, 0, null, null, null, "LogicalDisk", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.LogicalDiskCollection(), Relations.LogicalDiskEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.LogicalDiskEntity, 0, null, null, null, "LogicalDisk", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Prefetch path method for prefetch path 'NetworkAdapter'.</summary>
@@ -62,7 +62,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// One-to-many to NetworkAdapter. Its relation is also the first hop of
 			// Availability__________________.
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.NetworkAdapterCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)Relations.NetworkAdapterEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.NetworkAdapterEntity, 0, null, null, null, "NetworkAdapter", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.NetworkAdapterCollection(), Relations.NetworkAdapterEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.NetworkAdapterEntity, 0, null, null, null, "NetworkAdapter", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Prefetch path method for prefetch path 'POTSModem'.</summary>
@@ -71,7 +71,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// One-to-many to POTSModem. The name string and the property keep the same spelling so
 			// the loaded set can be matched to its member.
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.POTSModemCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)Relations.POTSModemEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.POTSModemEntity, 0, null, null, null, "POTSModem", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.POTSModemCollection(), Relations.POTSModemEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.POTSModemEntity, 0, null, null, null, "POTSModem", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Prefetch path method for prefetch path 'Printer'.</summary>
@@ -80,7 +80,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// One-to-many to Printer. With no filter passed, a code with no printers yields an
 			// empty collection rather than no element.
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.PrinterCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)Relations.PrinterEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.PrinterEntity, 0, null, null, null, "Printer", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.PrinterCollection(), Relations.PrinterEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.PrinterEntity, 0, null, null, null, "Printer", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 		
 		/// <summary>Prefetch path method for prefetch path 'Processor'.</summary>
@@ -89,7 +89,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// One-to-many to Processor. The 0 leaves the fetch uncapped, the same as on the other
 			// direct paths.
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.ProcessorCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)Relations.ProcessorEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.ProcessorEntity, 0, null, null, null, "Processor", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ProcessorCollection(), Relations.ProcessorEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.ProcessorEntity, 0, null, null, null, "Processor", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 		
 		/// <summary>Prefetch path method for prefetch path 'SoundDevice'.</summary>
@@ -98,7 +98,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// One-to-many to SoundDevice. Nothing here joins past the device itself. Reaching the
 			// device's own lookups needs a separate path or a sub-path on this element.
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.SoundDeviceCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)Relations.SoundDeviceEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.SoundDeviceEntity, 0, null, null, null, "SoundDevice", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.SoundDeviceCollection(), Relations.SoundDeviceEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.SoundDeviceEntity, 0, null, null, null, "SoundDevice", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Prefetch path method for prefetch path 'VideoController'.</summary>
@@ -107,7 +107,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		{
 			// One-to-many to VideoController. Like every getter in this region it is static, so it
 			// can be used without an entity instance.
-			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.VideoControllerCollection()), (SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation)Relations.VideoControllerEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.VideoControllerEntity, 0, null, null, null, "VideoController", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
+			get { return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.VideoControllerCollection(), Relations.VideoControllerEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.VideoControllerEntity, 0, null, null, null, "VideoController", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany); }
 		}
 
 		/// <summary>Prefetch path method for prefetch path 'Availability________________'.</summary>
@@ -130,7 +130,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				// goes in relations. The name "Availability________________" is kept as it stands
 				// and differs from the other Availability paths only in its suffix. The suffix is
 				// what tells apart the device the path runs through.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection()), Relations.CDROMDriveEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection(), Relations.CDROMDriveEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -149,7 +149,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 
 				// Many-to-many through CDROMDrive into ComputerSystemCollection. The first-hop
 				// relation passed here must be the same one added first to relations.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection()), Relations.CDROMDriveEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, 0, null, null, relations, "ComputerSystem________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection(), Relations.CDROMDriveEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, 0, null, null, relations, "ComputerSystem________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -166,7 +166,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 
 				// The name "FileSystemFlagsEx_" carries one trailing underscore and has to match
 				// its property. The relation type is many-to-many over the two hops above.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.FileSystemFlagsExCollection()), Relations.CDROMDriveEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.FileSystemFlagsExEntity, 0, null, null, relations, "FileSystemFlagsEx_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.FileSystemFlagsExCollection(), Relations.CDROMDriveEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.FileSystemFlagsExEntity, 0, null, null, relations, "FileSystemFlagsEx_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -183,7 +183,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 
 				// Loads into StatusInfoCollection under "StatusInfo________________". This is
 				// distinct from the plain "StatusInfo" path, which runs through DesktopMonitor.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection()), Relations.CDROMDriveEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, 0, null, null, relations, "StatusInfo________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection(), Relations.CDROMDriveEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, 0, null, null, relations, "StatusInfo________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -200,7 +200,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 
 				// The first hop given here is the DesktopMonitor relation, matching line 147. A
 				// mismatch would join from a different device table than relations describes.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection()), Relations.DesktopMonitorEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection(), Relations.DesktopMonitorEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -217,7 +217,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 
 				// "ComputerSystem" without a suffix belongs to the DesktopMonitor route.
 				// ComputerSystem_, __ and ___ follow DiskDrive, FloppyDrive and LogicalDisk.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection()), Relations.DesktopMonitorEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, 0, null, null, relations, "ComputerSystem", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection(), Relations.DesktopMonitorEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, 0, null, null, relations, "ComputerSystem", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -233,7 +233,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				// StatusInfo reached through DesktopMonitor. The source stays
 				// ConfigManagerErrorCodeEntity, because the prefetch is hung off the error code,
 				// not the monitor.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection()), Relations.DesktopMonitorEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, 0, null, null, relations, "StatusInfo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection(), Relations.DesktopMonitorEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, 0, null, null, relations, "StatusInfo", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -249,7 +249,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 
 				// The element is many-to-many through DiskDrive. A code with no disk drives yields
 				// no Availability rows along this path.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection()), Relations.DiskDriveEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection(), Relations.DiskDriveEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -264,7 +264,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				// hops, in that order.
 				relations.Add(DiskDriveEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID);
 
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection()), Relations.DiskDriveEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, 0, null, null, relations, "ComputerSystem_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection(), Relations.DiskDriveEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, 0, null, null, relations, "ComputerSystem_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -279,7 +279,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 
 				// StatusInfo_ through DiskDrive. The suffix count, one here, is what keeps this
 				// path apart from the StatusInfo paths through other devices.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection()), Relations.DiskDriveEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, 0, null, null, relations, "StatusInfo_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection(), Relations.DiskDriveEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, 0, null, null, relations, "StatusInfo_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -296,7 +296,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 
 				// Many-to-many through FloppyDrive into AvailabilityCollection, under the name
 				// "Availability__".
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection()), Relations.FloppyDriveEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection(), Relations.FloppyDriveEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -311,7 +311,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 
 				// ComputerSystem__ through FloppyDrive. The relation argument and the first entry
 				// of relations are both the FloppyDrive relation.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection()), Relations.FloppyDriveEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, 0, null, null, relations, "ComputerSystem__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection(), Relations.FloppyDriveEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, 0, null, null, relations, "ComputerSystem__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -326,7 +326,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 
 				// StatusInfo__ through FloppyDrive. Its shape is the same as the other two-hop
 				// paths, and only the device hop differs.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection()), Relations.FloppyDriveEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, 0, null, null, relations, "StatusInfo__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection(), Relations.FloppyDriveEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, 0, null, null, relations, "StatusInfo__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -342,7 +342,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				relations.Add(LogicalDiskEntityBase.Relations.AvailabilityEntityUsingAvailabilityID);
 
 				// Availability___ through LogicalDisk, many-to-many over the two hops above.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection()), Relations.LogicalDiskEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection(), Relations.LogicalDiskEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -357,7 +357,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 
 				// ComputerSystem___ through LogicalDisk. The relation argument must stay the
 				// LogicalDisk relation so that it agrees with relations.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection()), Relations.LogicalDiskEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, 0, null, null, relations, "ComputerSystem___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection(), Relations.LogicalDiskEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, 0, null, null, relations, "ComputerSystem___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -373,7 +373,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				relations.Add(LogicalDiskEntityBase.Relations.DriveTypeEntityUsingDriveTypeID);
 
 				// Has no suffix because no other DriveType path exists in this class.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.DriveTypeCollection()), Relations.LogicalDiskEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.DriveTypeEntity, 0, null, null, relations, "DriveType", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.DriveTypeCollection(), Relations.LogicalDiskEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.DriveTypeEntity, 0, null, null, relations, "DriveType", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -388,7 +388,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				// entity.
 				relations.Add(LogicalDiskEntityBase.Relations.MediaTypeEntityUsingMediaTypeID);
 
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.MediaTypeCollection()), Relations.LogicalDiskEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.MediaTypeEntity, 0, null, null, relations, "MediaType", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.MediaTypeCollection(), Relations.LogicalDiskEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.MediaTypeEntity, 0, null, null, relations, "MediaType", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -402,7 +402,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				relations.Add(LogicalDiskEntityBase.Relations.StatusInfoEntityUsingStatusInfoID);
 
 				// StatusInfo___ through LogicalDisk, the last of the LogicalDisk-based paths.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection()), Relations.LogicalDiskEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, 0, null, null, relations, "StatusInfo___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.StatusInfoCollection(), Relations.LogicalDiskEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, 0, null, null, relations, "StatusInfo___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -419,7 +419,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 
 				// Many-to-many through NetworkAdapter. The name keeps its full run of underscores,
 				// so it stays distinct from every other Availability path name in this class.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement((SD.LLBLGen.Pro.ORMSupportClasses.IEntityCollection)(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection()), Relations.NetworkAdapterEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability__________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection(), Relations.NetworkAdapterEntityUsingConfigManagerErrorCodeID, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability__________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 

@@ -128,23 +128,22 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 		/// which is committed on success and rolled back on failure.</remarks>
 		public override bool Save(IPredicate updateRestriction, bool recurse)
 		{
-			bool toReturn = false;
+			bool extraTransaction = false;
 			ElreNex.GalroRo.Framework.HelperClasses.Transaction saveTransaction = null;
 			// A recursive save opens its own transaction only when the entity is not already
 			// enlisted in one; otherwise the caller's transaction governs commit and rollback.
-			// toReturn marks that this method owns the transaction it created.
 			if(recurse && !this.ParticipatesInTransaction)
 			{
 				saveTransaction = new ElreNex.GalroRo.Framework.HelperClasses.Transaction(System.Data.IsolationLevel.ReadCommitted, "SaveRecursively");
 				// The entity must be added before base.Save runs so that its DAO calls use
 				// saveTransaction through this.Transaction.
 				saveTransaction.Add(this);
-				toReturn = true;
+				extraTransaction = true;
 			}
 			try
 			{
 				bool saveActionResult = base.Save(updateRestriction, recurse);
-				if(toReturn)
+				if(extraTransaction)
 				{
 					// Commit is attempted only after base.Save returns; if Save or Commit throws,
 					// the catch block rolls back.
@@ -156,7 +155,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 			catch
 			{
-				if (toReturn)
+				if (extraTransaction)
 				{
 					// Rollback runs only for a transaction created here. An enclosing transaction
 					// is left for its owner to roll back, and the exception is rethrown unchanged.
@@ -166,7 +165,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			}
 			finally
 			{
-				if(toReturn)
+				if(extraTransaction)
 				{
 					// Dispose runs on both the success and the failure path, and only when
 					// saveTransaction was created here, so it is never null at this point.
@@ -533,13 +532,13 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			IEntity relatedEntity = (IEntity)sender;
 			// The sync information is copied into an ArrayList before the loop, so the loop does
 			// not iterate the live collection while SyncFKFields runs.
-			System.Collections.ArrayList fieldsInfo = new System.Collections.ArrayList(this.GetEntitySyncInformation(relatedEntity).Values);
-			for(int i = 0; i < fieldsInfo.Count; i++)
+			System.Collections.ArrayList entitySyncInfos = new System.Collections.ArrayList(this.GetEntitySyncInformation(relatedEntity).Values);
+			for(int i = 0; i < entitySyncInfos.Count; i++)
 			{
-				EntitySyncInfoSS fieldInfo = (EntitySyncInfoSS)fieldsInfo[i];
+				EntitySyncInfoSS entitySyncInfo = (EntitySyncInfoSS)entitySyncInfos[i];
 				// The FK fields are copied from the entity that supplies the data for each
 				// relation, so keys that the database generated on save reach this entity.
-				SyncFKFields(fieldInfo.Relation, fieldInfo.DataSupplyingEntity);
+				SyncFKFields(entitySyncInfo.Relation, entitySyncInfo.DataSupplyingEntity);
 			}
 		}
 		

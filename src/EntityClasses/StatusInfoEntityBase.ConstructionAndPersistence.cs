@@ -60,8 +60,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			_customProperties = new System.Collections.Hashtable();
 			_fieldsCustomProperties = new System.Collections.Hashtable();
 
-			System.Collections.Hashtable fieldHashtable = null;
-			fieldHashtable = new System.Collections.Hashtable();
+			System.Collections.Hashtable fieldHashtable = new System.Collections.Hashtable();
 			// MS_Description is the SQL Server extended property name for a column description;
 			// each field gets its own table so more properties can be added per column.
 			fieldHashtable.Add("MS_Description", "Status information ID");

@@ -753,11 +753,11 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			System.Collections.ArrayList syncValues = new System.Collections.ArrayList(base.GetEntitySyncInformation(senderAsEntity).Values);
 			for(int i = 0; i < syncValues.Count; i++)
 			{
-				EntitySyncInfoSS toLoop = ((EntitySyncInfoSS)(syncValues[i]));
+				EntitySyncInfoSS syncInfo = ((EntitySyncInfoSS)(syncValues[i]));
 				// Copies key values from the supplying entity into this entity's foreign key
 				// fields for each relation. With two relations to the same sender, both are synced
 				// in snapshot order.
-				base.SyncFKFields(toLoop.Relation, toLoop.DataSupplyingEntity);
+				base.SyncFKFields(syncInfo.Relation, syncInfo.DataSupplyingEntity);
 			}
 		}
 	}

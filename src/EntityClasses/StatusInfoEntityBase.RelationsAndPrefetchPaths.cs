@@ -59,10 +59,10 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relations = Relations.CDROMDriveEntityUsingStatusInfoID;
 
 				// The string name must be unique among the paths hung under one parent. The
-				// numeric arguments are passed to the library unchanged: the second one differs
+				// entity type arguments are passed to the library unchanged: the second one differs
 				// per target collection, and every path in this class that ends in the same
 				// collection type uses the same value.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.CDROMDriveCollection(), relations, 32, 50, 0, null, null, null, "CDROMDrive", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.CDROMDriveCollection(), relations, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.CDROMDriveEntity, 0, null, null, null, "CDROMDrive", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 	
@@ -75,7 +75,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 
 				// Same pattern as the CD-ROM path: a one-to-many relation from this status to its
 				// monitors, with a fresh collection on each read.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.DesktopMonitorCollection(), relations, 32, 18, 0, null, null, null, "DesktopMonitor", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.DesktopMonitorCollection(), relations, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.DesktopMonitorEntity, 0, null, null, null, "DesktopMonitor", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 	
@@ -88,7 +88,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 
 				// A new collection is built on each get, so one element object must not be reused
 				// across unrelated fetches.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.DiskDriveCollection(), relations, 32, 27, 0, null, null, null, "DiskDrive", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.DiskDriveCollection(), relations, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.DiskDriveEntity, 0, null, null, null, "DiskDrive", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 	
@@ -101,7 +101,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 
 				// The relation comes from the shared Relations property. Changing which relation
 				// is used here changes which rows are matched on the status key.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.FloppyDriveCollection(), relations, 32, 10, 0, null, null, null, "FloppyDrive", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.FloppyDriveCollection(), relations, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.FloppyDriveEntity, 0, null, null, null, "FloppyDrive", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 	
@@ -114,7 +114,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 
 				// Logical disks are the only device here with DriveType and MediaType paths
 				// further down, and those reuse this same first relation.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.LogicalDiskCollection(), relations, 32, 14, 0, null, null, null, "LogicalDisk", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.LogicalDiskCollection(), relations, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.LogicalDiskEntity, 0, null, null, null, "LogicalDisk", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 	
@@ -127,7 +127,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 
 				// Network adapters have only an Availability sub-path further down, which starts
 				// from this relation.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.NetworkAdapterCollection(), relations, 32, 55, 0, null, null, null, "NetworkAdapter", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.NetworkAdapterCollection(), relations, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.NetworkAdapterEntity, 0, null, null, null, "NetworkAdapter", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 	
@@ -140,7 +140,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 
 				// This path has no matching two-hop path in this class; it only loads the modems
 				// themselves.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.POTSModemCollection(), relations, 32, 62, 0, null, null, null, "POTSModem", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.POTSModemCollection(), relations, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.POTSModemEntity, 0, null, null, null, "POTSModem", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -152,7 +152,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relations = Relations.PrinterEntityUsingStatusInfoID;
 
 				// Printers are loaded directly, with no second hop defined here.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.PrinterCollection(), relations, 32, 59, 0, null, null, null, "Printer", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.PrinterCollection(), relations, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.PrinterEntity, 0, null, null, null, "Printer", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 	
@@ -164,7 +164,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relations = Relations.ProcessorEntityUsingStatusInfoID;
 
 				// Processors are loaded directly, with no second hop defined here.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ProcessorCollection(), relations, 32, 9, 0, null, null, null, "Processor", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ProcessorCollection(), relations, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.ProcessorEntity, 0, null, null, null, "Processor", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -176,7 +176,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relations = Relations.SoundDeviceEntityUsingStatusInfoID;
 
 				// Sound devices are loaded directly, with no second hop defined here.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.SoundDeviceCollection(), relations, 32, 34, 0, null, null, null, "SoundDevice", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.SoundDeviceCollection(), relations, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.SoundDeviceEntity, 0, null, null, null, "SoundDevice", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 	
@@ -188,7 +188,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relations = Relations.VideoControllerEntityUsingStatusInfoID;
 
 				// Video controllers are loaded directly, with no second hop defined here.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.VideoControllerCollection(), relations, 32, 2, 0, null, null, null, "VideoController", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.VideoControllerCollection(), relations, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.VideoControllerEntity, 0, null, null, null, "VideoController", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);
 			}
 		}
 
@@ -211,7 +211,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				// the intermediate devices, so one Availability row can belong to several
 				// statuses. The trailing underscores keep the name distinct from the other
 				// Availability paths; the property name and the string must stay the same.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection(), Relations.CDROMDriveEntityUsingStatusInfoID, 32, 19, 0, null, null, relations, "Availability________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection(), Relations.CDROMDriveEntityUsingStatusInfoID, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -227,7 +227,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
                 relations.Add(ElreNex.GalroRo.Framework.EntityClasses.CDROMDriveEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID);
 				// The underscore suffix tells this path apart from the ComputerSystem paths that
 				// go through monitors, disk drives, floppy drives and logical disks.
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection(), Relations.CDROMDriveEntityUsingStatusInfoID, 32, 15, 0, null, null, relations, "ComputerSystem________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection(), Relations.CDROMDriveEntityUsingStatusInfoID, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, 0, null, null, relations, "ComputerSystem________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -241,7 +241,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
                 // The device is joined to its error-code row on ConfigManagerErrorCodeID, which is
                 // a column of the CD-ROM drive, not of StatusInfo.
                 relations.Add(ElreNex.GalroRo.Framework.EntityClasses.CDROMDriveEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection(), Relations.CDROMDriveEntityUsingStatusInfoID, 32, 35, 0, null, null, relations, "ConfigManagerErrorCode________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection(), Relations.CDROMDriveEntityUsingStatusInfoID, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, 0, null, null, relations, "ConfigManagerErrorCode________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 	
@@ -255,7 +255,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
                 // The lookup key FileSystemFlagsExID lives on the CD-ROM drive. Only this device
                 // has a FileSystemFlagsEx path in this class.
                 relations.Add(ElreNex.GalroRo.Framework.EntityClasses.CDROMDriveEntityBase.Relations.FileSystemFlagsExEntityUsingFileSystemFlagsExID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.FileSystemFlagsExCollection(), Relations.CDROMDriveEntityUsingStatusInfoID, 32, 6, 0, null, null, relations, "FileSystemFlagsEx_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.FileSystemFlagsExCollection(), Relations.CDROMDriveEntityUsingStatusInfoID, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.FileSystemFlagsExEntity, 0, null, null, relations, "FileSystemFlagsEx_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -270,7 +270,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				// the monitor route.
 				relations.Add(Relations.DesktopMonitorEntityUsingStatusInfoID);
                 relations.Add(ElreNex.GalroRo.Framework.EntityClasses.DesktopMonitorEntityBase.Relations.AvailabilityEntityUsingAvailabilityID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection(), Relations.DesktopMonitorEntityUsingStatusInfoID, 32, 19, 0, null, null, relations, "Availability", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection(), Relations.DesktopMonitorEntityUsingStatusInfoID, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -284,7 +284,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				// drives.
 				relations.Add(Relations.DesktopMonitorEntityUsingStatusInfoID);
                 relations.Add(ElreNex.GalroRo.Framework.EntityClasses.DesktopMonitorEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection(), Relations.DesktopMonitorEntityUsingStatusInfoID, 32, 15, 0, null, null, relations, "ComputerSystem", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection(), Relations.DesktopMonitorEntityUsingStatusInfoID, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, 0, null, null, relations, "ComputerSystem", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -298,7 +298,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				// monitors.
 				relations.Add(Relations.DesktopMonitorEntityUsingStatusInfoID);
                 relations.Add(ElreNex.GalroRo.Framework.EntityClasses.DesktopMonitorEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection(), Relations.DesktopMonitorEntityUsingStatusInfoID, 32, 35, 0, null, null, relations, "ConfigManagerErrorCode", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection(), Relations.DesktopMonitorEntityUsingStatusInfoID, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, 0, null, null, relations, "ConfigManagerErrorCode", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -313,7 +313,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				// parent.
 				relations.Add(Relations.DiskDriveEntityUsingStatusInfoID);
                 relations.Add(ElreNex.GalroRo.Framework.EntityClasses.DiskDriveEntityBase.Relations.AvailabilityEntityUsingAvailabilityID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection(), Relations.DiskDriveEntityUsingStatusInfoID, 32, 19, 0, null, null, relations, "Availability_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection(), Relations.DiskDriveEntityUsingStatusInfoID, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -327,7 +327,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				// Availability path.
 				relations.Add(Relations.DiskDriveEntityUsingStatusInfoID);
                 relations.Add(ElreNex.GalroRo.Framework.EntityClasses.DiskDriveEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection(), Relations.DiskDriveEntityUsingStatusInfoID, 32, 15, 0, null, null, relations, "ComputerSystem_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection(), Relations.DiskDriveEntityUsingStatusInfoID, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, 0, null, null, relations, "ComputerSystem_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -341,7 +341,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				// relation passed as the element's own relation below.
 				relations.Add(Relations.DiskDriveEntityUsingStatusInfoID);
                 relations.Add(ElreNex.GalroRo.Framework.EntityClasses.DiskDriveEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection(), Relations.DiskDriveEntityUsingStatusInfoID, 32, 35, 0, null, null, relations, "ConfigManagerErrorCode_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection(), Relations.DiskDriveEntityUsingStatusInfoID, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, 0, null, null, relations, "ConfigManagerErrorCode_", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -354,7 +354,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				// Two underscores mark the floppy-drive routes.
 				relations.Add(Relations.FloppyDriveEntityUsingStatusInfoID);
                 relations.Add(ElreNex.GalroRo.Framework.EntityClasses.FloppyDriveEntityBase.Relations.AvailabilityEntityUsingAvailabilityID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection(), Relations.FloppyDriveEntityUsingStatusInfoID, 32, 19, 0, null, null, relations, "Availability__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection(), Relations.FloppyDriveEntityUsingStatusInfoID, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -368,7 +368,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				// device relation, or the join chain and the parent match disagree.
 				relations.Add(Relations.FloppyDriveEntityUsingStatusInfoID);
                 relations.Add(ElreNex.GalroRo.Framework.EntityClasses.FloppyDriveEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection(), Relations.FloppyDriveEntityUsingStatusInfoID, 32, 15, 0, null, null, relations, "ComputerSystem__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection(), Relations.FloppyDriveEntityUsingStatusInfoID, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, 0, null, null, relations, "ComputerSystem__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -381,7 +381,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				// The floppy-drive route to error codes follows the same two-hop order.
 				relations.Add(Relations.FloppyDriveEntityUsingStatusInfoID);
                 relations.Add(ElreNex.GalroRo.Framework.EntityClasses.FloppyDriveEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection(), Relations.FloppyDriveEntityUsingStatusInfoID, 32, 35, 0, null, null, relations, "ConfigManagerErrorCode__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection(), Relations.FloppyDriveEntityUsingStatusInfoID, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, 0, null, null, relations, "ConfigManagerErrorCode__", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -395,7 +395,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				// devices.
 				relations.Add(Relations.LogicalDiskEntityUsingStatusInfoID);
                 relations.Add(ElreNex.GalroRo.Framework.EntityClasses.LogicalDiskEntityBase.Relations.AvailabilityEntityUsingAvailabilityID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection(), Relations.LogicalDiskEntityUsingStatusInfoID, 32, 19, 0, null, null, relations, "Availability___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection(), Relations.LogicalDiskEntityUsingStatusInfoID, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -408,7 +408,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				// The logical-disk route to ComputerSystem.
 				relations.Add(Relations.LogicalDiskEntityUsingStatusInfoID);
                 relations.Add(ElreNex.GalroRo.Framework.EntityClasses.LogicalDiskEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection(), Relations.LogicalDiskEntityUsingStatusInfoID, 32, 15, 0, null, null, relations, "ComputerSystem___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ComputerSystemCollection(), Relations.LogicalDiskEntityUsingStatusInfoID, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity, 0, null, null, relations, "ComputerSystem___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -421,7 +421,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				// The logical-disk route to error codes.
 				relations.Add(Relations.LogicalDiskEntityUsingStatusInfoID);
                 relations.Add(ElreNex.GalroRo.Framework.EntityClasses.LogicalDiskEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection(), Relations.LogicalDiskEntityUsingStatusInfoID, 32, 35, 0, null, null, relations, "ConfigManagerErrorCode___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.ConfigManagerErrorCodeCollection(), Relations.LogicalDiskEntityUsingStatusInfoID, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.ConfigManagerErrorCodeEntity, 0, null, null, relations, "ConfigManagerErrorCode___", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -435,7 +435,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				// need no suffix.
 				relations.Add(Relations.LogicalDiskEntityUsingStatusInfoID);
                 relations.Add(ElreNex.GalroRo.Framework.EntityClasses.LogicalDiskEntityBase.Relations.DriveTypeEntityUsingDriveTypeID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.DriveTypeCollection(), Relations.LogicalDiskEntityUsingStatusInfoID, 32, 40, 0, null, null, relations, "DriveType", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.DriveTypeCollection(), Relations.LogicalDiskEntityUsingStatusInfoID, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.DriveTypeEntity, 0, null, null, relations, "DriveType", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -449,7 +449,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				// second hop.
 				relations.Add(Relations.LogicalDiskEntityUsingStatusInfoID);
                 relations.Add(ElreNex.GalroRo.Framework.EntityClasses.LogicalDiskEntityBase.Relations.MediaTypeEntityUsingMediaTypeID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.MediaTypeCollection(), Relations.LogicalDiskEntityUsingStatusInfoID, 32, 57, 0, null, null, relations, "MediaType", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.MediaTypeCollection(), Relations.LogicalDiskEntityUsingStatusInfoID, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.MediaTypeEntity, 0, null, null, relations, "MediaType", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -463,7 +463,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				// name must keep the exact same underscore count as the string passed below.
 				relations.Add(Relations.NetworkAdapterEntityUsingStatusInfoID);
                 relations.Add(ElreNex.GalroRo.Framework.EntityClasses.NetworkAdapterEntityBase.Relations.AvailabilityEntityUsingAvailabilityID);
-				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection(), Relations.NetworkAdapterEntityUsingStatusInfoID, 32, 19, 0, null, null, relations, "Availability__________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new SD.LLBLGen.Pro.ORMSupportClasses.PrefetchPathElement(new ElreNex.GalroRo.Framework.CollectionClasses.AvailabilityCollection(), Relations.NetworkAdapterEntityUsingStatusInfoID, (int)ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity, (int)ElreNex.GalroRo.Framework.EntityType.AvailabilityEntity, 0, null, null, relations, "Availability__________________", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 	}

@@ -123,7 +123,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			// commits, rolls back and disposes it. When the entity already participates in a
 			// caller's transaction, that caller keeps control and nothing here commits or rolls
 			// back.
-			bool requiresRollback = false;
+			bool createdTransaction = false;
 			Transaction toUse = null;
 			// A transaction is started only for a recursive save outside any existing transaction.
 			// A non-recursive save writes a single entity and needs no wrapper. A recursive save
@@ -135,7 +135,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				// can be rolled back as one unit.
 				toUse = new Transaction(IsolationLevel.ReadCommitted, "SaveRecursively");
 				toUse.Add(this);
-				requiresRollback = true;
+				createdTransaction = true;
 			}
 
 			try
@@ -144,7 +144,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 				// transaction, a false result still reaches the Commit below, because only an
 				// exception leads to a rollback.
 				bool toReturn = base.Save(updateRestriction, recurse);
-				if(requiresRollback)
+				if(createdTransaction)
 				{
 					// The commit comes after the whole recursive save has returned, so the related
 					// records are written together with this one or not at all.
@@ -156,7 +156,7 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			{
 				// The rollback happens only for a transaction created above. Rolling back a
 				// caller's transaction from here would undo work this method does not own.
-				if(requiresRollback)
+				if(createdTransaction)
 				{
 					toUse.Rollback();
 				}
@@ -167,9 +167,9 @@ namespace ElreNex.GalroRo.Framework.EntityClasses
 			finally
 			{
 				// The dispose runs on success and on failure alike, after Commit or Rollback, so
-				// the connection the transaction holds is released. When requiresRollback is
+				// the connection the transaction holds is released. When createdTransaction is
 				// false, toUse is null and must not be touched.
-				if(requiresRollback)
+				if(createdTransaction)
 				{
 					toUse.Dispose();
 				}
