@@ -36,7 +36,7 @@ namespace ElreNex.GalroRo.Framework.CollectionClasses
 			// the fetch filters through a different relation. The collection's own Transaction is
 			// passed, so the read runs inside it when one is set. The collection is also passed as
 			// the target, so results land here and not in a new collection.
-			return (bool)dao.GetMultiUsingStatusInfo___________________(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, statusInfoInstance, pageNumber, pageSize);
+			return dao.GetMultiUsingStatusInfo___________________(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, statusInfoInstance, pageNumber, pageSize);
 		}
 		
 		/// <summary>Retrieves in this AvailabilityCollection a set of AvailabilityEntity objects, using a relation of type M:N using the related collection StatusInfo______________________, using the passed in filter</summary>
@@ -74,7 +74,7 @@ namespace ElreNex.GalroRo.Framework.CollectionClasses
 			// The suffix must match the DAO method with the same suffix, or the filter goes
 			// through another relation. The prefetch path is handed over unchanged, together with
 			// this collection's Transaction, entity factory and validator.
-			return (bool)dao.GetMultiUsingStatusInfo___________________(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, statusInfoInstance, prefetchPathToUse);
+			return dao.GetMultiUsingStatusInfo___________________(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, statusInfoInstance, prefetchPathToUse);
 		}
 		
 		/// <summary>Retrieves in this AvailabilityCollection a set of AvailabilityEntity objects, using a relation of type M:N using the related collection Architecture, using the passed in filter</summary>
@@ -124,8 +124,8 @@ namespace ElreNex.GalroRo.Framework.CollectionClasses
 			ElreNex.GalroRo.Framework.DaoClasses.AvailabilityDAO dao = DAOFactory.CreateAvailabilityDAO();
 			// The fetch runs in this collection's Transaction when one is set, and uses its
 			// EntityFactoryToUse and ValidatorToUse for each entity it builds. The DAO result is
-			// cast to bool; per the documentation, false can also mean that nothing matched.
-			return (bool)dao.GetMultiUsingArchitecture(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, architectureInstance, pageNumber, pageSize);
+			// returned as is; per the documentation, false can also mean that nothing matched.
+			return dao.GetMultiUsingArchitecture(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, architectureInstance, pageNumber, pageSize);
 		}
 		
 		/// <summary>Retrieves in this AvailabilityCollection a set of AvailabilityEntity objects, using a relation of type M:N using the related collection Architecture, using the passed in filter</summary>
@@ -159,7 +159,7 @@ namespace ElreNex.GalroRo.Framework.CollectionClasses
 			ElreNex.GalroRo.Framework.DaoClasses.AvailabilityDAO dao = DAOFactory.CreateAvailabilityDAO();
 			// The prefetch path goes to the DAO together with the collection's Transaction, so
 			// related entities are read in the same transaction as the main rows.
-			return (bool)dao.GetMultiUsingArchitecture(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, architectureInstance, prefetchPathToUse);
+			return dao.GetMultiUsingArchitecture(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, architectureInstance, prefetchPathToUse);
 		}
 		
 		/// <summary>Retrieves in this AvailabilityCollection a set of AvailabilityEntity objects, using a relation of type M:N using the related collection ComputerSystem_______, using the passed in filter</summary>
@@ -210,7 +210,7 @@ namespace ElreNex.GalroRo.Framework.CollectionClasses
 			// This must call GetMultiUsingComputerSystem___ with the same suffix. The method with
 			// the longer underscore suffix follows another relation to ComputerSystem and returns
 			// a different set.
-			return (bool)dao.GetMultiUsingComputerSystem___(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, computerSystemInstance, pageNumber, pageSize);
+			return dao.GetMultiUsingComputerSystem___(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, computerSystemInstance, pageNumber, pageSize);
 		}
 		
 		/// <summary>Retrieves in this AvailabilityCollection a set of AvailabilityEntity objects, using a relation of type M:N using the related collection ComputerSystem_______, using the passed in filter</summary>
@@ -243,7 +243,7 @@ namespace ElreNex.GalroRo.Framework.CollectionClasses
 			ElreNex.GalroRo.Framework.DaoClasses.AvailabilityDAO dao = DAOFactory.CreateAvailabilityDAO();
 			// The suffix must match the DAO method. The prefetch path and this collection's
 			// Transaction are passed along.
-			return (bool)dao.GetMultiUsingComputerSystem___(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, computerSystemInstance, prefetchPathToUse);
+			return dao.GetMultiUsingComputerSystem___(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, computerSystemInstance, prefetchPathToUse);
 		}
 		
 		/// <summary>Retrieves in this AvailabilityCollection a set of AvailabilityEntity objects, using a relation of type M:N using the related collection ConfigManagerErrorCode____, using the passed in filter</summary>
@@ -290,7 +290,7 @@ namespace ElreNex.GalroRo.Framework.CollectionClasses
 			ElreNex.GalroRo.Framework.DaoClasses.AvailabilityDAO dao = DAOFactory.CreateAvailabilityDAO();
 			// This must keep the four-underscore DAO method. The five-underscore one filters
 			// through a different relation.
-			return (bool)dao.GetMultiUsingConfigManagerErrorCode____(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, configManagerErrorCodeInstance, pageNumber, pageSize);
+			return dao.GetMultiUsingConfigManagerErrorCode____(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, configManagerErrorCodeInstance, pageNumber, pageSize);
 		}
 		
 		/// <summary>Retrieves in this AvailabilityCollection a set of AvailabilityEntity objects, using a relation of type M:N using the related collection ConfigManagerErrorCode____, using the passed in filter</summary>
@@ -324,7 +324,7 @@ namespace ElreNex.GalroRo.Framework.CollectionClasses
 			ElreNex.GalroRo.Framework.DaoClasses.AvailabilityDAO dao = DAOFactory.CreateAvailabilityDAO();
 			// The prefetch path is passed to the DAO along with the collection's Transaction,
 			// factory and validator.
-			return (bool)dao.GetMultiUsingConfigManagerErrorCode____(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, configManagerErrorCodeInstance, prefetchPathToUse);
+			return dao.GetMultiUsingConfigManagerErrorCode____(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, configManagerErrorCodeInstance, prefetchPathToUse);
 		}
 		
 		/// <summary>Retrieves in this AvailabilityCollection a set of AvailabilityEntity objects, using a relation of type M:N using the related collection CpuStatus_______, using the passed in filter</summary>
@@ -368,9 +368,8 @@ namespace ElreNex.GalroRo.Framework.CollectionClasses
 			}
 			// A new DAO is created per call.
 			ElreNex.GalroRo.Framework.DaoClasses.AvailabilityDAO dao = DAOFactory.CreateAvailabilityDAO();
-			// The read runs in this collection's Transaction when one is set. The bool cast wraps
-			// the DAO result.
-			return (bool)dao.GetMultiUsingCpuStatus(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, cpuStatusInstance, pageNumber, pageSize);
+			// The read runs in this collection's Transaction when one is set.
+			return dao.GetMultiUsingCpuStatus(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, cpuStatusInstance, pageNumber, pageSize);
 		}
 		
 		/// <summary>Retrieves in this AvailabilityCollection a set of AvailabilityEntity objects, using a relation of type M:N using the related collection CpuStatus_______, using the passed in filter</summary>
@@ -402,7 +401,7 @@ namespace ElreNex.GalroRo.Framework.CollectionClasses
 			// A new DAO is created per call.
 			ElreNex.GalroRo.Framework.DaoClasses.AvailabilityDAO dao = DAOFactory.CreateAvailabilityDAO();
 			// The prefetch path is forwarded unchanged to the DAO.
-			return (bool)dao.GetMultiUsingCpuStatus(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, cpuStatusInstance, prefetchPathToUse);
+			return dao.GetMultiUsingCpuStatus(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, cpuStatusInstance, prefetchPathToUse);
 		}
 		
 		/// <summary>Retrieves in this AvailabilityCollection a set of AvailabilityEntity objects, using a relation of type M:N using the related collection Family, using the passed in filter</summary>
@@ -446,7 +445,7 @@ namespace ElreNex.GalroRo.Framework.CollectionClasses
 			// A new DAO is created per call.
 			ElreNex.GalroRo.Framework.DaoClasses.AvailabilityDAO dao = DAOFactory.CreateAvailabilityDAO();
 			// The fetch uses this collection's Transaction, factory and validator.
-			return (bool)dao.GetMultiUsingFamily(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, familyInstance, pageNumber, pageSize);
+			return dao.GetMultiUsingFamily(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, familyInstance, pageNumber, pageSize);
 		}
 		
 		/// <summary>Retrieves in this AvailabilityCollection a set of AvailabilityEntity objects, using a relation of type M:N using the related collection Family, using the passed in filter</summary>
@@ -478,7 +477,7 @@ namespace ElreNex.GalroRo.Framework.CollectionClasses
 			// A new DAO is created per call.
 			ElreNex.GalroRo.Framework.DaoClasses.AvailabilityDAO dao = DAOFactory.CreateAvailabilityDAO();
 			// The prefetch path is passed together with the collection's Transaction.
-			return (bool)dao.GetMultiUsingFamily(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, familyInstance, prefetchPathToUse);
+			return dao.GetMultiUsingFamily(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, familyInstance, prefetchPathToUse);
 		}
 		
 		/// <summary>Retrieves in this AvailabilityCollection a set of AvailabilityEntity objects, using a relation of type M:N using the related collection ProcessorType____________, using the passed in filter</summary>
@@ -521,8 +520,8 @@ namespace ElreNex.GalroRo.Framework.CollectionClasses
 			}
 			// A new DAO is created per call.
 			ElreNex.GalroRo.Framework.DaoClasses.AvailabilityDAO dao = DAOFactory.CreateAvailabilityDAO();
-			// The read uses this collection's Transaction, and the result is cast to bool.
-			return (bool)dao.GetMultiUsingProcessorType(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, processorTypeInstance, pageNumber, pageSize);
+			// The read uses this collection's Transaction.
+			return dao.GetMultiUsingProcessorType(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, processorTypeInstance, pageNumber, pageSize);
 		}
 		
 		/// <summary>Retrieves in this AvailabilityCollection a set of AvailabilityEntity objects, using a relation of type M:N using the related collection ProcessorType____________, using the passed in filter</summary>
@@ -554,7 +553,7 @@ namespace ElreNex.GalroRo.Framework.CollectionClasses
 			// A new DAO is created per call.
 			ElreNex.GalroRo.Framework.DaoClasses.AvailabilityDAO dao = DAOFactory.CreateAvailabilityDAO();
 			// The prefetch path is forwarded to the DAO.
-			return (bool)dao.GetMultiUsingProcessorType(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, processorTypeInstance, prefetchPathToUse);
+			return dao.GetMultiUsingProcessorType(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, processorTypeInstance, prefetchPathToUse);
 		}
 		
 		/// <summary>Retrieves in this AvailabilityCollection a set of AvailabilityEntity objects, using a relation of type M:N using the related collection StatusInfo____, using the passed in filter</summary>
@@ -600,7 +599,7 @@ namespace ElreNex.GalroRo.Framework.CollectionClasses
 			ElreNex.GalroRo.Framework.DaoClasses.AvailabilityDAO dao = DAOFactory.CreateAvailabilityDAO();
 			// This must stay paired with GetMultiUsingStatusInfo____. The longer-suffix DAO method
 			// follows another relation.
-			return (bool)dao.GetMultiUsingStatusInfo____(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, statusInfoInstance, pageNumber, pageSize);
+			return dao.GetMultiUsingStatusInfo____(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, statusInfoInstance, pageNumber, pageSize);
 		}
 		
 		/// <summary>Retrieves in this AvailabilityCollection a set of AvailabilityEntity objects, using a relation of type M:N using the related collection StatusInfo____, using the passed in filter</summary>
@@ -632,7 +631,7 @@ namespace ElreNex.GalroRo.Framework.CollectionClasses
 			// A new DAO is created per call.
 			ElreNex.GalroRo.Framework.DaoClasses.AvailabilityDAO dao = DAOFactory.CreateAvailabilityDAO();
 			// The prefetch path is passed together with this collection's Transaction.
-			return (bool)dao.GetMultiUsingStatusInfo____(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, statusInfoInstance, prefetchPathToUse);
+			return dao.GetMultiUsingStatusInfo____(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, statusInfoInstance, prefetchPathToUse);
 		}
 		
 		/// <summary>Retrieves in this AvailabilityCollection a set of AvailabilityEntity objects, using a relation of type M:N using the related collection UpgradeMethodDetail, using the passed in filter</summary>
@@ -676,7 +675,7 @@ namespace ElreNex.GalroRo.Framework.CollectionClasses
 			// A new DAO is created per call.
 			ElreNex.GalroRo.Framework.DaoClasses.AvailabilityDAO dao = DAOFactory.CreateAvailabilityDAO();
 			// The read runs in this collection's Transaction when one is set.
-			return (bool)dao.GetMultiUsingUpgradeMethod(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, upgradeMethodInstance, pageNumber, pageSize);
+			return dao.GetMultiUsingUpgradeMethod(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, upgradeMethodInstance, pageNumber, pageSize);
 		}
 		
 		/// <summary>Retrieves in this AvailabilityCollection a set of AvailabilityEntity objects, using a relation of type M:N using the related collection UpgradeMethodDetail, using the passed in filter</summary>
@@ -708,7 +707,7 @@ namespace ElreNex.GalroRo.Framework.CollectionClasses
 			// A new DAO is created per call.
 			ElreNex.GalroRo.Framework.DaoClasses.AvailabilityDAO dao = DAOFactory.CreateAvailabilityDAO();
 			// The prefetch path is forwarded unchanged to the DAO.
-			return (bool)dao.GetMultiUsingUpgradeMethod(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, upgradeMethodInstance, prefetchPathToUse);
+			return dao.GetMultiUsingUpgradeMethod(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, upgradeMethodInstance, prefetchPathToUse);
 		}
 		
 		/// <summary>Retrieves in this AvailabilityCollection a set of AvailabilityEntity objects, using a relation of type M:N using the related collection ComputerSystem__________, using the passed in filter</summary>
@@ -754,7 +753,7 @@ namespace ElreNex.GalroRo.Framework.CollectionClasses
 			ElreNex.GalroRo.Framework.DaoClasses.AvailabilityDAO dao = DAOFactory.CreateAvailabilityDAO();
 			// This must keep the matching long-suffix DAO method. The short-suffix one filters
 			// through another relation.
-			return (bool)dao.GetMultiUsingComputerSystem____________(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, computerSystemInstance, pageNumber, pageSize);
+			return dao.GetMultiUsingComputerSystem____________(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, computerSystemInstance, pageNumber, pageSize);
 		}
 		
 		/// <summary>Retrieves in this AvailabilityCollection a set of AvailabilityEntity objects, using a relation of type M:N using the related collection ComputerSystem__________, using the passed in filter</summary>
@@ -786,7 +785,7 @@ namespace ElreNex.GalroRo.Framework.CollectionClasses
 			// A new DAO is created per call.
 			ElreNex.GalroRo.Framework.DaoClasses.AvailabilityDAO dao = DAOFactory.CreateAvailabilityDAO();
 			// The prefetch path is passed together with this collection's Transaction.
-			return (bool)dao.GetMultiUsingComputerSystem____________(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, computerSystemInstance, prefetchPathToUse);
+			return dao.GetMultiUsingComputerSystem____________(this.Transaction, this, maxNumberOfItemsToReturn, sortClauses, this.EntityFactoryToUse, this.ValidatorToUse, computerSystemInstance, prefetchPathToUse);
 		}
 		
 		/// <summary>Retrieves in this AvailabilityCollection a set of AvailabilityEntity objects, using a relation of type M:N using the related collection ConfigManagerErrorCode______, using the passed in filter</summary>

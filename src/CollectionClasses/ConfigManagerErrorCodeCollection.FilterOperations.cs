@@ -1,7 +1,7 @@
 namespace ElreNex.GalroRo.Framework.CollectionClasses
 {
 	/// <summary>Collection class for storing and retrieving collections of ConfigManagerErrorCodeEntity objects.<br/><br/>
-	/// This piece holds the filter-based GetMulti, GetMultiAsDataTable, DeleteMulti and UpdateMulti overloads, which no other piece holds.</summary>
+	/// This piece holds the filter-based GetMulti, GetMultiAsDataTable, DeleteMulti and UpdateMulti overloads; UpdateMulti with relations and DeleteMulti() are in ConfigManagerErrorCodeCollection.BulkOperations.cs.</summary>
 	public partial class ConfigManagerErrorCodeCollection
 	{
 		/// <summary> Retrieves in this instance all ConfigManagerErrorCodeEntity objects which have the field values specified in the filter passed in.
