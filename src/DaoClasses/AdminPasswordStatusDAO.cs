@@ -45,7 +45,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// they were.
 			if(toReturn)
 			{
-				((IQuery)insertQuery).ReflectOutputValuesInRelatedFields();
+				insertQuery.ReflectOutputValuesInRelatedFields();
 			}
 			return toReturn;
 		}

@@ -107,12 +107,9 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// Paging is fixed at 0 in this overload, so the whole filtered set, capped only by
 			// maxNumberOfItemsToReturn, is fetched. The prefetch step then works against that same
 			// unpaged set.
-			int pageNumber = 0;
-			int pageSize = 0;
-
 			// The main fetch must run first. FetchPrefetchPath fills related data into the
 			// entities already in collectionToFill, so it needs them to be there.
-			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, pageNumber, pageSize);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, 0, 0);
 			// The prefetch is given the same filter, relations, row limit and sort as the main
 			// fetch. Its related-entity queries then cover the same Availability rows. If these
 			// arguments differ from the main query, the related data no longer lines up with the
@@ -194,12 +191,9 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 
 			// Paging is off so that the prefetch below works on the full result the main fetch
 			// returned.
-			int pageNumber = 0;
-			int pageSize = 0;
-
 			// Must run before FetchPrefetchPath, which needs the fetched entities already in
 			// collectionToFill.
-			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, pageNumber, pageSize);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, 0, 0);
 			// Filter, relations, limit and sort are the same ones the main fetch used, so the
 			// prefetched data matches the fetched Availability rows.
 			FetchPrefetchPath(collectionToFill, selectFilter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
@@ -274,12 +268,9 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 
 			// Paging is forced off so that the main fetch and the prefetch cover the same complete
 			// set.
-			int pageNumber = 0;
-			int pageSize = 0;
-
 			// Runs before the prefetch, which adds related data to the entities this call puts
 			// into collectionToFill.
-			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, pageNumber, pageSize);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, 0, 0);
 			// Reuses the main query's filter, relations, limit and sort so the related data lines
 			// up with the fetched rows.
 			FetchPrefetchPath(collectionToFill, selectFilter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
@@ -356,12 +347,9 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			selectFilter.Add(new FieldCompareValuePredicate(computerSystemInstance.Fields[0], ComparisonOperator.Equal, computerSystemInstance.ComputerSystemID));
 
 			// Unpaged, so the prefetch sees the same full set that the main fetch loaded.
-			int pageNumber = 0;
-			int pageSize = 0;
-
 			// Must precede FetchPrefetchPath, which works on the entities this call puts into the
 			// collection.
-			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, pageNumber, pageSize);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, 0, 0);
 			// Filter and relations are the DiskDrive-based ones, so the prefetch follows the same
 			// route as the main fetch.
 			FetchPrefetchPath(collectionToFill, selectFilter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
@@ -432,11 +420,8 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			selectFilter.Add(new FieldCompareValuePredicate(configManagerErrorCodeInstance.Fields[0], ComparisonOperator.Equal, configManagerErrorCodeInstance.ConfigManagerErrorCodeID));
 
 			// Paging is off so that the prefetch base set equals the main result.
-			int pageNumber = 0;
-			int pageSize = 0;
-
 			// The main fetch comes first; the prefetch needs its entities in collectionToFill.
-			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, pageNumber, pageSize);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, 0, 0);
 			// The same arguments as the main fetch keep the related data matched to the fetched
 			// rows.
 			FetchPrefetchPath(collectionToFill, selectFilter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
@@ -507,11 +492,8 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			selectFilter.Add(new FieldCompareValuePredicate(statusInfoInstance.Fields[0], ComparisonOperator.Equal, statusInfoInstance.StatusInfoID));
 
 			// Unpaged, so the prefetch covers exactly what the main fetch returned.
-			int pageNumber = 0;
-			int pageSize = 0;
-
 			// Runs before the prefetch, which fills related data into these entities.
-			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, pageNumber, pageSize);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selectFilter, validatorToUse, relations, 0, 0);
 			// Filter, relations, limit and sort match the main fetch, so the prefetched data
 			// corresponds to the same Availability rows.
 			FetchPrefetchPath(collectionToFill, selectFilter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());

@@ -265,17 +265,17 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			IEntityFields fieldsToFetch = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.AvailabilityEntity);
 
 			// Create the relation collection that holds the relations to form this query
-			RelationCollection rootElementAsList = new RelationCollection();
+			RelationCollection relations = new RelationCollection();
 			
 			
 		
 			// AvailabilityEntity (root)
-			rootElementAsList.Add(AvailabilityEntityBase.Relations.CDROMDriveEntityUsingAvailabilityID, "CDROMDrive__ALIAS");
+			relations.Add(AvailabilityEntityBase.Relations.CDROMDriveEntityUsingAvailabilityID, "CDROMDrive__ALIAS");
 			// Both relations use the same alias for CDROMDrive, so the second join starts from the
 			// drive rows joined in the first one. The target entity gets no alias (the empty
 			// string), so the filter on its unaliased fields applies to this join. JoinHint.None
 			// keeps the default join type.
-			rootElementAsList.Add(CDROMDriveEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);		
+			relations.Add(CDROMDriveEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);		
 
 			// Create the predicate expression which has to filter out only the right elements
 			IPredicateExpression rootFilter = new PredicateExpression();
@@ -285,7 +285,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			rootFilter.Add(new FieldCompareValuePredicate(computerSystemInstance.Fields[0], 					ComparisonOperator.Equal, computerSystemInstance.ComputerSystemID));
 			// The join and filter are passed together so the filter applies to the joined computer
 			// system. The paging rules of GetMulti apply here too.
-			this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToFetch, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, rootFilter, validatorToUse, rootElementAsList, pageNumber, pageSize);
+			this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToFetch, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, rootFilter, validatorToUse, relations, pageNumber, pageSize);
 			
 			// This always returns true, even when the collection receives no rows.
 			return true;
@@ -306,15 +306,15 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			IEntityFields fieldsToFetch = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.AvailabilityEntity);
 
 			// Create the relation collection that holds the relations to form this query
-			RelationCollection rootElementAsList = new RelationCollection();
+			RelationCollection relations = new RelationCollection();
 			
 			
 		
 			// AvailabilityEntity (root)
-			rootElementAsList.Add(AvailabilityEntityBase.Relations.CDROMDriveEntityUsingAvailabilityID, "CDROMDrive__ALIAS");
+			relations.Add(AvailabilityEntityBase.Relations.CDROMDriveEntityUsingAvailabilityID, "CDROMDrive__ALIAS");
 			// This uses the same aliased two-step join as the paged overload, so the prefetch
 			// below sees identical relations.
-			rootElementAsList.Add(CDROMDriveEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);		
+			relations.Add(CDROMDriveEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);		
 
 			// Create the predicate expression which has to filter out only the right elements
 			IPredicateExpression rootFilter = new PredicateExpression();
@@ -323,10 +323,10 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			rootFilter.Add(new FieldCompareValuePredicate(computerSystemInstance.Fields[0], 					ComparisonOperator.Equal, computerSystemInstance.ComputerSystemID));
 			// Paging is off, so every matching availability row is loaded before related entities
 			// are fetched.
-			this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToFetch, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, rootFilter, validatorToUse, rootElementAsList, 0, 0);
+			this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToFetch, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, rootFilter, validatorToUse, relations, 0, 0);
 			// The prefetch uses the same filter and relations, so its follow-up queries are bound
 			// to the availability rows linked to this computer system.
-			FetchPrefetchPath(collectionToFill, rootFilter, rootElementAsList, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
+			FetchPrefetchPath(collectionToFill, rootFilter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
 				return true;
 		}
 
@@ -344,15 +344,15 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			IEntityFields fieldsToFetch = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.AvailabilityEntity);
 
 			// Create the relation collection that holds the relations to form this query
-			RelationCollection rootElementAsList = new RelationCollection();
+			RelationCollection relations = new RelationCollection();
 			
 			
 		
 			// AvailabilityEntity (root)
-			rootElementAsList.Add(AvailabilityEntityBase.Relations.CDROMDriveEntityUsingAvailabilityID, "CDROMDrive__ALIAS");
+			relations.Add(AvailabilityEntityBase.Relations.CDROMDriveEntityUsingAvailabilityID, "CDROMDrive__ALIAS");
 			// The second relation goes from the aliased drive rows to the error code entity. The
 			// target is left unaliased so the filter below can match it.
-			rootElementAsList.Add(CDROMDriveEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);		
+			relations.Add(CDROMDriveEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);		
 
 			// Create the predicate expression which has to filter out only the right elements
 			IPredicateExpression rootFilter = new PredicateExpression();
@@ -360,7 +360,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// selected. The instance must not be null.
 			rootFilter.Add(new FieldCompareValuePredicate(configManagerErrorCodeInstance.Fields[0], 					ComparisonOperator.Equal, configManagerErrorCodeInstance.ConfigManagerErrorCodeID));
 			// Paging follows the same rules as GetMulti, where 0 and 0 load everything.
-			this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToFetch, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, rootFilter, validatorToUse, rootElementAsList, pageNumber, pageSize);
+			this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToFetch, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, rootFilter, validatorToUse, relations, pageNumber, pageSize);
 			
 			// This always returns true regardless of how many rows were found.
 			return true;
@@ -381,24 +381,24 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			IEntityFields fieldsToFetch = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.AvailabilityEntity);
 
 			// Create the relation collection that holds the relations to form this query
-			RelationCollection rootElementAsList = new RelationCollection();
+			RelationCollection relations = new RelationCollection();
 			
 			
 		
 			// AvailabilityEntity (root)
-			rootElementAsList.Add(AvailabilityEntityBase.Relations.CDROMDriveEntityUsingAvailabilityID, "CDROMDrive__ALIAS");
+			relations.Add(AvailabilityEntityBase.Relations.CDROMDriveEntityUsingAvailabilityID, "CDROMDrive__ALIAS");
 			// The join chain is identical to the paged error code overload, so the prefetch works
 			// on the same relations.
-			rootElementAsList.Add(CDROMDriveEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);		
+			relations.Add(CDROMDriveEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);		
 
 			// Create the predicate expression which has to filter out only the right elements
 			IPredicateExpression rootFilter = new PredicateExpression();
 			// This error code key filter is reused unchanged for the prefetch queries.
 			rootFilter.Add(new FieldCompareValuePredicate(configManagerErrorCodeInstance.Fields[0], 					ComparisonOperator.Equal, configManagerErrorCodeInstance.ConfigManagerErrorCodeID));
 			// Paging is disabled so the prefetch runs against the full matching set.
-			this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToFetch, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, rootFilter, validatorToUse, rootElementAsList, 0, 0);
+			this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToFetch, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, rootFilter, validatorToUse, relations, 0, 0);
 			// The related entities are loaded for the parents found with this filter and join.
-			FetchPrefetchPath(collectionToFill, rootFilter, rootElementAsList, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
+			FetchPrefetchPath(collectionToFill, rootFilter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
 				return true;
 		}
 
@@ -416,15 +416,15 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			IEntityFields fieldsToFetch = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.AvailabilityEntity);
 
 			// Create the relation collection that holds the relations to form this query
-			RelationCollection rootElementAsList = new RelationCollection();
+			RelationCollection relations = new RelationCollection();
 			
 			
 		
 			// AvailabilityEntity (root)
-			rootElementAsList.Add(AvailabilityEntityBase.Relations.CDROMDriveEntityUsingAvailabilityID, "CDROMDrive__ALIAS");
+			relations.Add(AvailabilityEntityBase.Relations.CDROMDriveEntityUsingAvailabilityID, "CDROMDrive__ALIAS");
 			// This links the aliased drive rows to the file system flags entity. The flags side
 			// stays unaliased so its key filter applies.
-			rootElementAsList.Add(CDROMDriveEntityBase.Relations.FileSystemFlagsExEntityUsingFileSystemFlagsExID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);		
+			relations.Add(CDROMDriveEntityBase.Relations.FileSystemFlagsExEntityUsingFileSystemFlagsExID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);		
 
 			// Create the predicate expression which has to filter out only the right elements
 			IPredicateExpression rootFilter = new PredicateExpression();
@@ -432,7 +432,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// instance must not be null.
 			rootFilter.Add(new FieldCompareValuePredicate(fileSystemFlagsExInstance.Fields[0], 					ComparisonOperator.Equal, fileSystemFlagsExInstance.FileSystemFlagsExID));
 			// Paging follows the GetMulti rules, where a page number and size of 0 mean no paging.
-			this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToFetch, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, rootFilter, validatorToUse, rootElementAsList, pageNumber, pageSize);
+			this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToFetch, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, rootFilter, validatorToUse, relations, pageNumber, pageSize);
 			
 			// This always returns true, including for an empty result.
 			return true;
@@ -453,24 +453,24 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			IEntityFields fieldsToFetch = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.AvailabilityEntity);
 
 			// Create the relation collection that holds the relations to form this query
-			RelationCollection rootElementAsList = new RelationCollection();
+			RelationCollection relations = new RelationCollection();
 			
 			
 		
 			// AvailabilityEntity (root)
-			rootElementAsList.Add(AvailabilityEntityBase.Relations.CDROMDriveEntityUsingAvailabilityID, "CDROMDrive__ALIAS");
+			relations.Add(AvailabilityEntityBase.Relations.CDROMDriveEntityUsingAvailabilityID, "CDROMDrive__ALIAS");
 			// The join chain is the same as in the paged flags overload.
-			rootElementAsList.Add(CDROMDriveEntityBase.Relations.FileSystemFlagsExEntityUsingFileSystemFlagsExID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);		
+			relations.Add(CDROMDriveEntityBase.Relations.FileSystemFlagsExEntityUsingFileSystemFlagsExID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);		
 
 			// Create the predicate expression which has to filter out only the right elements
 			IPredicateExpression rootFilter = new PredicateExpression();
 			// This flags key filter is reused for the prefetch below.
 			rootFilter.Add(new FieldCompareValuePredicate(fileSystemFlagsExInstance.Fields[0], 					ComparisonOperator.Equal, fileSystemFlagsExInstance.FileSystemFlagsExID));
 			// Paging is turned off so all matching rows are loaded before the prefetch.
-			this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToFetch, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, rootFilter, validatorToUse, rootElementAsList, 0, 0);
+			this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToFetch, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, rootFilter, validatorToUse, relations, 0, 0);
 			// The prefetch is bound to the same filter and join, so it only reads entities related
 			// to these parents.
-			FetchPrefetchPath(collectionToFill, rootFilter, rootElementAsList, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
+			FetchPrefetchPath(collectionToFill, rootFilter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
 				return true;
 		}
 
@@ -488,15 +488,15 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			IEntityFields fieldsToFetch = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.AvailabilityEntity);
 
 			// Create the relation collection that holds the relations to form this query
-			RelationCollection rootElementAsList = new RelationCollection();
+			RelationCollection relations = new RelationCollection();
 			
 			
 		
 			// AvailabilityEntity (root)
-			rootElementAsList.Add(AvailabilityEntityBase.Relations.CDROMDriveEntityUsingAvailabilityID, "CDROMDrive__ALIAS");
+			relations.Add(AvailabilityEntityBase.Relations.CDROMDriveEntityUsingAvailabilityID, "CDROMDrive__ALIAS");
 			// This links the aliased drive rows to the status entity. The status side stays
 			// unaliased so its key filter applies.
-			rootElementAsList.Add(CDROMDriveEntityBase.Relations.StatusInfoEntityUsingStatusInfoID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);		
+			relations.Add(CDROMDriveEntityBase.Relations.StatusInfoEntityUsingStatusInfoID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);		
 
 			// Create the predicate expression which has to filter out only the right elements
 			IPredicateExpression rootFilter = new PredicateExpression();
@@ -504,7 +504,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// instance must not be null.
 			rootFilter.Add(new FieldCompareValuePredicate(statusInfoInstance.Fields[0], 					ComparisonOperator.Equal, statusInfoInstance.StatusInfoID));
 			// Paging follows the GetMulti rules, where 0 and 0 fetch the whole set.
-			this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToFetch, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, rootFilter, validatorToUse, rootElementAsList, pageNumber, pageSize);
+			this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToFetch, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, rootFilter, validatorToUse, relations, pageNumber, pageSize);
 			
 			// This always returns true, even when nothing matched.
 			return true;
@@ -525,24 +525,24 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			IEntityFields fieldsToFetch = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.AvailabilityEntity);
 
 			// Create the relation collection that holds the relations to form this query
-			RelationCollection rootElementAsList = new RelationCollection();
+			RelationCollection relations = new RelationCollection();
 			
 			
 		
 			// AvailabilityEntity (root)
-			rootElementAsList.Add(AvailabilityEntityBase.Relations.CDROMDriveEntityUsingAvailabilityID, "CDROMDrive__ALIAS");
+			relations.Add(AvailabilityEntityBase.Relations.CDROMDriveEntityUsingAvailabilityID, "CDROMDrive__ALIAS");
 			// The join chain is identical to the paged status overload.
-			rootElementAsList.Add(CDROMDriveEntityBase.Relations.StatusInfoEntityUsingStatusInfoID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);		
+			relations.Add(CDROMDriveEntityBase.Relations.StatusInfoEntityUsingStatusInfoID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);		
 
 			// Create the predicate expression which has to filter out only the right elements
 			IPredicateExpression rootFilter = new PredicateExpression();
 			// This status key filter is reused for the prefetch queries.
 			rootFilter.Add(new FieldCompareValuePredicate(statusInfoInstance.Fields[0], 					ComparisonOperator.Equal, statusInfoInstance.StatusInfoID));
 			// Paging is disabled so all matching parents are loaded first.
-			this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToFetch, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, rootFilter, validatorToUse, rootElementAsList, 0, 0);
+			this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToFetch, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, rootFilter, validatorToUse, relations, 0, 0);
 			// The related entities are fetched with the same filter and join as the parent query
 			// above.
-			FetchPrefetchPath(collectionToFill, rootFilter, rootElementAsList, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
+			FetchPrefetchPath(collectionToFill, rootFilter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
 				return true;
 		}
 	}

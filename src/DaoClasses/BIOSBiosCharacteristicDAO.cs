@@ -48,7 +48,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			if(toReturn)
 			{
 				// row was inserted, we have to read out the new identity value. This is done by ReflectOutputValuesInRelatedFields
-				((IQuery)insertQuery).ReflectOutputValuesInRelatedFields();
+				insertQuery.ReflectOutputValuesInRelatedFields();
 			}
 
 			// False means the insert affected no rows. A database error is thrown instead of being

@@ -32,21 +32,15 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			IPredicateExpression filterBucket = new PredicateExpression();
 			if(computerSystemInstance != null)
 			{
-				// Field index 1 is used as the computer system foreign key; the index must follow
-				// the field order of the BIOS entity.
-				filterBucket.Add(new FieldCompareValuePredicate(fieldsToReturn[1], ComparisonOperator.Equal, computerSystemInstance.ComputerSystemID));
+				filterBucket.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)BIOSFieldIndex.ComputerSystemID], ComparisonOperator.Equal, computerSystemInstance.ComputerSystemID));
 			}
 			if(softwareElementStateInstance != null)
 			{
-				// Index 20 is matched to the software element state id; it breaks if the field
-				// order changes.
-				filterBucket.Add(new FieldCompareValuePredicate(fieldsToReturn[20], ComparisonOperator.Equal, softwareElementStateInstance.SoftwareElementStateID));
+				filterBucket.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)BIOSFieldIndex.SoftwareElementStateID], ComparisonOperator.Equal, softwareElementStateInstance.SoftwareElementStateID));
 			}
 			if(targetOperatingSystemInstance != null)
 			{
-				// Index 23 is matched to the target operating system id, so the same field order
-				// rule holds.
-				filterBucket.Add(new FieldCompareValuePredicate(fieldsToReturn[23], ComparisonOperator.Equal, targetOperatingSystemInstance.TargetOperatingSystemID));
+				filterBucket.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)BIOSFieldIndex.TargetOperatingSystemID], ComparisonOperator.Equal, targetOperatingSystemInstance.TargetOperatingSystemID));
 			}
 			return filterBucket;
 		}

@@ -120,12 +120,10 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// loaded from the database once they are filled.
 			entityToFetch.Fields.State = EntityState.Fetched;
 
-			IPredicateExpression noFilter = new PredicateExpression();
-			// Despite its name, this expression filters on the primary key field (Fields[0]) equal
-			// to compressionInfoID, so at most one row matches.
-			noFilter.Add(new FieldCompareValuePredicate(entityToFetch.Fields[0], ComparisonOperator.Equal, compressionInfoID));
+			IPredicateExpression selectFilter = new PredicateExpression();
+			selectFilter.Add(new FieldCompareValuePredicate(entityToFetch.Fields[0], ComparisonOperator.Equal, compressionInfoID));
 
-			CreateAndRunSingleInstanceRetrievalQuery(entityToFetch.Fields, containingTransaction, noFilter);
+			CreateAndRunSingleInstanceRetrievalQuery(entityToFetch.Fields, containingTransaction, selectFilter);
 
 			// Prefetching runs only when a path with at least one element is given. A null or
 			// empty path leaves the fetch as a single-row read.
@@ -133,12 +131,12 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			{
 				//  We have to create a single entity collection consisting of the entity which we just fetched, to be able to support prefecthing. prefetching
 				// can only work on collections (otherwise: what to do with m:1 prefetches?), so we have to do this. 
-				CompressionInfoCollection collectionInfo = new CompressionInfoCollection();
-				collectionInfo.Add((CompressionInfoEntity)entityToFetch);
+				CompressionInfoCollection collectionForPrefetch = new CompressionInfoCollection();
+				collectionForPrefetch.Add((CompressionInfoEntity)entityToFetch);
 				// The same key filter is passed so prefetch queries are limited to related rows of
 				// this one entity. No relations and a maximum of 0 are passed because the filter
 				// alone selects the row.
-				FetchPrefetchPath(collectionInfo, noFilter, null, 0, null, prefetchPathToUse, containingTransaction, new TypedListDAO());
+				FetchPrefetchPath(collectionForPrefetch, selectFilter, null, 0, null, prefetchPathToUse, containingTransaction, new TypedListDAO());
 			}
 
 			return entityToFetch.Fields; 

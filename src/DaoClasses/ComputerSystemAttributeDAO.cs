@@ -9,8 +9,7 @@ using ElreNex.GalroRo.Framework.HelperClasses;
 using ElreNex.GalroRo.Framework.FactoryClasses;
 using ElreNex.GalroRo.Framework.CollectionClasses;
 
-using __LLBLGenProRuntime = SD.LLBLGen.Pro.ORMSupportClasses;
-using __SQLServerDQE      = SD.LLBLGen.Pro.DQE.SqlServer;
+using SD.LLBLGen.Pro.DQE.SqlServer;
 
 namespace ElreNex.GalroRo.Framework.DaoClasses
 {
@@ -37,7 +36,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 
 			// The connection comes from the transaction when one is passed, so the insert runs
 			// inside that transaction. With null, a connection of its own is used.
-			__LLBLGenProRuntime.IActionQuery addComputerSystemAttributeQuery = SD.LLBLGen.Pro.DQE.SqlServer.DynamicQueryEngine.CreateInsertDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction));
+			IActionQuery addComputerSystemAttributeQuery = SD.LLBLGen.Pro.DQE.SqlServer.DynamicQueryEngine.CreateInsertDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction));
 			// Success means at least one row was affected. A zero row count returns false and does
 			// not throw.
 			bool toReturn = (base.ExecuteActionQuery(addComputerSystemAttributeQuery, containingTransaction)>0);
@@ -75,10 +74,10 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			}
 			// The update is restricted to the single row whose AttributeID equals the value held
 			// in the passed fields. No other row can be touched by this overload.
-			__LLBLGenProRuntime.IPredicateExpression updateRestriction = new __LLBLGenProRuntime.PredicateExpression();
+			IPredicateExpression updateRestriction = new PredicateExpression();
 			// No comparison value is given, so the predicate compares against the value carried by
 			// the AttributeID field itself. That field must hold the key of the row to update.
-			updateRestriction.Add(new __LLBLGenProRuntime.FieldCompareValuePredicate(fields[(int)ComputerSystemAttributeFieldIndex.AttributeID], ComparisonOperator.Equal));
+			updateRestriction.Add(new FieldCompareValuePredicate(fields[(int)ComputerSystemAttributeFieldIndex.AttributeID], ComparisonOperator.Equal));
 			// Returns false when no row matched, for example when the key is not present in the
 			// table.
 			return (CreateAndRunUpdateQuery(fields, containingTransaction, updateRestriction)>0);
@@ -107,10 +106,10 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			}
 			// The primary key predicate always comes first, so the passed restriction can only
 			// narrow the update to that one row and never widen it.
-			__LLBLGenProRuntime.IPredicateExpression updateFilter = new __LLBLGenProRuntime.PredicateExpression();
+			IPredicateExpression updateFilter = new PredicateExpression();
 			// As in the other overload, the key value is taken from the AttributeID field in the
 			// passed fields.
-			updateFilter.Add(new __LLBLGenProRuntime.FieldCompareValuePredicate(fields[(int)ComputerSystemAttributeFieldIndex.AttributeID], ComparisonOperator.Equal));
+			updateFilter.Add(new FieldCompareValuePredicate(fields[(int)ComputerSystemAttributeFieldIndex.AttributeID], ComparisonOperator.Equal));
 			// The restriction is added with no null check. For example, a concurrency condition on
 			// an older column value makes the update match zero rows, and the method then returns
 			// false.
@@ -136,10 +135,10 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 
 			// The filter selects by the attributeID argument, not by any key already held in
 			// entityToFetch.
-			__LLBLGenProRuntime.IPredicateExpression selectFilter = new __LLBLGenProRuntime.PredicateExpression();
+			IPredicateExpression selectFilter = new PredicateExpression();
 			// Here the comparison value is passed explicitly, unlike in the update and delete
 			// methods, which read it from the fields.
-			selectFilter.Add(new __LLBLGenProRuntime.FieldCompareValuePredicate(entityToFetch.Fields[(int)ComputerSystemAttributeFieldIndex.AttributeID], ComparisonOperator.Equal, attributeID));
+			selectFilter.Add(new FieldCompareValuePredicate(entityToFetch.Fields[(int)ComputerSystemAttributeFieldIndex.AttributeID], ComparisonOperator.Equal, attributeID));
 			
 			// The read fills entityToFetch.Fields in place. Values not returned by the query stay
 			// as they were in the passed instance.
@@ -181,8 +180,8 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 				throw new System.ArgumentNullException("fields", "fields can't be null");
 			}
 			// The key value for the delete comes from the AttributeID field of the passed fields.
-			__LLBLGenProRuntime.IPredicateExpression selectFilter = new __LLBLGenProRuntime.PredicateExpression();
-			selectFilter.Add(new __LLBLGenProRuntime.FieldCompareValuePredicate(fields[(int)ComputerSystemAttributeFieldIndex.AttributeID], ComparisonOperator.Equal));
+			IPredicateExpression selectFilter = new PredicateExpression();
+			selectFilter.Add(new FieldCompareValuePredicate(fields[(int)ComputerSystemAttributeFieldIndex.AttributeID], ComparisonOperator.Equal));
             // A null deleteRestriction means the delete is by primary key alone.
             if(deleteRestriction != null)
             {
@@ -413,10 +412,10 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		{
 			// The row limit is 1 because a single value is read. The first field in fields is the
 			// one the aggregate applies to.
-			IRetrievalQuery breq = __SQLServerDQE.DynamicQueryEngine.CreateSelectDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction), filter, 1, null, relations, true, groupByClause);
+			IRetrievalQuery scalarQuery = DynamicQueryEngine.CreateSelectDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction), filter, 1, null, relations, true, groupByClause);
 			// Returns the raw value of the first column of the first row, so the caller must
 			// convert it to the expected type.
-			return base.ExecuteScalarQuery(breq, containingTransaction);
+			return base.ExecuteScalarQuery(scalarQuery, containingTransaction);
 		}
 
 
@@ -425,11 +424,11 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <param name="containingTransaction">Transaction object if a database transaction has to be used, null otherwise</param>
 		/// <param name="deleteFilter">Predicate expression to use for the delete.</param>
 		/// <returns>Amount of rows deleted</returns>
-		private int CreateAndRunDeleteQuery(__LLBLGenProRuntime.IEntityField fieldInTarget, ITransaction containingTransaction, __LLBLGenProRuntime.IPredicate deleteFilter)
+		private int CreateAndRunDeleteQuery(IEntityField fieldInTarget, ITransaction containingTransaction, IPredicate deleteFilter)
 		{
 			// The connection follows the transaction when one is given; otherwise a separate one
 			// is used.
-			IActionQuery toExecute = __SQLServerDQE.DynamicQueryEngine.CreateDeleteDQ(fieldInTarget, DbUtils.DetermineConnectionToUse(containingTransaction), deleteFilter);
+			IActionQuery toExecute = DynamicQueryEngine.CreateDeleteDQ(fieldInTarget, DbUtils.DetermineConnectionToUse(containingTransaction), deleteFilter);
 			return base.ExecuteActionQuery(toExecute, containingTransaction);
 		}
 
@@ -440,10 +439,10 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <param name="deleteFilter">Predicate expression to use for the delete.</param>
 		/// <param name="relations">Relations to walk for the delete action.</param>
 		/// <returns>Amount of rows deleted</returns>
-		private int CreateAndRunDeleteQuery(__LLBLGenProRuntime.IEntityField fieldInTarget, ITransaction containingTransaction, __LLBLGenProRuntime.IPredicate deleteFilter, __LLBLGenProRuntime.IRelationCollection relations)
+		private int CreateAndRunDeleteQuery(IEntityField fieldInTarget, ITransaction containingTransaction, IPredicate deleteFilter, IRelationCollection relations)
 		{
 			// Relations are passed to the query engine so the filter may span joined tables.
-			IActionQuery toExecute = __SQLServerDQE.DynamicQueryEngine.CreateDeleteDQ(fieldInTarget, DbUtils.DetermineConnectionToUse(containingTransaction), deleteFilter, relations);
+			IActionQuery toExecute = DynamicQueryEngine.CreateDeleteDQ(fieldInTarget, DbUtils.DetermineConnectionToUse(containingTransaction), deleteFilter, relations);
 			return base.ExecuteActionQuery(toExecute, containingTransaction);
 		}
 		
@@ -454,10 +453,10 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <param name="containingTransaction">Transaction object if a database transaction has to be used, null otherwise</param>
 		/// <param name="updateFilter">Filter for update</param>
 		/// <returns>Amount of updated rows</returns>
-		private int CreateAndRunUpdateQuery(__LLBLGenProRuntime.IEntityFields fields, ITransaction containingTransaction, __LLBLGenProRuntime.IPredicate updateFilter)
+		private int CreateAndRunUpdateQuery(IEntityFields fields, ITransaction containingTransaction, IPredicate updateFilter)
 		{
 			// The query engine writes the changed field values of fields, limited by updateFilter.
-			IActionQuery toExecute = __SQLServerDQE.DynamicQueryEngine.CreateUpdateDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction), updateFilter);
+			IActionQuery toExecute = DynamicQueryEngine.CreateUpdateDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction), updateFilter);
 			return base.ExecuteActionQuery(toExecute, containingTransaction);
 		}
 		
@@ -469,10 +468,10 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <param name="updateFilter">Filter for update</param>
 		/// <param name="relations">Relations to walk.</param>
 		/// <returns>Amount of updated rows</returns>
-		private int CreateAndRunUpdateQuery(__LLBLGenProRuntime.IEntityFields fields, ITransaction containingTransaction, __LLBLGenProRuntime.IPredicate updateFilter, __LLBLGenProRuntime.IRelationCollection relations)
+		private int CreateAndRunUpdateQuery(IEntityFields fields, ITransaction containingTransaction, IPredicate updateFilter, IRelationCollection relations)
 		{
 			// As above, but with relations so the filter may refer to joined tables.
-			IActionQuery toExecute = __SQLServerDQE.DynamicQueryEngine.CreateUpdateDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction), updateFilter, relations);
+			IActionQuery toExecute = DynamicQueryEngine.CreateUpdateDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction), updateFilter, relations);
 			return base.ExecuteActionQuery(toExecute, containingTransaction);
 		}
 
@@ -481,11 +480,11 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <param name="fieldsToReturn">Fields to return.</param>
 		/// <param name="containingTransaction">Transaction object if a database transaction has to be used, null otherwise</param>
 		/// <param name="selectFilter">What filter to use</param>
-		private void CreateAndRunSingleInstanceRetrievalQuery(__LLBLGenProRuntime.IEntityFields fieldsToReturn, ITransaction containingTransaction, __LLBLGenProRuntime.IPredicate selectFilter)
+		private void CreateAndRunSingleInstanceRetrievalQuery(IEntityFields fieldsToReturn, ITransaction containingTransaction, IPredicate selectFilter)
 		{
 			// No row limit, sort or relations are used. The filter is expected to match at most
 			// one row, by primary key.
-			IRetrievalQuery toExecute = __SQLServerDQE.DynamicQueryEngine.CreateSelectDQ(fieldsToReturn, DbUtils.DetermineConnectionToUse(containingTransaction), selectFilter, 0, null, null);
+			IRetrievalQuery toExecute = DynamicQueryEngine.CreateSelectDQ(fieldsToReturn, DbUtils.DetermineConnectionToUse(containingTransaction), selectFilter, 0, null, null);
 			// Fetched values are written directly into fieldsToReturn, not into a new object.
 			base.ExecuteSingleRowRetrievalQuery(toExecute, containingTransaction, fieldsToReturn);
 		}
@@ -505,11 +504,11 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <param name="relations">The set of relations to walk to construct to total query.</param>
 		/// <param name="pageNumber">The pagenumber to retrieve for paged queries</param>
 		/// <param name="pageSize">The page size for paged queries. Ignored if pageNumber is 0</param>
-		private void CreateAndRunMultiInstanceRetrievalQuery(__LLBLGenProRuntime.IEntityFields fieldsToReturn, ITransaction containingTransaction, __LLBLGenProRuntime.IEntityCollection collectionToFill, long maxNumberOfItemsToReturn, __LLBLGenProRuntime.ISortExpression sortClauses, __LLBLGenProRuntime.IEntityFactory entityFactoryToUse, __LLBLGenProRuntime.IPredicate selectFilter, __LLBLGenProRuntime.IValidator validatorToUse, __LLBLGenProRuntime.IRelationCollection relations, int pageNumber, int pageSize)
+		private void CreateAndRunMultiInstanceRetrievalQuery(IEntityFields fieldsToReturn, ITransaction containingTransaction, IEntityCollection collectionToFill, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IEntityFactory entityFactoryToUse, IPredicate selectFilter, IValidator validatorToUse, IRelationCollection relations, int pageNumber, int pageSize)
 		{
 			// Passing false here, unlike the scalar query, keeps duplicate rows out of the select.
 			// Paging applies only when pageNumber is not 0.
-			IRetrievalQuery toExecute = __SQLServerDQE.DynamicQueryEngine.CreateSelectDQ(fieldsToReturn, DbUtils.DetermineConnectionToUse(containingTransaction), selectFilter, maxNumberOfItemsToReturn, sortClauses, relations, false, null, pageNumber, pageSize);
+			IRetrievalQuery toExecute = DynamicQueryEngine.CreateSelectDQ(fieldsToReturn, DbUtils.DetermineConnectionToUse(containingTransaction), selectFilter, maxNumberOfItemsToReturn, sortClauses, relations, false, null, pageNumber, pageSize);
 			// The entity factory creates each entity, and the validator, when given, runs on each
 			// one as it is filled.
 			base.ExecuteMultiRowRetrievalQuery(toExecute, containingTransaction, entityFactoryToUse, collectionToFill, false, validatorToUse);
@@ -527,11 +526,11 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <param name="pageNumber">The pagenumber to retrieve for paged queries</param>
 		/// <param name="pageSize">The page size for paged queries. Ignored if pageNumber is 0</param>
 		/// <returns>DataTable which can be used to load into an existing DataSet, for example</returns>
-		private DataTable CreateAndRunMultiRowRetrievalQuery(__LLBLGenProRuntime.IEntityFields fieldsToReturn, long maxNumberOfItemsToReturn, __LLBLGenProRuntime.ISortExpression sortClauses, __LLBLGenProRuntime.IPredicate selectFilter, __LLBLGenProRuntime.IRelationCollection relations, int pageNumber, int pageSize)
+		private DataTable CreateAndRunMultiRowRetrievalQuery(IEntityFields fieldsToReturn, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IPredicate selectFilter, IRelationCollection relations, int pageNumber, int pageSize)
 		{
 			// A new connection is created every time, so this query never takes part in a
 			// transaction.
-			IRetrievalQuery toExecute = __SQLServerDQE.DynamicQueryEngine.CreateSelectDQ(fieldsToReturn, (IDbConnection)DbUtils.CreateConnection(), selectFilter, maxNumberOfItemsToReturn, sortClauses, relations, false, null, pageNumber, pageSize);
+			IRetrievalQuery toExecute = DynamicQueryEngine.CreateSelectDQ(fieldsToReturn, DbUtils.CreateConnection(), selectFilter, maxNumberOfItemsToReturn, sortClauses, relations, false, null, pageNumber, pageSize);
 			// A data adapter created here fills the table. The result holds only the selected
 			// fields.
 			return base.ExecuteMultiRowDataTableRetrievalQuery(toExecute, (System.Data.Common.DbDataAdapter)DbUtils.CreateDataAdapter());
@@ -544,17 +543,17 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <param name="computerSystemInstance">The instance.</param>
 		/// <param name="fieldsToReturn">The fields to return.</param>
 		/// <returns>The filter on the foreign key to the passed instance, empty if no instance is passed.</returns>
-		private IPredicateExpression CreateFilterUsingForeignKeys(ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntityBase computerSystemInstance, __LLBLGenProRuntime.IEntityFields fieldsToReturn)
+		private IPredicateExpression CreateFilterUsingForeignKeys(ElreNex.GalroRo.Framework.EntityClasses.ComputerSystemEntityBase computerSystemInstance, IEntityFields fieldsToReturn)
 		{
 			// An empty expression adds no restriction when it is used as a filter.
-			__LLBLGenProRuntime.IPredicateExpression selectFilter = new __LLBLGenProRuntime.PredicateExpression();
+			IPredicateExpression selectFilter = new PredicateExpression();
 			// When the instance is null, no foreign-key condition is added and the empty
 			// expression is returned.
 			if(computerSystemInstance != null)
 			{
 				// ComputerSystemID is read from the instance as it is now. An unsaved instance
 				// gives whatever value it currently holds.
-				selectFilter.Add(new __LLBLGenProRuntime.FieldCompareValuePredicate(fieldsToReturn[(int)ComputerSystemAttributeFieldIndex.ComputerSystemID], ComparisonOperator.Equal, computerSystemInstance.ComputerSystemID));
+				selectFilter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)ComputerSystemAttributeFieldIndex.ComputerSystemID], ComparisonOperator.Equal, computerSystemInstance.ComputerSystemID));
 			}
 			// Callers may add further predicates to the returned expression.
 			return selectFilter;

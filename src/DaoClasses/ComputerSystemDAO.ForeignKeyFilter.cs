@@ -15,29 +15,27 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 
 			if(adminPasswordStatusInstance != null)
 			{
-				// The index picks the foreign key field within fieldsToReturn (1, 13, 15, 26, 27,
-				// 36), so the field order of fieldsToReturn must match these positions.
-				filter.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(fieldsToReturn[1],  SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, adminPasswordStatusInstance.AdminPasswordStatusID));
+				filter.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(fieldsToReturn[(int)ComputerSystemFieldIndex.AdminPasswordStatusID],  SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, adminPasswordStatusInstance.AdminPasswordStatusID));
 			}
 			if(domainRoleInstance != null)
 			{
-				filter.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(fieldsToReturn[13],  SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, domainRoleInstance.DomainRoleID));
+				filter.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(fieldsToReturn[(int)ComputerSystemFieldIndex.DomainRoleID],  SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, domainRoleInstance.DomainRoleID));
 			}
 			if(frontPanelResetStatusInstance != null)
 			{
-				filter.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(fieldsToReturn[15],  SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, frontPanelResetStatusInstance.FrontPanelResetStatusID));
+				filter.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(fieldsToReturn[(int)ComputerSystemFieldIndex.FrontPanelResetStatusID],  SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, frontPanelResetStatusInstance.FrontPanelResetStatusID));
 			}
 			if(powerStateInstance != null)
 			{
-				filter.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(fieldsToReturn[26],  SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, powerStateInstance.PowerStateID));
+				filter.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(fieldsToReturn[(int)ComputerSystemFieldIndex.PowerStateID],  SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, powerStateInstance.PowerStateID));
 			}
 			if(powerSupplyStateInstance != null)
 			{
-				filter.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(fieldsToReturn[27],  SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, powerSupplyStateInstance.PowerSupplyStateID));
+				filter.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(fieldsToReturn[(int)ComputerSystemFieldIndex.PowerSupplyStateID],  SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, powerSupplyStateInstance.PowerSupplyStateID));
 			}
 			if(thermalStateInstance != null)
 			{
-				filter.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(fieldsToReturn[36],  SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, thermalStateInstance.ThermalStateID));
+				filter.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(fieldsToReturn[(int)ComputerSystemFieldIndex.ThermalStateID],  SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal, thermalStateInstance.ThermalStateID));
 			}
 			// The caller gets the filter even when it is empty, which places no restriction on the
 			// records.

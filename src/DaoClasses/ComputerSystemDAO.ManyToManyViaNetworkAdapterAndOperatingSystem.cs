@@ -13,7 +13,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses {
         #region Class Member Declarations
         #endregion
         
-        #region Custom DAO code004
+        #region Custom DAO code
         #region ConfigManagerErrorCodeEntity
 
         /// <summary>

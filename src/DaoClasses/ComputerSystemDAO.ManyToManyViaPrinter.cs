@@ -26,20 +26,20 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// alias either. JoinHint.None leaves the join type to the relation's own definition.
 			relations.Add(POTSModemEntityBase.Relations.StatusInfoEntityUsingStatusInfoID, "POTSModem__ALIAS", string.Empty, JoinHint.None);
 
-			IPredicateExpression selfFilter = new PredicateExpression();
+			IPredicateExpression relatedEntityFilter = new PredicateExpression();
 			// The filter compares the first field of the passed-in instance with that instance's
 			// StatusInfoID value. Each computer system that reaches this status through a modem
 			// row therefore matches. A system linked by several modem rows to the same status can
 			// appear once per such row in the joined result.
-			selfFilter.Add(new FieldCompareValuePredicate(statusInfoInstance.Fields[0], ComparisonOperator.Equal, statusInfoInstance.StatusInfoID));
+			relatedEntityFilter.Add(new FieldCompareValuePredicate(statusInfoInstance.Fields[0], ComparisonOperator.Equal, statusInfoInstance.StatusInfoID));
 
 			// Page number and page size are both 0 here, so this overload never pages. The whole
 			// result, limited only by maxNumberOfItemsToReturn, is read before the prefetch path
 			// runs on it.
-			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selfFilter, validatorToUse, relations, 0, 0);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, relatedEntityFilter, validatorToUse, relations, 0, 0);
 
 			// Eager Loading filter object
-			FetchPrefetchPath(collectionToFill, selfFilter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
+			FetchPrefetchPath(collectionToFill, relatedEntityFilter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
 
 			// This method returns true whenever it ends without an exception. The value says
 			// nothing about how many rows came back, so callers have to check the collection
@@ -63,15 +63,15 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// the next lines.
 			relations.Add(PrinterEntityBase.Relations.AttributesEntityUsingAttributesID, "Printer__ALIAS", string.Empty, JoinHint.None);
 
-			IPredicateExpression selfFilter = new PredicateExpression();
+			IPredicateExpression relatedEntityFilter = new PredicateExpression();
 			// A computer system matches when one of its printers points at this attributes row.
 			// Several such printers give several joined rows for the same system.
-			selfFilter.Add(new FieldCompareValuePredicate(attributesInstance.Fields[0], ComparisonOperator.Equal, attributesInstance.AttributesID));
+			relatedEntityFilter.Add(new FieldCompareValuePredicate(attributesInstance.Fields[0], ComparisonOperator.Equal, attributesInstance.AttributesID));
 
 			// This overload pages through pageNumber and pageSize but takes no prefetch path, so
 			// no related entities are loaded. Paging is applied on top of sortClauses, so a stable
 			// sort keeps pages from overlapping.
-			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selfFilter, validatorToUse, relations, pageNumber, pageSize);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, relatedEntityFilter, validatorToUse, relations, pageNumber, pageSize);
 			// Always true on normal completion, even when the page is empty.
 			return true;
 		}
@@ -88,15 +88,15 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			relations.Add(ComputerSystemEntityBase.Relations.PrinterEntityUsingComputerSystemID, "Printer__ALIAS");
 			relations.Add(PrinterEntityBase.Relations.AttributesEntityUsingAttributesID, "Printer__ALIAS", string.Empty, JoinHint.None);
 
-			IPredicateExpression selfFilter = new PredicateExpression();
-			selfFilter.Add(new FieldCompareValuePredicate(attributesInstance.Fields[0], ComparisonOperator.Equal, attributesInstance.AttributesID));
+			IPredicateExpression relatedEntityFilter = new PredicateExpression();
+			relatedEntityFilter.Add(new FieldCompareValuePredicate(attributesInstance.Fields[0], ComparisonOperator.Equal, attributesInstance.AttributesID));
 
 			// Paging is switched off with 0, 0, which lets the prefetch below see the complete
 			// filtered set.
-			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selfFilter, validatorToUse, relations, 0, 0);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, relatedEntityFilter, validatorToUse, relations, 0, 0);
 
 			// Eager Loading filter object
-			FetchPrefetchPath(collectionToFill, selfFilter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
+			FetchPrefetchPath(collectionToFill, relatedEntityFilter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
 
 			return true;
 		}
@@ -114,14 +114,14 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// the one on the first relation.
 			relations.Add(PrinterEntityBase.Relations.AvailabilityEntityUsingAvailabilityID, "Printer__ALIAS", string.Empty, JoinHint.None);
 
-			IPredicateExpression selfFilter = new PredicateExpression();
+			IPredicateExpression relatedEntityFilter = new PredicateExpression();
 			// Systems match through any printer whose availability equals this instance's
 			// AvailabilityID.
-			selfFilter.Add(new FieldCompareValuePredicate(availabilityInstance.Fields[0], ComparisonOperator.Equal, availabilityInstance.AvailabilityID));
+			relatedEntityFilter.Add(new FieldCompareValuePredicate(availabilityInstance.Fields[0], ComparisonOperator.Equal, availabilityInstance.AvailabilityID));
 
 			// This overload pages and loads no related entities. Pass 0 for both paging values to
 			// get all rows up to maxNumberOfItemsToReturn.
-			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selfFilter, validatorToUse, relations, pageNumber, pageSize);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, relatedEntityFilter, validatorToUse, relations, pageNumber, pageSize);
 			return true;
 		}
 
@@ -137,14 +137,14 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// without an alias of its own.
 			relations.Add(PrinterEntityBase.Relations.AvailabilityEntityUsingAvailabilityID, "Printer__ALIAS", string.Empty, JoinHint.None);
 
-			IPredicateExpression selfFilter = new PredicateExpression();
-			selfFilter.Add(new FieldCompareValuePredicate(availabilityInstance.Fields[0], ComparisonOperator.Equal, availabilityInstance.AvailabilityID));
+			IPredicateExpression relatedEntityFilter = new PredicateExpression();
+			relatedEntityFilter.Add(new FieldCompareValuePredicate(availabilityInstance.Fields[0], ComparisonOperator.Equal, availabilityInstance.AvailabilityID));
 
 			// No paging here, so the prefetch path runs over every matching system.
-			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selfFilter, validatorToUse, relations, 0, 0);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, relatedEntityFilter, validatorToUse, relations, 0, 0);
 
 			// Eager Loading filter object
-			FetchPrefetchPath(collectionToFill, selfFilter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
+			FetchPrefetchPath(collectionToFill, relatedEntityFilter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
 
 			return true;
 		}
@@ -162,14 +162,14 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// would break the chain back to the computer system.
 			relations.Add(PrinterEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID, "Printer__ALIAS", string.Empty, JoinHint.None);
 
-			IPredicateExpression selfFilter = new PredicateExpression();
+			IPredicateExpression relatedEntityFilter = new PredicateExpression();
 			// The first field of the error-code instance is compared with its
 			// ConfigManagerErrorCodeID, so the match goes through the printers that carry this
 			// code.
-			selfFilter.Add(new FieldCompareValuePredicate(configManagerErrorCodeInstance.Fields[0], ComparisonOperator.Equal, configManagerErrorCodeInstance.ConfigManagerErrorCodeID));
+			relatedEntityFilter.Add(new FieldCompareValuePredicate(configManagerErrorCodeInstance.Fields[0], ComparisonOperator.Equal, configManagerErrorCodeInstance.ConfigManagerErrorCodeID));
 
 			// This overload pages and does no eager loading.
-			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selfFilter, validatorToUse, relations, pageNumber, pageSize);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, relatedEntityFilter, validatorToUse, relations, pageNumber, pageSize);
 			return true;
 		}
 
@@ -183,14 +183,14 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			relations.Add(ComputerSystemEntityBase.Relations.PrinterEntityUsingComputerSystemID, "Printer__ALIAS");
 			relations.Add(PrinterEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID, "Printer__ALIAS", string.Empty, JoinHint.None);
 
-			IPredicateExpression selfFilter = new PredicateExpression();
-			selfFilter.Add(new FieldCompareValuePredicate(configManagerErrorCodeInstance.Fields[0], ComparisonOperator.Equal, configManagerErrorCodeInstance.ConfigManagerErrorCodeID));
+			IPredicateExpression relatedEntityFilter = new PredicateExpression();
+			relatedEntityFilter.Add(new FieldCompareValuePredicate(configManagerErrorCodeInstance.Fields[0], ComparisonOperator.Equal, configManagerErrorCodeInstance.ConfigManagerErrorCodeID));
 
 			// Paging is off so that FetchPrefetchPath works on the full filtered result.
-			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selfFilter, validatorToUse, relations, 0, 0);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, relatedEntityFilter, validatorToUse, relations, 0, 0);
 
 			// Eager Loading filter object
-			FetchPrefetchPath(collectionToFill, selfFilter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
+			FetchPrefetchPath(collectionToFill, relatedEntityFilter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
 
 			return true;
 		}
@@ -208,11 +208,11 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// printer lookups.
 			relations.Add(PrinterEntityBase.Relations.DetectedErrorStateEntityUsingDetectedErrorStateID, "Printer__ALIAS", string.Empty, JoinHint.None);
 
-			IPredicateExpression selfFilter = new PredicateExpression();
-			selfFilter.Add(new FieldCompareValuePredicate(detectedErrorStateInstance.Fields[0], ComparisonOperator.Equal, detectedErrorStateInstance.DetectedErrorStateID));
+			IPredicateExpression relatedEntityFilter = new PredicateExpression();
+			relatedEntityFilter.Add(new FieldCompareValuePredicate(detectedErrorStateInstance.Fields[0], ComparisonOperator.Equal, detectedErrorStateInstance.DetectedErrorStateID));
 
 			// This overload pages and loads no related entities.
-			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selfFilter, validatorToUse, relations, pageNumber, pageSize);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, relatedEntityFilter, validatorToUse, relations, pageNumber, pageSize);
 			return true;
 		}
 
@@ -226,14 +226,14 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			relations.Add(ComputerSystemEntityBase.Relations.PrinterEntityUsingComputerSystemID, "Printer__ALIAS");
 			relations.Add(PrinterEntityBase.Relations.DetectedErrorStateEntityUsingDetectedErrorStateID, "Printer__ALIAS", string.Empty, JoinHint.None);
 
-			IPredicateExpression selfFilter = new PredicateExpression();
-			selfFilter.Add(new FieldCompareValuePredicate(detectedErrorStateInstance.Fields[0], ComparisonOperator.Equal, detectedErrorStateInstance.DetectedErrorStateID));
+			IPredicateExpression relatedEntityFilter = new PredicateExpression();
+			relatedEntityFilter.Add(new FieldCompareValuePredicate(detectedErrorStateInstance.Fields[0], ComparisonOperator.Equal, detectedErrorStateInstance.DetectedErrorStateID));
 
 			// Paging is off, and the filter and relations are reused below for the prefetch.
-			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selfFilter, validatorToUse, relations, 0, 0);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, relatedEntityFilter, validatorToUse, relations, 0, 0);
 
 			// Eager Loading filter object
-			FetchPrefetchPath(collectionToFill, selfFilter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
+			FetchPrefetchPath(collectionToFill, relatedEntityFilter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
 
 			return true;
 		}
@@ -251,11 +251,11 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// unaliased to match the filter field.
 			relations.Add(PrinterEntityBase.Relations.ExtendedDetectedErrorStateEntityUsingExtendedDetectedErrorStateID, "Printer__ALIAS", string.Empty, JoinHint.None);
 
-			IPredicateExpression selfFilter = new PredicateExpression();
-			selfFilter.Add(new FieldCompareValuePredicate(extendedDetectedErrorStateInstance.Fields[0], ComparisonOperator.Equal, extendedDetectedErrorStateInstance.ExtendedDetectedErrorStateID));
+			IPredicateExpression relatedEntityFilter = new PredicateExpression();
+			relatedEntityFilter.Add(new FieldCompareValuePredicate(extendedDetectedErrorStateInstance.Fields[0], ComparisonOperator.Equal, extendedDetectedErrorStateInstance.ExtendedDetectedErrorStateID));
 
 			// This overload pages and does no prefetch.
-			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selfFilter, validatorToUse, relations, pageNumber, pageSize);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, relatedEntityFilter, validatorToUse, relations, pageNumber, pageSize);
 			return true;
 		}
 
@@ -269,14 +269,14 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			relations.Add(ComputerSystemEntityBase.Relations.PrinterEntityUsingComputerSystemID, "Printer__ALIAS");
 			relations.Add(PrinterEntityBase.Relations.ExtendedDetectedErrorStateEntityUsingExtendedDetectedErrorStateID, "Printer__ALIAS", string.Empty, JoinHint.None);
 
-			IPredicateExpression selfFilter = new PredicateExpression();
-			selfFilter.Add(new FieldCompareValuePredicate(extendedDetectedErrorStateInstance.Fields[0], ComparisonOperator.Equal, extendedDetectedErrorStateInstance.ExtendedDetectedErrorStateID));
+			IPredicateExpression relatedEntityFilter = new PredicateExpression();
+			relatedEntityFilter.Add(new FieldCompareValuePredicate(extendedDetectedErrorStateInstance.Fields[0], ComparisonOperator.Equal, extendedDetectedErrorStateInstance.ExtendedDetectedErrorStateID));
 
 			// Paging is off so that the prefetch covers every matching system.
-			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selfFilter, validatorToUse, relations, 0, 0);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, relatedEntityFilter, validatorToUse, relations, 0, 0);
 
 			// Eager Loading filter object
-			FetchPrefetchPath(collectionToFill, selfFilter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
+			FetchPrefetchPath(collectionToFill, relatedEntityFilter, relations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
 
 			return true;
 		}
@@ -294,14 +294,14 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// printer-based lookups.
 			relations.Add(PrinterEntityBase.Relations.ExtendedPrinterStatusEntityUsingExtendedPrinterStatusID, "Printer__ALIAS", string.Empty, JoinHint.None);
 
-			IPredicateExpression selfFilter = new PredicateExpression();
+			IPredicateExpression relatedEntityFilter = new PredicateExpression();
 			// Systems match through any printer whose extended status equals this instance's
 			// ExtendedPrinterStatusID. Duplicate printers give duplicate joined rows.
-			selfFilter.Add(new FieldCompareValuePredicate(extendedPrinterStatusInstance.Fields[0], ComparisonOperator.Equal, extendedPrinterStatusInstance.ExtendedPrinterStatusID));
+			relatedEntityFilter.Add(new FieldCompareValuePredicate(extendedPrinterStatusInstance.Fields[0], ComparisonOperator.Equal, extendedPrinterStatusInstance.ExtendedPrinterStatusID));
 
 			// This overload pages, with results ordered by sortClauses, and loads no related
 			// entities.
-			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, selfFilter, validatorToUse, relations, pageNumber, pageSize);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, relatedEntityFilter, validatorToUse, relations, pageNumber, pageSize);
 			return true;
 		}
 	}

@@ -283,13 +283,13 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		{
 			// This field set exists to supply the ComputerSystem fields that the foreign key
 			// predicates are built on, and to name the target table.
-			IEntityFields fieldsInRelatedEntities = EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity);
+			IEntityFields fieldsInTargetEntities = EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity);
 			// Builds one predicate from the six related instances, comparing their keys with the
 			// matching foreign key fields of ComputerSystem.
-			IPredicateExpression filterUsingForeignKeys = CreateFilterUsingForeignKeys(adminPasswordStatusInstance, domainRoleInstance, frontPanelResetStatusInstance, powerStateInstance, powerSupplyStateInstance, thermalStateInstance, fieldsInRelatedEntities);
+			IPredicateExpression filterUsingForeignKeys = CreateFilterUsingForeignKeys(adminPasswordStatusInstance, domainRoleInstance, frontPanelResetStatusInstance, powerStateInstance, powerSupplyStateInstance, thermalStateInstance, fieldsInTargetEntities);
 			// Any field of the entity identifies the target table for a DELETE; the first one is
 			// used. The row count comes back from the database.
-			return CreateAndRunDeleteQuery(fieldsInRelatedEntities[0], containingTransaction, filterUsingForeignKeys);
+			return CreateAndRunDeleteQuery(fieldsInTargetEntities[0], containingTransaction, filterUsingForeignKeys);
 		}
 
 		
@@ -338,10 +338,10 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		{
 			// Builds ComputerSystem fields so the foreign key filter can refer to them; the new
 			// values come from fieldsWithNewValues instead.
-			IEntityFields fieldsInRelatedEntities = EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity);
+			IEntityFields fieldsInTargetEntities = EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.EntityType.ComputerSystemEntity);
 			// The same filter construction as DeleteMulti, so an update and a delete given the
 			// same instances select the same rows.
-			IPredicateExpression filterUsingForeignKeys = CreateFilterUsingForeignKeys(adminPasswordStatusInstance, domainRoleInstance, frontPanelResetStatusInstance, powerStateInstance, powerSupplyStateInstance, thermalStateInstance, fieldsInRelatedEntities);
+			IPredicateExpression filterUsingForeignKeys = CreateFilterUsingForeignKeys(adminPasswordStatusInstance, domainRoleInstance, frontPanelResetStatusInstance, powerStateInstance, powerSupplyStateInstance, thermalStateInstance, fieldsInTargetEntities);
 			// Only fields flagged as changed in fieldsWithNewValues are written, so with no
 			// changed field the update has nothing to set.
 			return CreateAndRunUpdateQuery(fieldsWithNewValues, containingTransaction, filterUsingForeignKeys);
@@ -394,10 +394,10 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// The row limit of 1 is set because a scalar needs only the first value. The
 			// connection comes from the transaction when one is given, so the read takes part in
 			// it.
-			IRetrievalQuery q = DynamicQueryEngine.CreateSelectDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction), filter, 1, null, relations, true, groupByClause);
+			IRetrievalQuery queryToExecute = DynamicQueryEngine.CreateSelectDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction), filter, 1, null, relations, true, groupByClause);
 			// Returns the first column of the first row. What comes back when no row matches is up
 			// to the executor.
-			return this.ExecuteScalarQuery(q, containingTransaction);
+			return this.ExecuteScalarQuery(queryToExecute, containingTransaction);
 		}
 	
 		#endregion

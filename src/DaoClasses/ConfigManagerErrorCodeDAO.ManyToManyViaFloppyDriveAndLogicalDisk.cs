@@ -33,30 +33,30 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		{
 			// The fields of ConfigManagerErrorCode decide which entity is selected and built. The
 			// joined tables serve only to filter, and their columns are not part of the result.
-			IEntityFields filterFields = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ConfigManagerErrorCodeEntity);
+			IEntityFields fieldsToReturn = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ConfigManagerErrorCodeEntity);
 			RelationCollection relationsToWalk = new RelationCollection();
 			// The ConfigManagerErrorCode side is not aliased, so it matches the unaliased fields
-			// built at line 39 that the query selects. Only the FloppyDrive side gets an alias,
+			// built above that the query selects. Only the FloppyDrive side gets an alias,
 			// and the next relation refers to it by that name.
 			relationsToWalk.Add(ConfigManagerErrorCodeEntityBase.Relations.FloppyDriveEntityUsingConfigManagerErrorCodeID, "FloppyDrive__ALIAS");
-			// The start alias must be exactly "FloppyDrive__ALIAS", the same string used at line
-			// 41, so that this join continues from the FloppyDrive row already joined instead of
+			// The start alias must be exactly "FloppyDrive__ALIAS", the same string used in the
+			// join above, so that this join continues from the FloppyDrive row already joined instead of
 			// adding a second, unrelated FloppyDrive join. The end alias is left empty on purpose
-			// so the Availability side stays unaliased and the unaliased predicate at line 44
+			// so the Availability side stays unaliased and the unaliased predicate below
 			// applies to it.
 			relationsToWalk.Add(FloppyDriveEntityBase.Relations.AvailabilityEntityUsingAvailabilityID, "FloppyDrive__ALIAS", string.Empty, JoinHint.None);
 			// This holds a single equality test. If availabilityInstance is null, the dereference
-			// on the next line throws before any query runs.
+			// below throws before any query runs.
 			IPredicateExpression filter = new PredicateExpression();
 			// The filter compares Fields[0] of the passed Availability entity with its
 			// AvailabilityID, and the predicate carries no object alias. It therefore binds to the
-			// Availability table joined without an alias at line 42. If you give that join an end
+			// Availability table joined without an alias above. If you give that join an end
 			// alias, this predicate must get the same alias, or it will no longer match the joined
 			// table.
 			filter.Add(new FieldCompareValuePredicate(availabilityInstance.Fields[0], ComparisonOperator.Equal, availabilityInstance.AvailabilityID));
 			// The page number and page size are passed through unchanged. When both are 0, all
 			// rows are returned, limited only by maxNumberOfItemsToReturn.
-			CreateAndRunMultiInstanceRetrievalQuery(filterFields, containingTransaction, collectionToFill, 
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, 
 				maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relationsToWalk, pageNumber, pageSize);
 			// The shown code always returns true. A caller cannot learn about an empty result from
 			// the return value and has to look at collectionToFill instead.
@@ -78,20 +78,20 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <returns>true if succeeded, false otherwise.</returns>
 		public bool GetMultiUsingAvailability__(ITransaction containingTransaction, IEntityCollection collectionToFill, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IEntityFactory entityFactoryToUse, IValidator validatorToUse, AvailabilityEntityBase availabilityInstance, IPrefetchPath prefetchPathToUse)
 		{
-			IEntityFields filterFields = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ConfigManagerErrorCodeEntity);
+			IEntityFields fieldsToReturn = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ConfigManagerErrorCodeEntity);
 			RelationCollection relationsToWalk = new RelationCollection();
 			relationsToWalk.Add(ConfigManagerErrorCodeEntityBase.Relations.FloppyDriveEntityUsingConfigManagerErrorCodeID, "FloppyDrive__ALIAS");
-			// The start alias repeats "FloppyDrive__ALIAS" from line 67 so both joins share one
+			// The start alias repeats "FloppyDrive__ALIAS" from the join above so both joins share one
 			// FloppyDrive row. The empty end alias keeps Availability unaliased to match the
 			// filter.
 			relationsToWalk.Add(FloppyDriveEntityBase.Relations.AvailabilityEntityUsingAvailabilityID, "FloppyDrive__ALIAS", string.Empty, JoinHint.None);
 			IPredicateExpression filter = new PredicateExpression();
-			// The same binding rule as line 44 applies. Fields[0] of the Availability entity is
-			// compared unaliased with the table joined at line 68, whose end alias is empty.
+			// The same binding rule as in the overload above applies. Fields[0] of the Availability entity is
+			// compared unaliased with the table joined above, whose end alias is empty.
 			filter.Add(new FieldCompareValuePredicate(availabilityInstance.Fields[0], ComparisonOperator.Equal, availabilityInstance.AvailabilityID));
 			// Paging is passed as 0 and 0 here, so this overload never pages. Every matching row,
 			// up to maxNumberOfItemsToReturn, is fetched before the prefetch path runs on it.
-			CreateAndRunMultiInstanceRetrievalQuery(filterFields, containingTransaction, collectionToFill, 
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, 
 				maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relationsToWalk, 0, 0);
 			// The prefetch fetch runs after the main query because it loads related entities for
 			// whatever collectionToFill now holds. It gets the same filter, relations, limit and
@@ -118,18 +118,18 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <returns>true if succeeded, false otherwise.</returns>
 		public bool GetMultiUsingComputerSystem__(ITransaction containingTransaction, IEntityCollection collectionToFill, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IEntityFactory entityFactoryToUse, IValidator validatorToUse, ComputerSystemEntityBase computerSystemInstance, int pageNumber, int pageSize)
 		{
-			IEntityFields filterFields = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ConfigManagerErrorCodeEntity);
+			IEntityFields fieldsToReturn = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ConfigManagerErrorCodeEntity);
 			RelationCollection relationsToWalk = new RelationCollection();
 			relationsToWalk.Add(ConfigManagerErrorCodeEntityBase.Relations.FloppyDriveEntityUsingConfigManagerErrorCodeID, "FloppyDrive__ALIAS");
-			// "FloppyDrive__ALIAS" must match line 95 so the ComputerSystem join hangs off the
+			// "FloppyDrive__ALIAS" must match the join above so the ComputerSystem join hangs off the
 			// same FloppyDrive row that references the error code.
 			relationsToWalk.Add(FloppyDriveEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID, "FloppyDrive__ALIAS", string.Empty, JoinHint.None);
 			IPredicateExpression filter = new PredicateExpression();
 			// Fields[0] of the ComputerSystem entity is compared with its ComputerSystemID without
-			// an alias. This only works while the ComputerSystem join at line 96 keeps an empty
+			// an alias. This only works while the ComputerSystem join above keeps an empty
 			// end alias.
 			filter.Add(new FieldCompareValuePredicate(computerSystemInstance.Fields[0], ComparisonOperator.Equal, computerSystemInstance.ComputerSystemID));
-			CreateAndRunMultiInstanceRetrievalQuery(filterFields, containingTransaction, collectionToFill, 
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, 
 				maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relationsToWalk, pageNumber, pageSize);
 			return true;
 		}
@@ -149,17 +149,17 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <returns>true if succeeded, false otherwise.</returns>
 		public bool GetMultiUsingComputerSystem__(ITransaction containingTransaction, IEntityCollection collectionToFill, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IEntityFactory entityFactoryToUse, IValidator validatorToUse, ComputerSystemEntityBase computerSystemInstance, IPrefetchPath prefetchPathToUse)
 		{
-			IEntityFields filterFields = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ConfigManagerErrorCodeEntity);
+			IEntityFields fieldsToReturn = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ConfigManagerErrorCodeEntity);
 			RelationCollection relationsToWalk = new RelationCollection();
 			relationsToWalk.Add(ConfigManagerErrorCodeEntityBase.Relations.FloppyDriveEntityUsingConfigManagerErrorCodeID, "FloppyDrive__ALIAS");
 			relationsToWalk.Add(FloppyDriveEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID, "FloppyDrive__ALIAS", string.Empty, JoinHint.None);
 			IPredicateExpression filter = new PredicateExpression();
-			// The same binding rule as line 98 applies. If the alias of the ComputerSystem join
+			// The same binding rule as in the overload above applies. If the alias of the ComputerSystem join
 			// changes, this predicate must change with it.
 			filter.Add(new FieldCompareValuePredicate(computerSystemInstance.Fields[0], ComparisonOperator.Equal, computerSystemInstance.ComputerSystemID));
 			// Paging is fixed at 0 and 0, so the whole matching set, limited only by
 			// maxNumberOfItemsToReturn, is loaded before the prefetch step.
-			CreateAndRunMultiInstanceRetrievalQuery(filterFields, containingTransaction, collectionToFill, 
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, 
 				maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relationsToWalk, 0, 0);
 			// This must follow the main query. It reuses that query's filter, relations, limit and
 			// sort so the eager-loaded entities belong to the rows just fetched.
@@ -183,17 +183,17 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <returns>true if succeeded, false otherwise.</returns>
 		public bool GetMultiUsingStatusInfo__(ITransaction containingTransaction, IEntityCollection collectionToFill, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IEntityFactory entityFactoryToUse, IValidator validatorToUse, StatusInfoEntityBase statusInfoInstance, int pageNumber, int pageSize)
 		{
-			IEntityFields filterFields = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ConfigManagerErrorCodeEntity);
+			IEntityFields fieldsToReturn = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ConfigManagerErrorCodeEntity);
 			RelationCollection relationsToWalk = new RelationCollection();
 			relationsToWalk.Add(ConfigManagerErrorCodeEntityBase.Relations.FloppyDriveEntityUsingConfigManagerErrorCodeID, "FloppyDrive__ALIAS");
-			// The start alias repeats the FloppyDrive alias from line 149. A different string
+			// The start alias repeats the FloppyDrive alias from the join above. A different string
 			// would bring in a separate FloppyDrive join and break the link to the error code.
 			relationsToWalk.Add(FloppyDriveEntityBase.Relations.StatusInfoEntityUsingStatusInfoID, "FloppyDrive__ALIAS", string.Empty, JoinHint.None);
 			IPredicateExpression filter = new PredicateExpression();
 			// Fields[0] of the StatusInfo entity is compared with StatusInfoID without an alias.
-			// It binds to the StatusInfo table joined at line 150 with an empty end alias.
+			// It binds to the StatusInfo table joined above with an empty end alias.
 			filter.Add(new FieldCompareValuePredicate(statusInfoInstance.Fields[0], ComparisonOperator.Equal, statusInfoInstance.StatusInfoID));
-			CreateAndRunMultiInstanceRetrievalQuery(filterFields, containingTransaction, collectionToFill, 
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, 
 				maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relationsToWalk, pageNumber, pageSize);
 			return true;
 		}
@@ -213,16 +213,16 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <returns>true if succeeded, false otherwise.</returns>
 		public bool GetMultiUsingStatusInfo__(ITransaction containingTransaction, IEntityCollection collectionToFill, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IEntityFactory entityFactoryToUse, IValidator validatorToUse, StatusInfoEntityBase statusInfoInstance, IPrefetchPath prefetchPathToUse)
 		{
-			IEntityFields filterFields = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ConfigManagerErrorCodeEntity);
+			IEntityFields fieldsToReturn = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ConfigManagerErrorCodeEntity);
 			RelationCollection relationsToWalk = new RelationCollection();
 			relationsToWalk.Add(ConfigManagerErrorCodeEntityBase.Relations.FloppyDriveEntityUsingConfigManagerErrorCodeID, "FloppyDrive__ALIAS");
 			relationsToWalk.Add(FloppyDriveEntityBase.Relations.StatusInfoEntityUsingStatusInfoID, "FloppyDrive__ALIAS", string.Empty, JoinHint.None);
 			IPredicateExpression filter = new PredicateExpression();
-			// The same binding as line 152 applies: an unaliased predicate against the unaliased
+			// The same binding as in the overload above applies: an unaliased predicate against the unaliased
 			// StatusInfo join.
 			filter.Add(new FieldCompareValuePredicate(statusInfoInstance.Fields[0], ComparisonOperator.Equal, statusInfoInstance.StatusInfoID));
 			// Paging is fixed at 0 and 0 in this prefetch overload, so the root set is not paged.
-			CreateAndRunMultiInstanceRetrievalQuery(filterFields, containingTransaction, collectionToFill, 
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, 
 				maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relationsToWalk, 0, 0);
 			// This reuses the main query's filter and relations. It runs only after
 			// collectionToFill has been filled, because it loads related data for those rows.
@@ -246,20 +246,20 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <returns>true if succeeded, false otherwise.</returns>
 		public bool GetMultiUsingAvailability___(ITransaction containingTransaction, IEntityCollection collectionToFill, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IEntityFactory entityFactoryToUse, IValidator validatorToUse, AvailabilityEntityBase availabilityInstance, int pageNumber, int pageSize)
 		{
-			IEntityFields filterFields = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ConfigManagerErrorCodeEntity);
+			IEntityFields fieldsToReturn = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ConfigManagerErrorCodeEntity);
 			RelationCollection relationsToWalk = new RelationCollection();
 			// This overload name, with three trailing underscores, walks through LogicalDisk
 			// instead of FloppyDrive. It uses the same filter entity as the two-underscore
 			// overload, so picking the wrong name silently queries the other path.
 			relationsToWalk.Add(ConfigManagerErrorCodeEntityBase.Relations.LogicalDiskEntityUsingConfigManagerErrorCodeID, "LogicalDisk__ALIAS");
-			// "LogicalDisk__ALIAS" must match line 203. The empty end alias leaves Availability
-			// unaliased so the predicate at line 206 binds to it.
+			// "LogicalDisk__ALIAS" must match the join above. The empty end alias leaves Availability
+			// unaliased so the predicate below binds to it.
 			relationsToWalk.Add(LogicalDiskEntityBase.Relations.AvailabilityEntityUsingAvailabilityID, "LogicalDisk__ALIAS", string.Empty, JoinHint.None);
 			IPredicateExpression filter = new PredicateExpression();
 			// Fields[0] of the Availability entity is compared unaliased with the Availability
 			// table joined through LogicalDisk.
 			filter.Add(new FieldCompareValuePredicate(availabilityInstance.Fields[0], ComparisonOperator.Equal, availabilityInstance.AvailabilityID));
-			CreateAndRunMultiInstanceRetrievalQuery(filterFields, containingTransaction, collectionToFill, 
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, 
 				maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relationsToWalk, pageNumber, pageSize);
 			return true;
 		}
@@ -278,21 +278,21 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <returns>true if succeeded, false otherwise.</returns>
 		public bool GetMultiUsingAvailability___(ITransaction containingTransaction, IEntityCollection collectionToFill, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IEntityFactory entityFactoryToUse, IValidator validatorToUse, AvailabilityEntityBase availabilityInstance, IPrefetchPath prefetchPathToUse)
 		{
-			IEntityFields filterFields = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ConfigManagerErrorCodeEntity);
+			IEntityFields fieldsToReturn = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ConfigManagerErrorCodeEntity);
 			RelationCollection relationsToWalk = new RelationCollection();
 			// The path goes through LogicalDisk rather than FloppyDrive, and its alias must be the
-			// start alias on the next line.
+			// start alias below.
 			relationsToWalk.Add(ConfigManagerErrorCodeEntityBase.Relations.LogicalDiskEntityUsingConfigManagerErrorCodeID, "LogicalDisk__ALIAS");
-			// A shared start alias and an empty end alias keep the filter at line 231 bound to
+			// A shared start alias and an empty end alias keep the filter below bound to
 			// this Availability join.
 			relationsToWalk.Add(LogicalDiskEntityBase.Relations.AvailabilityEntityUsingAvailabilityID, "LogicalDisk__ALIAS", string.Empty, JoinHint.None);
 			IPredicateExpression filter = new PredicateExpression();
 			filter.Add(new FieldCompareValuePredicate(availabilityInstance.Fields[0], ComparisonOperator.Equal, availabilityInstance.AvailabilityID));
 			// No paging is applied here. The full filtered set is loaded so the prefetch step sees
 			// every root row.
-			CreateAndRunMultiInstanceRetrievalQuery(filterFields, containingTransaction, collectionToFill, 
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, 
 				maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relationsToWalk, 0, 0);
-			// This must run after line 232 and reuse its filter, relations, limit and sort so the
+			// This must run after the main query above and reuse its filter, relations, limit and sort so the
 			// eager-loaded entities match the rows just fetched.
 			FetchPrefetchPath(collectionToFill, filter, relationsToWalk, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
 			return true;
@@ -314,18 +314,18 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <returns>true if succeeded, false otherwise.</returns>
 		public bool GetMultiUsingComputerSystem___(ITransaction containingTransaction, IEntityCollection collectionToFill, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IEntityFactory entityFactoryToUse, IValidator validatorToUse, ComputerSystemEntityBase computerSystemInstance, int pageNumber, int pageSize)
 		{
-			IEntityFields filterFields = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ConfigManagerErrorCodeEntity);
+			IEntityFields fieldsToReturn = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ConfigManagerErrorCodeEntity);
 			RelationCollection relationsToWalk = new RelationCollection();
 			// This is the LogicalDisk path to ComputerSystem. Its alias is reused as the start
-			// alias on line 257.
+			// alias below.
 			relationsToWalk.Add(ConfigManagerErrorCodeEntityBase.Relations.LogicalDiskEntityUsingConfigManagerErrorCodeID, "LogicalDisk__ALIAS");
-			// The empty end alias keeps ComputerSystem unaliased for the predicate at line 259.
+			// The empty end alias keeps ComputerSystem unaliased for the predicate below.
 			relationsToWalk.Add(LogicalDiskEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID, "LogicalDisk__ALIAS", string.Empty, JoinHint.None);
 			IPredicateExpression filter = new PredicateExpression();
 			// Fields[0] is compared with ComputerSystemID. This binds to the ComputerSystem table
 			// joined through LogicalDisk because neither side carries an alias.
 			filter.Add(new FieldCompareValuePredicate(computerSystemInstance.Fields[0], ComparisonOperator.Equal, computerSystemInstance.ComputerSystemID));
-			CreateAndRunMultiInstanceRetrievalQuery(filterFields, containingTransaction, collectionToFill, 
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, 
 				maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relationsToWalk, pageNumber, pageSize);
 			return true;
 		}
@@ -345,16 +345,16 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <returns>true if succeeded, false otherwise.</returns>
 		public bool GetMultiUsingComputerSystem___(ITransaction containingTransaction, IEntityCollection collectionToFill, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IEntityFactory entityFactoryToUse, IValidator validatorToUse, ComputerSystemEntityBase computerSystemInstance, IPrefetchPath prefetchPathToUse)
 		{
-			IEntityFields filterFields = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ConfigManagerErrorCodeEntity);
+			IEntityFields fieldsToReturn = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ConfigManagerErrorCodeEntity);
 			RelationCollection relationsToWalk = new RelationCollection();
 			relationsToWalk.Add(ConfigManagerErrorCodeEntityBase.Relations.LogicalDiskEntityUsingConfigManagerErrorCodeID, "LogicalDisk__ALIAS");
-			// The start alias must equal line 282's alias so both joins share one LogicalDisk row.
+			// The start alias must equal the alias of the join above so both joins share one LogicalDisk row.
 			relationsToWalk.Add(LogicalDiskEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID, "LogicalDisk__ALIAS", string.Empty, JoinHint.None);
 			IPredicateExpression filter = new PredicateExpression();
 			filter.Add(new FieldCompareValuePredicate(computerSystemInstance.Fields[0], ComparisonOperator.Equal, computerSystemInstance.ComputerSystemID));
 			// Paging is fixed at 0 and 0 so the prefetch step works on the complete, unpaged root
 			// set.
-			CreateAndRunMultiInstanceRetrievalQuery(filterFields, containingTransaction, collectionToFill, 
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, 
 				maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relationsToWalk, 0, 0);
 			// The prefetch runs after the main query and reuses its filter and relations so the
 			// related data follows the same rows.
@@ -378,19 +378,19 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <returns>true if succeeded, false otherwise.</returns>
 		public bool GetMultiUsingDriveType(ITransaction containingTransaction, IEntityCollection collectionToFill, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IEntityFactory entityFactoryToUse, IValidator validatorToUse, DriveTypeEntityBase driveTypeInstance, int pageNumber, int pageSize)
 		{
-			IEntityFields filterFields = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ConfigManagerErrorCodeEntity);
+			IEntityFields fieldsToReturn = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ConfigManagerErrorCodeEntity);
 			RelationCollection relationsToWalk = new RelationCollection();
 			// DriveType is reached only through LogicalDisk. No FloppyDrive variant exists in this
 			// class, so this method's name has no underscore suffix.
 			relationsToWalk.Add(ConfigManagerErrorCodeEntityBase.Relations.LogicalDiskEntityUsingConfigManagerErrorCodeID, "LogicalDisk__ALIAS");
 			// The start alias repeats "LogicalDisk__ALIAS", and the empty end alias keeps
-			// DriveType unaliased for the predicate at line 313.
+			// DriveType unaliased for the predicate below.
 			relationsToWalk.Add(LogicalDiskEntityBase.Relations.DriveTypeEntityUsingDriveTypeID, "LogicalDisk__ALIAS", string.Empty, JoinHint.None);
 			IPredicateExpression filter = new PredicateExpression();
 			// Fields[0] of the DriveType entity is compared with DriveTypeID. If driveTypeInstance
 			// is null, this throws before any query runs.
 			filter.Add(new FieldCompareValuePredicate(driveTypeInstance.Fields[0], ComparisonOperator.Equal, driveTypeInstance.DriveTypeID));
-			CreateAndRunMultiInstanceRetrievalQuery(filterFields, containingTransaction, collectionToFill, 
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, 
 				maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relationsToWalk, pageNumber, pageSize);
 			return true;
 		}
@@ -410,19 +410,19 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <returns>true if succeeded, false otherwise.</returns>
 		public bool GetMultiUsingDriveType(ITransaction containingTransaction, IEntityCollection collectionToFill, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IEntityFactory entityFactoryToUse, IValidator validatorToUse, DriveTypeEntityBase driveTypeInstance, IPrefetchPath prefetchPathToUse)
 		{
-			IEntityFields filterFields = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ConfigManagerErrorCodeEntity);
+			IEntityFields fieldsToReturn = EntityFieldsFactory.CreateEntityFieldsObject(EntityType.ConfigManagerErrorCodeEntity);
 			RelationCollection relationsToWalk = new RelationCollection();
 			relationsToWalk.Add(ConfigManagerErrorCodeEntityBase.Relations.LogicalDiskEntityUsingConfigManagerErrorCodeID, "LogicalDisk__ALIAS");
 			// Both joins share one LogicalDisk row through the same alias. An empty end alias is
-			// required by the unaliased predicate at line 339.
+			// required by the unaliased predicate below.
 			relationsToWalk.Add(LogicalDiskEntityBase.Relations.DriveTypeEntityUsingDriveTypeID, "LogicalDisk__ALIAS", string.Empty, JoinHint.None);
 			IPredicateExpression filter = new PredicateExpression();
 			filter.Add(new FieldCompareValuePredicate(driveTypeInstance.Fields[0], ComparisonOperator.Equal, driveTypeInstance.DriveTypeID));
 			// Paging is fixed at 0 and 0. The full set, limited only by maxNumberOfItemsToReturn,
 			// is loaded before the prefetch step.
-			CreateAndRunMultiInstanceRetrievalQuery(filterFields, containingTransaction, collectionToFill, 
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToReturn, containingTransaction, collectionToFill, 
 				maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, relationsToWalk, 0, 0);
-			// This must follow line 340 and reuse the same filter, relations, limit and sort so
+			// This must follow the main query above and reuse the same filter, relations, limit and sort so
 			// the eager-loaded DriveType-path data matches the fetched error codes.
 			FetchPrefetchPath(collectionToFill, filter, relationsToWalk, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
 			return true;

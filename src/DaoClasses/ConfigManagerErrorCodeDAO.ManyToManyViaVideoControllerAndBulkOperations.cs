@@ -400,10 +400,10 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// This asks for at most one row, with no sort, and allows duplicate rows. The scalar
 			// is read from that single row, so the caller's fields and groupByClause must yield
 			// the value they want in the first row.
-			IRetrievalQuery q = DynamicQueryEngine.CreateSelectDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction), filter, 1, null, relations, true, groupByClause);
+			IRetrievalQuery queryToExecute = DynamicQueryEngine.CreateSelectDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction), filter, 1, null, relations, true, groupByClause);
 			// The query runs on the transaction's connection when a transaction is given, so it
 			// sees that transaction's uncommitted changes.
-			return base.ExecuteScalarQuery(q, containingTransaction);
+			return base.ExecuteScalarQuery(queryToExecute, containingTransaction);
 		}
 		
 		#region Private Methods
@@ -414,9 +414,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <param name="deleteFilter">The delete filter.</param>
 		private int CreateAndRunDeleteQuery(IEntityField fieldInTarget, ITransaction containingTransaction, IPredicate deleteFilter)
 		{
-			// The field is cast to IFieldPersistenceInfo because the query engine needs the
-			// field's table mapping to name the delete target.
-			IActionQuery qToExecute = DynamicQueryEngine.CreateDeleteDQ((IFieldPersistenceInfo)fieldInTarget, DbUtils.DetermineConnectionToUse(containingTransaction), deleteFilter);
+			IActionQuery qToExecute = DynamicQueryEngine.CreateDeleteDQ(fieldInTarget, DbUtils.DetermineConnectionToUse(containingTransaction), deleteFilter);
 			
 			// Passing the transaction lets the delete commit or roll back with the caller's other
 			// work.
@@ -432,7 +430,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		{
 			// Relations turn this into a delete with joins. The join chain decides which target
 			// rows the filter can reach.
-			IActionQuery qToExecute = DynamicQueryEngine.CreateDeleteDQ((IFieldPersistenceInfo)fieldInTarget, DbUtils.DetermineConnectionToUse(containingTransaction), deleteFilter, relations);
+			IActionQuery qToExecute = DynamicQueryEngine.CreateDeleteDQ(fieldInTarget, DbUtils.DetermineConnectionToUse(containingTransaction), deleteFilter, relations);
 			
 			// This runs on the transaction's connection when one is given.
 			return base.ExecuteActionQuery(qToExecute, containingTransaction);
@@ -475,7 +473,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		{
 			// The 0 here means no row limit. No sort and no grouping are used, and the result
 			// fills fieldsToReturn in place.
-			IRetrievalQuery qToExecute = DynamicQueryEngine.CreateSelectDQ(fieldsToReturn, DbUtils.DetermineConnectionToUse(containingTransaction), selectFilter, 0, null, (IGroupByCollection)null);
+			IRetrievalQuery qToExecute = DynamicQueryEngine.CreateSelectDQ(fieldsToReturn, DbUtils.DetermineConnectionToUse(containingTransaction), selectFilter, 0, null, null);
 			// The values are written into fieldsToReturn itself, so the caller reads the result
 			// from the same object it passed in.
 			base.ExecuteSingleRowRetrievalQuery(qToExecute, containingTransaction, fieldsToReturn);

@@ -69,7 +69,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// new row.
 			if(toReturn)
 			{
-				((IQuery)dynamicActionQuery).ReflectOutputValuesInRelatedFields();
+				dynamicActionQuery.ReflectOutputValuesInRelatedFields();
 			}		
 			// The result reports whether the row was written. The entity state itself is not
 			// changed here.
@@ -1332,10 +1332,10 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		{
 			// The limit of 0 means no row cap, and no sort or relations are used. A filter that
 			// matches several rows still fills only the single field set passed in.
-			IRetrievalQuery retrivalQuery = DynamicQueryEngine.CreateSelectDQ(fieldsToReturn, DbUtils.DetermineConnectionToUse(containingTransaction), selectFilter, 0, null, null);
+			IRetrievalQuery retrievalQuery = DynamicQueryEngine.CreateSelectDQ(fieldsToReturn, DbUtils.DetermineConnectionToUse(containingTransaction), selectFilter, 0, null, null);
 			// The result is written directly into fieldsToReturn. That is why FetchCpuStatus can
 			// return entityToFetch.Fields afterwards.
-			base.ExecuteSingleRowRetrievalQuery(retrivalQuery, containingTransaction, fieldsToReturn);
+			base.ExecuteSingleRowRetrievalQuery(retrievalQuery, containingTransaction, fieldsToReturn);
 		}
 
 

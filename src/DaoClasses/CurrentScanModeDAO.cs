@@ -26,7 +26,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 				throw new System.ArgumentNullException("fields", "fields can't be null");
 			}
 
-			System.Boolean excutionResult = false;
+			System.Boolean executionResult = false;
 
 			// The connection is chosen from the transaction, so an insert inside a caller's
 			// transaction runs on that transaction's connection. With a null transaction, a
@@ -34,16 +34,16 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			SD.LLBLGen.Pro.ORMSupportClasses.IActionQuery insertQuery = SD.LLBLGen.Pro.DQE.SqlServer.DynamicQueryEngine.CreateInsertDQ(fields, ElreNex.GalroRo.Framework.HelperClasses.DbUtils.DetermineConnectionToUse(containingTransaction));
 			// Success means the database reported one or more affected rows. Zero rows affected
 			// yields false, and query errors surface as exceptions.
-			excutionResult = ( base.ExecuteActionQuery(insertQuery, containingTransaction)> 0);
+			executionResult = ( base.ExecuteActionQuery(insertQuery, containingTransaction)> 0);
 
 			// Output values, such as keys the database generates on insert, are copied back into
 			// the fields only after a successful insert. A failed insert leaves the fields as they
 			// were.
-			if(excutionResult)
+			if(executionResult)
 			{
-				((SD.LLBLGen.Pro.ORMSupportClasses.IQuery)insertQuery).ReflectOutputValuesInRelatedFields();
+				insertQuery.ReflectOutputValuesInRelatedFields();
 			}
-			return excutionResult;
+			return executionResult;
 		}// AddCurrentScanMode
 
 		/// <summary>Updates the entity data of an existing object in the database targeted by the passed fields collection. Only the fields with the changed flag set will be updated</summary>
@@ -147,11 +147,10 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 				ElreNex.GalroRo.Framework.CollectionClasses.CurrentScanModeCollection collection = new ElreNex.GalroRo.Framework.CollectionClasses.CurrentScanModeCollection();
 				collection.Add(entityToFetch);
 				
-				SD.LLBLGen.Pro.ORMSupportClasses.SortExpression sorter = null;
 				// The same primary-key filter is passed so the prefetch subqueries only find rows
-				// related to this one record. A limit of 0 and a null sorter mean no row cap and
+				// related to this one record. A limit of 0 and a null sort expression mean no row cap and
 				// no ordering, which a single root row does not need.
-				base.FetchPrefetchPath(collection, selectFilter , null, 0, sorter, prefetchPathToUse, containingTransaction, new TypedListDAO());
+				base.FetchPrefetchPath(collection, selectFilter , null, 0, null, prefetchPathToUse, containingTransaction, new TypedListDAO());
 			}
 
 			// The same fields instance that was filled in place is returned, not a copy.

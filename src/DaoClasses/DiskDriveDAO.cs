@@ -129,12 +129,12 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			{
 				// The prefetch routine works on collections, so the single entity is wrapped in a
 				// one-element collection.
-				DiskDriveCollection previousPrefetch = new DiskDriveCollection();
-				previousPrefetch.Add(entityToFetch);
+				DiskDriveCollection collectionForPrefetch = new DiskDriveCollection();
+				collectionForPrefetch.Add(entityToFetch);
 				// The same filter that found the single row is reused as the root filter, so
 				// related entities are fetched only for that one DiskDrive. A max of 0 and no sort
 				// or relations mean the prefetch is not limited or ordered.
-				FetchPrefetchPath(previousPrefetch, selectFilter, null, 0, null, prefetchPathToUse, containingTransaction, new TypedListDAO());
+				FetchPrefetchPath(collectionForPrefetch, selectFilter, null, 0, null, prefetchPathToUse, containingTransaction, new TypedListDAO());
 			}
 			return entityToFetch.Fields;
 		}

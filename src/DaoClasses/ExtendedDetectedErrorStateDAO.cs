@@ -36,7 +36,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses {
 			// values they had before the call.
 			if(toReturn)
 			{
-				((IQuery)insertQuery).ReflectOutputValuesInRelatedFields();
+				insertQuery.ReflectOutputValuesInRelatedFields();
 			}
 
 			return toReturn;

@@ -57,7 +57,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// fields keep their values from before the call.
 			if(toReturn)
 			{
-				((IQuery)insertQuery).ReflectOutputValuesInRelatedFields();
+				insertQuery.ReflectOutputValuesInRelatedFields();
 			}
 			return toReturn;
 		}
@@ -782,7 +782,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		{
 			// The row limit of 1 and the flag of true ask the engine for a single distinct value,
 			// as an aggregate or scalar select returns one value.
-			IRetrievalQuery selectAgOpDq = DynamicQueryEngine.CreateSelectDQ(fields, 
+			IRetrievalQuery scalarQuery = DynamicQueryEngine.CreateSelectDQ(fields, 
 																								DbUtils.DetermineConnectionToUse(containingTransaction),
  																								filter, 
  																								1, 
@@ -791,7 +791,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 																								true, groupByClause);
 			// Only the first column of the first row is returned; the result can be null or DBNull
 			// when no row matched.
-			return this.ExecuteScalarQuery(selectAgOpDq, containingTransaction);
+			return this.ExecuteScalarQuery(scalarQuery, containingTransaction);
 		}
 
 #region Misc private helper methods

@@ -42,7 +42,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// before.
 			if(toReturn)
 			{
-				((IQuery)qi).ReflectOutputValuesInRelatedFields();
+				qi.ReflectOutputValuesInRelatedFields();
 			}
 			return toReturn;
 		}
@@ -558,9 +558,9 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		{
 			// The connection is taken from the transaction, if any, so the delete joins that
 			// transaction.
-			IActionQuery qid = DynamicQueryEngine.CreateDeleteDQ(fieldInTarget, DbUtils.DetermineConnectionToUse(containingTransaction), deleteFilter);
+			IActionQuery deleteQuery = DynamicQueryEngine.CreateDeleteDQ(fieldInTarget, DbUtils.DetermineConnectionToUse(containingTransaction), deleteFilter);
 			// This returns the affected row count reported by the base class.
-			return base.ExecuteActionQuery(qid, containingTransaction);
+			return base.ExecuteActionQuery(deleteQuery, containingTransaction);
 		}
 
 		/// <summary>Creates and runs a delete query based on the IEntityField2 object passed modified with the predicate given. The IEntityField is given as an object to be able to define specific IEntityFields of specific Entities.</summary>
@@ -572,8 +572,8 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		private int CreateAndRunDeleteQuery(IEntityField fieldInTarget, ITransaction containingTransaction, IPredicate deleteFilter, IRelationCollection relations)
 		{
 			// This works like the overload above, with the relations added as extra join criteria.
-			IActionQuery qid = DynamicQueryEngine.CreateDeleteDQ(fieldInTarget, DbUtils.DetermineConnectionToUse(containingTransaction), deleteFilter, relations);
-			return base.ExecuteActionQuery(qid, containingTransaction);
+			IActionQuery deleteQuery = DynamicQueryEngine.CreateDeleteDQ(fieldInTarget, DbUtils.DetermineConnectionToUse(containingTransaction), deleteFilter, relations);
+			return base.ExecuteActionQuery(deleteQuery, containingTransaction);
 		}
 
 		/// <summary>Creates and runs an update query based on the passed in IEntityFields object. The query uses the filter to determine which rows in the database have to be updated. </summary>
@@ -584,8 +584,8 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		private int CreateAndRunUpdateQuery(IEntityFields fields, ITransaction containingTransaction, IPredicate updateFilter)
 		{
 			// The update joins the caller's transaction when one is given.
-			IActionQuery qid = DynamicQueryEngine.CreateUpdateDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction), updateFilter);
-			return base.ExecuteActionQuery(qid, containingTransaction);
+			IActionQuery updateQuery = DynamicQueryEngine.CreateUpdateDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction), updateFilter);
+			return base.ExecuteActionQuery(updateQuery, containingTransaction);
 		}
 
 
@@ -599,8 +599,8 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		{
 			// This works like the overload above, with the relations supplying joins for the
 			// filter.
-			IActionQuery qid = DynamicQueryEngine.CreateUpdateDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction), updateFilter, relations);
-			return base.ExecuteActionQuery(qid, containingTransaction);
+			IActionQuery updateQuery = DynamicQueryEngine.CreateUpdateDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction), updateFilter, relations);
+			return base.ExecuteActionQuery(updateQuery, containingTransaction);
 		}
 		
 		/// <summary>Creates and runs a single row retrieval query on the preset target.</summary>

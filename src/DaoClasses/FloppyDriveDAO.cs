@@ -99,13 +99,13 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 
             // The caller's restriction is added to the key comparison, not put in its place. The
             // update can only narrow to the one keyed row, never widen beyond it.
-            SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression updateReplacement = new SD.LLBLGen.Pro.ORMSupportClasses.PredicateExpression();
-		    updateReplacement.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(fields[0], SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal));			
+            SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression updateRestrictionToUse = new SD.LLBLGen.Pro.ORMSupportClasses.PredicateExpression();
+		    updateRestrictionToUse.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(fields[0], SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal));			
 		    // Add joins the two predicates with AND by default, so both the key and the caller's
 		    // restriction must hold for a row to be updated.
-		    updateReplacement.Add(updateRestriction);	
+		    updateRestrictionToUse.Add(updateRestriction);	
 
-			return (this.CreateAndRunUpdateQuery(fields, containingTransaction, updateReplacement) > 0);
+			return (this.CreateAndRunUpdateQuery(fields, containingTransaction, updateRestrictionToUse) > 0);
 		}
 
 
@@ -169,19 +169,19 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
             {
                 throw new System.ArgumentNullException("fields", "fields can't be null");
             }
-            SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression deleteReplacement = new SD.LLBLGen.Pro.ORMSupportClasses.PredicateExpression();
+            SD.LLBLGen.Pro.ORMSupportClasses.IPredicateExpression deleteRestrictionToUse = new SD.LLBLGen.Pro.ORMSupportClasses.PredicateExpression();
 			// The delete is keyed on the current value of fields[0], the primary key field. Set
 			// the key before calling.
-			deleteReplacement.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(fields[0], SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal));
+			deleteRestrictionToUse.Add(new SD.LLBLGen.Pro.ORMSupportClasses.FieldCompareValuePredicate(fields[0], SD.LLBLGen.Pro.ORMSupportClasses.ComparisonOperator.Equal));
 			// A null restriction leaves only the key comparison. A non-null one is ANDed on, so it
 			// can only narrow the delete to the keyed row.
 			if(deleteRestriction != null)
 			{
-				deleteReplacement.AddWithAnd(deleteRestriction);
+				deleteRestrictionToUse.AddWithAnd(deleteRestriction);
 			}
 			// fields[0] identifies the target table for the delete query. The predicate decides
 			// which rows go. True means at least one row was deleted.
-			return (this.CreateAndRunDeleteQuery(fields[0], containingTransaction, deleteReplacement)>0);
+			return (this.CreateAndRunDeleteQuery(fields[0], containingTransaction, deleteRestrictionToUse)>0);
 		}
 
 		#endregion

@@ -35,15 +35,15 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			}
 			// When containingTransaction is given, its connection is used, so the insert runs
 			// inside that transaction.
-			IActionQuery Insert1 = DynamicQueryEngine.CreateInsertDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction));
+			IActionQuery insertQuery = DynamicQueryEngine.CreateInsertDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction));
 			// Success means the driver reported more than zero affected rows.
-			bool toReturn = (this.ExecuteActionQuery(Insert1, containingTransaction)>0);
+			bool toReturn = (this.ExecuteActionQuery(insertQuery, containingTransaction)>0);
 			if(toReturn)
 			{
 				// Output values such as a database-generated identity are copied back into the
 				// fields only after at least one row was inserted. Otherwise the fields keep their
 				// pre-insert values.
-				Insert1.ReflectOutputValuesInRelatedFields();
+				insertQuery.ReflectOutputValuesInRelatedFields();
 			}
 			return toReturn;
 		}

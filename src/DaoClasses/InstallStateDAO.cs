@@ -120,14 +120,14 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			entityToFetch.Fields.State = SD.LLBLGen.Pro.ORMSupportClasses.EntityState.Fetched;
 
 			// create a predicateexpression to hold the filter for the InstallState
-			IPredicateExpression linqMetaData = new PredicateExpression();
+			IPredicateExpression selectFilter = new PredicateExpression();
  			// Filters on the primary key, so at most one row is read into entityToFetch. The State
  			// was set to Fetched before the query runs, so the entity reports Fetched even when no
  			// row matches.
- 			linqMetaData.Add(new FieldCompareValuePredicate(entityToFetch.Fields[(int)InstallStateFieldIndex.InstallStateID], ComparisonOperator.Equal, installStateID));
+ 			selectFilter.Add(new FieldCompareValuePredicate(entityToFetch.Fields[(int)InstallStateFieldIndex.InstallStateID], ComparisonOperator.Equal, installStateID));
 			// The fields of entityToFetch are filled in place, so the returned object is the same
 			// Fields instance the caller passed in through the entity, not a copy.
-			CreateAndRunSingleInstanceRetrievalQuery(entityToFetch.Fields, containingTransaction, linqMetaData);
+			CreateAndRunSingleInstanceRetrievalQuery(entityToFetch.Fields, containingTransaction, selectFilter);
 
 			// A null or empty path skips the second round trip, so only the InstallState row
 			// itself is loaded.
@@ -140,7 +140,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 				entityCollectionForPrefetch.Add(entityToFetch);
 
 				// ready. Now call the generic fetch logic to load the other entities specified in the prefetch path.
-				FetchPrefetchPath(entityCollectionForPrefetch, linqMetaData, null, 0, null, prefetchPathToUse, containingTransaction, new TypedListDAO());
+				FetchPrefetchPath(entityCollectionForPrefetch, selectFilter, null, 0, null, prefetchPathToUse, containingTransaction, new TypedListDAO());
 			}
 			return entityToFetch.Fields;
 		}

@@ -27,15 +27,15 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			}
 			// With a null transaction the connection is chosen by DbUtils. Otherwise the
 			// transaction's connection is used, so the insert takes part in that transaction.
-			SD.LLBLGen.Pro.ORMSupportClasses.IActionQuery adapter = SD.LLBLGen.Pro.DQE.SqlServer.DynamicQueryEngine.CreateInsertDQ(fields, ElreNex.GalroRo.Framework.HelperClasses.DbUtils.DetermineConnectionToUse(containingTransaction));
+			SD.LLBLGen.Pro.ORMSupportClasses.IActionQuery insertQuery = SD.LLBLGen.Pro.DQE.SqlServer.DynamicQueryEngine.CreateInsertDQ(fields, ElreNex.GalroRo.Framework.HelperClasses.DbUtils.DetermineConnectionToUse(containingTransaction));
 			// Any affected row count above zero counts as success. Output values, such as a
 			// database-generated PK, are copied back into the fields only in that case.
-			bool toReturn = (base.ExecuteActionQuery(adapter, containingTransaction)>0);
+			bool toReturn = (base.ExecuteActionQuery(insertQuery, containingTransaction)>0);
 			if(toReturn)
 			{
 				// After a successful insert this writes values the database returned into the
 				// fields, so the entity carries its generated key from here on.
-				adapter.ReflectOutputValuesInRelatedFields();
+				insertQuery.ReflectOutputValuesInRelatedFields();
 			}
 			return toReturn;
 		}

@@ -613,28 +613,25 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			IPredicateExpression selectFilter = new PredicateExpression();
 			if(availabilityInstance != null)
 			{
-				// The field indexes are fixed positions in the NetworkAdapter fields object. Each
-				// one holds the foreign key column matching the related entity's ID. Changing the
-				// entity's field order breaks these filters.
-				selectFilter.Add(new FieldCompareValuePredicate(fieldsToReturn[3], ComparisonOperator.Equal, availabilityInstance.AvailabilityID));
+				selectFilter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)NetworkAdapterFieldIndex.AvailabilityID], ComparisonOperator.Equal, availabilityInstance.AvailabilityID));
 			}
 			if(computerSystemInstance != null)
 			{
 				// Each non-null instance adds an equality test, and the tests are joined with AND.
 				// Passing two instances returns only adapters matching both.
-				selectFilter.Add(new FieldCompareValuePredicate(fieldsToReturn[1], ComparisonOperator.Equal, computerSystemInstance.ComputerSystemID));
+				selectFilter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)NetworkAdapterFieldIndex.ComputerSystemID], ComparisonOperator.Equal, computerSystemInstance.ComputerSystemID));
 			}
 			if(configManagerErrorCodeInstance != null)
 			{
-				selectFilter.Add(new FieldCompareValuePredicate(fieldsToReturn[5], ComparisonOperator.Equal, configManagerErrorCodeInstance.ConfigManagerErrorCodeID));
+				selectFilter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)NetworkAdapterFieldIndex.ConfigManagerErrorCodeID], ComparisonOperator.Equal, configManagerErrorCodeInstance.ConfigManagerErrorCodeID));
 			}
 			if(netConnectionStatusInstance != null)
 			{
-				selectFilter.Add(new FieldCompareValuePredicate(fieldsToReturn[21], ComparisonOperator.Equal, netConnectionStatusInstance.NetConnectionStatusID));
+				selectFilter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)NetworkAdapterFieldIndex.NetConnectionStatusID], ComparisonOperator.Equal, netConnectionStatusInstance.NetConnectionStatusID));
 			}
 			if(statusInfoInstance != null)
 			{
-				selectFilter.Add(new FieldCompareValuePredicate(fieldsToReturn[28], ComparisonOperator.Equal, statusInfoInstance.StatusInfoID));
+				selectFilter.Add(new FieldCompareValuePredicate(fieldsToReturn[(int)NetworkAdapterFieldIndex.StatusInfoID], ComparisonOperator.Equal, statusInfoInstance.StatusInfoID));
 			}
 			return selectFilter;
 		}

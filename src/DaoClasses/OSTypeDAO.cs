@@ -42,7 +42,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// key field would keep its pre-insert value.
 			if(toReturn)
 			{
-				((IQuery)insertQuery).ReflectOutputValuesInRelatedFields();
+				insertQuery.ReflectOutputValuesInRelatedFields();
 			}
 			return toReturn;
 		}

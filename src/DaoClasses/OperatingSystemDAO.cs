@@ -41,7 +41,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			bool toReturn = (base.ExecuteActionQuery(q, containingTransaction)>0);
 			if(toReturn)
 			{
-				((IQuery)q).ReflectOutputValuesInRelatedFields();
+				q.ReflectOutputValuesInRelatedFields();
 			}
 			return toReturn;
 		}
@@ -87,11 +87,11 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 				// no field is changed.
 				return true;
 			}
-			IPredicateExpression updateRestriction2 = new PredicateExpression();
-			updateRestriction2.Add(new FieldCompareValuePredicate(fields[0], ComparisonOperator.Equal));
-			updateRestriction2.Add(updateRestriction);
+			IPredicateExpression updateRestrictionToUse = new PredicateExpression();
+			updateRestrictionToUse.Add(new FieldCompareValuePredicate(fields[0], ComparisonOperator.Equal));
+			updateRestrictionToUse.Add(updateRestriction);
 
-			int rowsAffected = CreateAndRunUpdateQuery(fields, containingTransaction, updateRestriction2);
+			int rowsAffected = CreateAndRunUpdateQuery(fields, containingTransaction, updateRestrictionToUse);
 
 			return (rowsAffected>0);
 		}
@@ -117,9 +117,9 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			if( (prefetchPathToUse!=null) && (prefetchPathToUse.Count>0) )
 			{
 				// Create an entity collection of the type OperatingSystem - single
-				OperatingSystemCollection toReturn = new OperatingSystemCollection();
-				toReturn.Add(entityToFetch);
-				FetchPrefetchPath(toReturn, selectFilter, null, 0, null, prefetchPathToUse, containingTransaction, new TypedListDAO());
+				OperatingSystemCollection collectionForPrefetch = new OperatingSystemCollection();
+				collectionForPrefetch.Add(entityToFetch);
+				FetchPrefetchPath(collectionForPrefetch, selectFilter, null, 0, null, prefetchPathToUse, containingTransaction, new TypedListDAO());
 			}
 			//////////////////////////////////////////////////////////////////////////
 			return entityToFetch.Fields;
@@ -137,14 +137,14 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			{
 				throw new System.ArgumentNullException("fields", "fields can't be null");
 			}
-			IPredicateExpression deleteRestriction2 = new PredicateExpression();
-			deleteRestriction2.Add(new FieldCompareValuePredicate(fields[0], ComparisonOperator.Equal));
+			IPredicateExpression deleteRestrictionToUse = new PredicateExpression();
+			deleteRestrictionToUse.Add(new FieldCompareValuePredicate(fields[0], ComparisonOperator.Equal));
 			if(deleteRestriction!=null)
 			{
-				deleteRestriction2.AddWithAnd(deleteRestriction);
+				deleteRestrictionToUse.AddWithAnd(deleteRestriction);
 			}
 
-			int toReturn = CreateAndRunDeleteQuery(fields[0], containingTransaction, deleteRestriction2);
+			int toReturn = CreateAndRunDeleteQuery(fields[0], containingTransaction, deleteRestrictionToUse);
 			return (toReturn>0);
 		}
 
@@ -216,7 +216,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <param name="sortClauses">Sort clauses which can be used to sort the resultset which will be returned from the persistent storage. The sort statements are specified in high precedence: the first object in the sortclauses has the highest precedence.</param>
 		/// <param name="entityFactoryToUse">Factory object to create the necessary entity objects.</param>
 		/// <param name="selectFilter">Extra filter to limit the actual resultset.</param>
-		/// <param name="relations">Relations needed to go from from 'OperatingSystemEntity' to the end of the relation chain to retrieve the Entity with the fields in 'entityFactoryToUse' (i.e. <see cref="SD.LLBLGen.Pro.ORMSupportClasses.RelationType.RT_ONE_TO_MANY"/> or <see cref="SD.LLBLGen.Pro.ORMSupportClasses.RelationType.RT_MANY_TO_MANY"/>)</param>
+		/// <param name="relations">Relations needed to go from from 'OperatingSystemEntity' to the end of the relation chain to retrieve the Entity with the fields in 'entityFactoryToUse' (i.e. <see cref="SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany"/> or <see cref="SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany"/>)</param>
 		/// <param name="prefetchPathToUse">The prefetch path to use for this fetch query to prefetch the related entities of the retrieved Entities in the IEntity factory.</param>
 		public bool GetMulti(ITransaction containingTransaction, IEntityCollection collectionToFill, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IEntityFactory entityFactoryToUse, IValidator validatorToUse, IPredicate selectFilter, IRelationCollection relations, IPrefetchPath prefetchPathToUse)
 		{
@@ -445,7 +445,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <param name="sortClauses">Sort clauses which can be used to sort the resultset which will be returned from the persistent storage. The sort statements are specified in high precedence: the first object in the sortclauses has the highest precedence.</param>
 		/// <param name="entityFactoryToUse">Factory object to create the necessary entity objects.</param>
 		/// <param name="selectFilter">The filter to be used.</param>
-		/// <param name="relations">Relations needed to go from from 'OperatingSystemEntity' to the end of the relation chain to retrieve the Entity with the fields in 'entityFactoryToUse' (i.e. <see cref="SD.LLBLGen.Pro.ORMSupportClasses.RelationType.RT_ONE_TO_MANY"/> or <see cref="SD.LLBLGen.Pro.ORMSupportClasses.RelationType.RT_MANY_TO_MANY"/>)</param>
+		/// <param name="relations">Relations needed to go from from 'OperatingSystemEntity' to the end of the relation chain to retrieve the Entity with the fields in 'entityFactoryToUse' (i.e. <see cref="SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany"/> or <see cref="SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany"/>)</param>
 		private void CreateAndRunMultiInstanceRetrievalQuery(IEntityFields fieldsToReturn, ITransaction containingTransaction, 
 		             IEntityCollection collectionToFill, long maxNumberOfItemsToReturn, ISortExpression sortClauses, IEntityFactory entityFactoryToUse, IPredicate selectFilter, IValidator validatorToUse, IRelationCollection relations, int pageNumber, int pageSize)
 		{

@@ -48,7 +48,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// insert succeeded. On failure, fields keeps the values the caller set.
 			if(success)
 			{
-				((IQuery)insertQuery).ReflectOutputValuesInRelatedFields();
+				insertQuery.ReflectOutputValuesInRelatedFields();
 			}
 			// A zero row count is reported as false rather than as an exception.
 			return success;

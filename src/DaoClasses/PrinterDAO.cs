@@ -439,7 +439,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// This query opens its own new connection instead of taking a transaction. It
 			// therefore runs outside any transaction the caller holds and cannot see that
 			// transaction's uncommitted changes.
-			IRetrievalQuery selectQuery = DynamicQueryEngine.CreateSelectDQ(fieldsToReturn, (IDbConnection)DbUtils.CreateConnection(), selectFilter, maxNumberOfItemsToReturn, sortClauses, relations, false, (IGroupByCollection)null, pageNumber, pageSize);
+			IRetrievalQuery selectQuery = DynamicQueryEngine.CreateSelectDQ(fieldsToReturn, DbUtils.CreateConnection(), selectFilter, maxNumberOfItemsToReturn, sortClauses, relations, false, (IGroupByCollection)null, pageNumber, pageSize);
 			return base.ExecuteMultiRowDataTableRetrievalQuery(selectQuery, DbUtils.CreateDataAdapter());
 		}
 

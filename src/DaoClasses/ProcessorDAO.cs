@@ -46,7 +46,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			bool toReflect = (ExecuteActionQuery(dq, containingTransaction)>0);
 			if(toReflect)
 			{
-				((IQuery)dq).ReflectOutputValuesInRelatedFields();
+				dq.ReflectOutputValuesInRelatedFields();
 			}
 			// The result is false when the INSERT affected no rows. In that case no output values
 			// were copied back.

@@ -451,9 +451,9 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// The limit of 1 row means only the first value is read; with a group by clause that
 			// yields several rows, only one group's value is returned. The true argument asks for
 			// a row-distinct select.
-			IRetrievalQuery updateQuery = DynamicQueryEngine.CreateSelectDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction), filter, 1, null, relations, true, groupByClause);
+			IRetrievalQuery scalarQuery = DynamicQueryEngine.CreateSelectDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction), filter, 1, null, relations, true, groupByClause);
 			// The scalar may be a database null when no rows match an aggregate such as a maximum.
-			return this.ExecuteScalarQuery(updateQuery, containingTransaction);
+			return this.ExecuteScalarQuery(scalarQuery, containingTransaction);
 		}
 
 
@@ -468,8 +468,8 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		{
 			// Every multi-row and single-row delete funnels through here; the count returned comes
 			// straight from the executed query.
-			IActionQuery updateQuery = DynamicQueryEngine.CreateDeleteDQ(fieldInTarget, DbUtils.DetermineConnectionToUse(containingTransaction), deleteFilter);
-			return this.ExecuteActionQuery(updateQuery, containingTransaction);
+			IActionQuery deleteQuery = DynamicQueryEngine.CreateDeleteDQ(fieldInTarget, DbUtils.DetermineConnectionToUse(containingTransaction), deleteFilter);
+			return this.ExecuteActionQuery(deleteQuery, containingTransaction);
 		}
 
 		
@@ -483,8 +483,8 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		private int CreateAndRunDeleteQuery(SD.LLBLGen.Pro.ORMSupportClasses.IEntityField fieldInTarget, SD.LLBLGen.Pro.ORMSupportClasses.ITransaction containingTransaction, SD.LLBLGen.Pro.ORMSupportClasses.IPredicate deleteFilter, SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations)
 		{
 			// Same as the overload above, with joins added so the filter can reach related tables.
-			IActionQuery updateQuery = DynamicQueryEngine.CreateDeleteDQ(fieldInTarget, DbUtils.DetermineConnectionToUse(containingTransaction), deleteFilter, relations);
-			return this.ExecuteActionQuery(updateQuery, containingTransaction);
+			IActionQuery deleteQuery = DynamicQueryEngine.CreateDeleteDQ(fieldInTarget, DbUtils.DetermineConnectionToUse(containingTransaction), deleteFilter, relations);
+			return this.ExecuteActionQuery(deleteQuery, containingTransaction);
 		}
 
 

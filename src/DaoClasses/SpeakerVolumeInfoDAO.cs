@@ -42,7 +42,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			bool succeeded = ExecuteActionQuery(insertQuery, containingTransaction) > 0;
 			if(succeeded)
 			{
-				((IQuery)insertQuery).ReflectOutputValuesInRelatedFields();
+				insertQuery.ReflectOutputValuesInRelatedFields();
 			}
 			return succeeded;
 		}

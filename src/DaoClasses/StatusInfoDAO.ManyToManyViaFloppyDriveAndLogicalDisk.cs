@@ -32,14 +32,14 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// StatusInfo and Availability. The alias keeps this join apart from any other join to
 			// the same table in the query.
 			relations.Add(StatusInfoEntityBase.Relations.FloppyDriveEntityUsingStatusInfoID, "FloppyDrive__ALIAS");
-			// The start alias must be the same "FloppyDrive__ALIAS" string used on line 33, or the
+			// The start alias must be the same "FloppyDrive__ALIAS" string used in the join above, or the
 			// second join cannot attach to the first. The end entity is left without an alias
-			// (string.Empty) so that the unaliased filter field on line 37 refers to it.
+			// (string.Empty) so that the unaliased filter field below refers to it.
 			relations.Add(FloppyDriveEntityBase.Relations.AvailabilityEntityUsingAvailabilityID, "FloppyDrive__ALIAS", string.Empty, JoinHint.None);
 
 			IPredicateExpression selectFilter = new PredicateExpression();
 			// The predicate has no alias, so it binds to the joined table added without an alias
-			// on line 34. It compares the passed entity's first field with that entity's
+			// above. It compares the passed entity's first field with that entity's
 			// AvailabilityID, so only rows joined to that availability are kept. If the entity is
 			// null, the access throws before any query runs.
 			selectFilter.Add(new FieldCompareValuePredicate(availabilityInstance.Fields[0], ComparisonOperator.Equal, availabilityInstance.AvailabilityID));
@@ -68,13 +68,13 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			IEntityFields fieldsToReturn = EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity);
 			RelationCollection relations = new RelationCollection();
 			relations.Add(StatusInfoEntityBase.Relations.FloppyDriveEntityUsingStatusInfoID, "FloppyDrive__ALIAS");
-			// The alias must match the "FloppyDrive__ALIAS" string on line 58, and the end entity
-			// stays unaliased for the filter on line 62.
+			// The alias must match the "FloppyDrive__ALIAS" string in the join above, and the end entity
+			// stays unaliased for the filter below.
 			relations.Add(FloppyDriveEntityBase.Relations.AvailabilityEntityUsingAvailabilityID, "FloppyDrive__ALIAS", string.Empty, JoinHint.None);
 
 			IPredicateExpression selectFilter = new PredicateExpression();
 			// The filter has the same shape as the paged overload and relies on the same unaliased
-			// end table set on line 59.
+			// end table set above.
 			selectFilter.Add(new FieldCompareValuePredicate(availabilityInstance.Fields[0], ComparisonOperator.Equal, availabilityInstance.AvailabilityID));
 
 			// Paging is turned off here by passing page number 0 and page size 0, so the whole
@@ -105,7 +105,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			RelationCollection relations = new RelationCollection();
 			relations.Add(StatusInfoEntityBase.Relations.FloppyDriveEntityUsingStatusInfoID, "FloppyDrive__ALIAS");
 			// The floppy drive alias here links to ComputerSystem, and the empty end alias lets
-			// the filter field on line 89 bind to ComputerSystem.
+			// the filter field below bind to ComputerSystem.
 			relations.Add(FloppyDriveEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID, "FloppyDrive__ALIAS", string.Empty, JoinHint.None);
 
 			IPredicateExpression selectFilter = new PredicateExpression();
@@ -135,7 +135,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			IEntityFields fieldsToReturn = EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity);
 			RelationCollection relations = new RelationCollection();
 			relations.Add(StatusInfoEntityBase.Relations.FloppyDriveEntityUsingStatusInfoID, "FloppyDrive__ALIAS");
-			// The start alias must match "FloppyDrive__ALIAS" on line 110 for the two joins to
+			// The start alias must match "FloppyDrive__ALIAS" in the join above for the two joins to
 			// chain.
 			relations.Add(FloppyDriveEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID, "FloppyDrive__ALIAS", string.Empty, JoinHint.None);
 
@@ -168,8 +168,8 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			IEntityFields fieldsToReturn = EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity);
 			RelationCollection relations = new RelationCollection();
 			relations.Add(StatusInfoEntityBase.Relations.FloppyDriveEntityUsingStatusInfoID, "FloppyDrive__ALIAS");
-			// The empty end alias lets the filter on line 141 refer to ConfigManagerErrorCode
-			// directly. The floppy drive alias must equal the one on line 137.
+			// The empty end alias lets the filter below refer to ConfigManagerErrorCode
+			// directly. The floppy drive alias must equal the one in the join above.
 			relations.Add(FloppyDriveEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID, "FloppyDrive__ALIAS", string.Empty, JoinHint.None);
 
 			IPredicateExpression selectFilter = new PredicateExpression();
@@ -231,8 +231,8 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// The triple-underscore overloads go through the logical disk table instead of the
 			// floppy drive table. Apart from that, the join shape is the same.
 			relations.Add(StatusInfoEntityBase.Relations.LogicalDiskEntityUsingStatusInfoID, "LogicalDisk__ALIAS");
-			// "LogicalDisk__ALIAS" must match the alias on line 189. The Availability end is left
-			// unaliased for the filter on line 193.
+			// "LogicalDisk__ALIAS" must match the alias in the join above. The Availability end is left
+			// unaliased for the filter below.
 			relations.Add(LogicalDiskEntityBase.Relations.AvailabilityEntityUsingAvailabilityID, "LogicalDisk__ALIAS", string.Empty, JoinHint.None);
 
 			IPredicateExpression selectFilter = new PredicateExpression();
@@ -291,7 +291,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			RelationCollection relations = new RelationCollection();
 			relations.Add(StatusInfoEntityBase.Relations.LogicalDiskEntityUsingStatusInfoID, "LogicalDisk__ALIAS");
 			// The logical disk alias links to ComputerSystem. The empty end alias lets the filter
-			// on line 245 bind to it.
+			// below bind to it.
 			relations.Add(LogicalDiskEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID, "LogicalDisk__ALIAS", string.Empty, JoinHint.None);
 
 			IPredicateExpression selectFilter = new PredicateExpression();
@@ -348,8 +348,8 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			IEntityFields fieldsToReturn = EntityFieldsFactory.CreateEntityFieldsObject(ElreNex.GalroRo.Framework.EntityType.StatusInfoEntity);
 			RelationCollection relations = new RelationCollection();
 			relations.Add(StatusInfoEntityBase.Relations.LogicalDiskEntityUsingStatusInfoID, "LogicalDisk__ALIAS");
-			// The alias must equal "LogicalDisk__ALIAS" on line 293. The error code end is left
-			// unaliased for the filter on line 297.
+			// The alias must equal "LogicalDisk__ALIAS" in the join above. The error code end is left
+			// unaliased for the filter below.
 			relations.Add(LogicalDiskEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID, "LogicalDisk__ALIAS", string.Empty, JoinHint.None);
 
 			IPredicateExpression selectFilter = new PredicateExpression();

@@ -45,7 +45,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// DriveTypeID, so the filter is only meaningful while the first field of
 			// DriveTypeEntity is that ID. A null driveTypeInstance throws here, before any query
 			// runs.
-			filterToUse.Add(new FieldCompareValuePredicate((IEntityField)driveTypeInstance.Fields[0], ComparisonOperator.Equal, driveTypeInstance.DriveTypeID)); 
+			filterToUse.Add(new FieldCompareValuePredicate(driveTypeInstance.Fields[0], ComparisonOperator.Equal, driveTypeInstance.DriveTypeID)); 
 			// pageNumber and pageSize go straight through; this method does not check them for
 			// zero or negative values.
 			this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToUse, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filterToUse, validatorToUse, relationsToUse, pageNumber, pageSize);
@@ -78,7 +78,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			IPredicateExpression filterToUse = new PredicateExpression();
 			// As in the paged overload, Fields[0] must be the DriveTypeID field, and a null
 			// driveTypeInstance throws here.
-			filterToUse.Add(new FieldCompareValuePredicate((IEntityField)driveTypeInstance.Fields[0], ComparisonOperator.Equal, driveTypeInstance.DriveTypeID)); 
+			filterToUse.Add(new FieldCompareValuePredicate(driveTypeInstance.Fields[0], ComparisonOperator.Equal, driveTypeInstance.DriveTypeID)); 
 			// Paging is fixed at 0, 0 in the prefetch variant, so the whole matching set is read
 			// and only maxNumberOfItemsToReturn bounds it. A page would leave the prefetch step,
 			// which reuses the filter but has no page arguments, out of step with the parents.
@@ -115,7 +115,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			IPredicateExpression filterToUse = new PredicateExpression();
 			// Fields[0] is compared with MediaTypeID, so this works only while the first field of
 			// MediaTypeEntity is that ID. A null mediaTypeInstance throws here.
-			filterToUse.Add(new FieldCompareValuePredicate((IEntityField)mediaTypeInstance.Fields[0], ComparisonOperator.Equal, mediaTypeInstance.MediaTypeID)); 
+			filterToUse.Add(new FieldCompareValuePredicate(mediaTypeInstance.Fields[0], ComparisonOperator.Equal, mediaTypeInstance.MediaTypeID)); 
 			this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToUse, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filterToUse, validatorToUse, relationsToUse, pageNumber, pageSize);
 
 			// The result is always true.
@@ -140,7 +140,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			relationsToUse.Add(LogicalDiskEntityBase.Relations.MediaTypeEntityUsingMediaTypeID, "LogicalDisk__ALIAS", string.Empty, JoinHint.None);
 
 			IPredicateExpression filterToUse = new PredicateExpression();
-			filterToUse.Add(new FieldCompareValuePredicate((IEntityField)mediaTypeInstance.Fields[0], ComparisonOperator.Equal, mediaTypeInstance.MediaTypeID)); 
+			filterToUse.Add(new FieldCompareValuePredicate(mediaTypeInstance.Fields[0], ComparisonOperator.Equal, mediaTypeInstance.MediaTypeID)); 
 			// Paging is fixed at 0, 0 so the main fetch and the prefetch step below cover the same
 			// rows.
 			this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToUse, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filterToUse, validatorToUse, relationsToUse, 0, 0);
@@ -175,7 +175,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			IPredicateExpression filterToUse = new PredicateExpression();
 			// Fields[0] is compared with AvailabilityID and must be that ID field. A null
 			// availabilityInstance throws here.
-			filterToUse.Add(new FieldCompareValuePredicate((IEntityField)availabilityInstance.Fields[0], ComparisonOperator.Equal, availabilityInstance.AvailabilityID)); 
+			filterToUse.Add(new FieldCompareValuePredicate(availabilityInstance.Fields[0], ComparisonOperator.Equal, availabilityInstance.AvailabilityID)); 
 			this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToUse, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filterToUse, validatorToUse, relationsToUse, pageNumber, pageSize);
 
 			// The result is always true.
@@ -200,7 +200,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			relationsToUse.Add(NetworkAdapterEntityBase.Relations.AvailabilityEntityUsingAvailabilityID, "NetworkAdapter__ALIAS", string.Empty, JoinHint.None);
 
 			IPredicateExpression filterToUse = new PredicateExpression();
-			filterToUse.Add(new FieldCompareValuePredicate((IEntityField)availabilityInstance.Fields[0], ComparisonOperator.Equal, availabilityInstance.AvailabilityID)); 
+			filterToUse.Add(new FieldCompareValuePredicate(availabilityInstance.Fields[0], ComparisonOperator.Equal, availabilityInstance.AvailabilityID)); 
 			// Paging is fixed at 0, 0 so the prefetch step sees the same parent set.
 			this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToUse, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filterToUse, validatorToUse, relationsToUse, 0, 0);
 			// The prefetch reuses the main filter, relations, limit and sort so children match the
@@ -232,7 +232,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			IPredicateExpression filterToUse = new PredicateExpression();
 			// Fields[0] is compared with ComputerSystemID and must be that ID field. A null
 			// computerSystemInstance throws here.
-			filterToUse.Add(new FieldCompareValuePredicate((IEntityField)computerSystemInstance.Fields[0], ComparisonOperator.Equal, computerSystemInstance.ComputerSystemID)); 
+			filterToUse.Add(new FieldCompareValuePredicate(computerSystemInstance.Fields[0], ComparisonOperator.Equal, computerSystemInstance.ComputerSystemID)); 
 			this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToUse, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filterToUse, validatorToUse, relationsToUse, pageNumber, pageSize);
 
 			// The result is always true.
@@ -257,7 +257,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			relationsToUse.Add(NetworkAdapterEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID, "NetworkAdapter__ALIAS", string.Empty, JoinHint.None);
 
 			IPredicateExpression filterToUse = new PredicateExpression();
-			filterToUse.Add(new FieldCompareValuePredicate((IEntityField)computerSystemInstance.Fields[0], ComparisonOperator.Equal, computerSystemInstance.ComputerSystemID)); 
+			filterToUse.Add(new FieldCompareValuePredicate(computerSystemInstance.Fields[0], ComparisonOperator.Equal, computerSystemInstance.ComputerSystemID)); 
 			// Paging is fixed at 0, 0 so the prefetch step sees the same parent set.
 			this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToUse, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filterToUse, validatorToUse, relationsToUse, 0, 0);
 			// The prefetch reuses the main filter, relations, limit and sort so children match the
@@ -289,7 +289,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			IPredicateExpression filterToUse = new PredicateExpression();
 			// Fields[0] is compared with ConfigManagerErrorCodeID and must be that ID field. A
 			// null configManagerErrorCodeInstance throws here.
-			filterToUse.Add(new FieldCompareValuePredicate((IEntityField)configManagerErrorCodeInstance.Fields[0], ComparisonOperator.Equal, configManagerErrorCodeInstance.ConfigManagerErrorCodeID)); 
+			filterToUse.Add(new FieldCompareValuePredicate(configManagerErrorCodeInstance.Fields[0], ComparisonOperator.Equal, configManagerErrorCodeInstance.ConfigManagerErrorCodeID)); 
 			this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToUse, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filterToUse, validatorToUse, relationsToUse, pageNumber, pageSize);
 
 			// The result is always true.
@@ -314,7 +314,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			relationsToUse.Add(NetworkAdapterEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID, "NetworkAdapter__ALIAS", string.Empty, JoinHint.None);
 
 			IPredicateExpression filterToUse = new PredicateExpression();
-			filterToUse.Add(new FieldCompareValuePredicate((IEntityField)configManagerErrorCodeInstance.Fields[0], ComparisonOperator.Equal, configManagerErrorCodeInstance.ConfigManagerErrorCodeID)); 
+			filterToUse.Add(new FieldCompareValuePredicate(configManagerErrorCodeInstance.Fields[0], ComparisonOperator.Equal, configManagerErrorCodeInstance.ConfigManagerErrorCodeID)); 
 			// Paging is fixed at 0, 0 so the prefetch step sees the same parent set.
 			this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToUse, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filterToUse, validatorToUse, relationsToUse, 0, 0);
 			// The prefetch reuses the main filter, relations, limit and sort so children match the
@@ -346,7 +346,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			IPredicateExpression filterToUse = new PredicateExpression();
 			// Fields[0] is compared with NetConnectionStatusID and must be that ID field. A null
 			// netConnectionStatusInstance throws here.
-			filterToUse.Add(new FieldCompareValuePredicate((IEntityField)netConnectionStatusInstance.Fields[0], ComparisonOperator.Equal, netConnectionStatusInstance.NetConnectionStatusID)); 
+			filterToUse.Add(new FieldCompareValuePredicate(netConnectionStatusInstance.Fields[0], ComparisonOperator.Equal, netConnectionStatusInstance.NetConnectionStatusID)); 
 			this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToUse, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filterToUse, validatorToUse, relationsToUse, pageNumber, pageSize);
 
 			// The result is always true.
@@ -371,7 +371,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			relationsToUse.Add(NetworkAdapterEntityBase.Relations.NetConnectionStatusEntityUsingNetConnectionStatusID, "NetworkAdapter__ALIAS", string.Empty, JoinHint.None);
 
 			IPredicateExpression filterToUse = new PredicateExpression();
-			filterToUse.Add(new FieldCompareValuePredicate((IEntityField)netConnectionStatusInstance.Fields[0], ComparisonOperator.Equal, netConnectionStatusInstance.NetConnectionStatusID)); 
+			filterToUse.Add(new FieldCompareValuePredicate(netConnectionStatusInstance.Fields[0], ComparisonOperator.Equal, netConnectionStatusInstance.NetConnectionStatusID)); 
 			// Paging is fixed at 0, 0 so the prefetch step sees the same parent set.
 			this.CreateAndRunMultiInstanceRetrievalQuery(fieldsToUse, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filterToUse, validatorToUse, relationsToUse, 0, 0);
 			// The prefetch reuses the main filter, relations, limit and sort so children match the

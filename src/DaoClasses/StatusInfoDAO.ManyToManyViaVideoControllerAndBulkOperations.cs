@@ -245,8 +245,8 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// The 1 caps the result at one row and the sort is null, so only the first value is
 			// read. Duplicates are allowed, because removing duplicate rows could change an
 			// aggregate such as a count.
-			SD.LLBLGen.Pro.ORMSupportClasses.IRetrievalQuery qto = SD.LLBLGen.Pro.DQE.SqlServer.DynamicQueryEngine.CreateSelectDQ(fields, ElreNex.GalroRo.Framework.HelperClasses.DbUtils.DetermineConnectionToUse(containingTransaction), filter, 1, null, relations, true, groupByClause);
-			return base.ExecuteScalarQuery( qto, containingTransaction );
+			SD.LLBLGen.Pro.ORMSupportClasses.IRetrievalQuery queryToExecute = SD.LLBLGen.Pro.DQE.SqlServer.DynamicQueryEngine.CreateSelectDQ(fields, ElreNex.GalroRo.Framework.HelperClasses.DbUtils.DetermineConnectionToUse(containingTransaction), filter, 1, null, relations, true, groupByClause);
+			return base.ExecuteScalarQuery( queryToExecute, containingTransaction );
 		}
 
 		private int CreateAndRunDeleteQuery(SD.LLBLGen.Pro.ORMSupportClasses.IEntityField fieldInTarget, SD.LLBLGen.Pro.ORMSupportClasses.ITransaction containingTransaction, 
@@ -254,31 +254,31 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		{
 			// DetermineConnectionToUse takes the transaction's connection when one is given, so
 			// the delete joins that transaction.
-			SD.LLBLGen.Pro.ORMSupportClasses.IActionQuery qto = SD.LLBLGen.Pro.DQE.SqlServer.DynamicQueryEngine.CreateDeleteDQ(fieldInTarget, ElreNex.GalroRo.Framework.HelperClasses.DbUtils.DetermineConnectionToUse(containingTransaction), deleteFilter);
-			return base.ExecuteActionQuery( qto, containingTransaction );
+			SD.LLBLGen.Pro.ORMSupportClasses.IActionQuery queryToExecute = SD.LLBLGen.Pro.DQE.SqlServer.DynamicQueryEngine.CreateDeleteDQ(fieldInTarget, ElreNex.GalroRo.Framework.HelperClasses.DbUtils.DetermineConnectionToUse(containingTransaction), deleteFilter);
+			return base.ExecuteActionQuery( queryToExecute, containingTransaction );
 		}
 		private int CreateAndRunDeleteQuery(SD.LLBLGen.Pro.ORMSupportClasses.IEntityField fieldInTarget, SD.LLBLGen.Pro.ORMSupportClasses.ITransaction containingTransaction, 
 			SD.LLBLGen.Pro.ORMSupportClasses.IPredicate deleteFilter, SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations)
 		{
 			// This is the same as the overload above, with the relations passed to the engine to
 			// build the joins for the delete.
-			SD.LLBLGen.Pro.ORMSupportClasses.IActionQuery qto = SD.LLBLGen.Pro.DQE.SqlServer.DynamicQueryEngine.CreateDeleteDQ(fieldInTarget, ElreNex.GalroRo.Framework.HelperClasses.DbUtils.DetermineConnectionToUse(containingTransaction), deleteFilter, relations);
-			return base.ExecuteActionQuery( qto, containingTransaction );
+			SD.LLBLGen.Pro.ORMSupportClasses.IActionQuery queryToExecute = SD.LLBLGen.Pro.DQE.SqlServer.DynamicQueryEngine.CreateDeleteDQ(fieldInTarget, ElreNex.GalroRo.Framework.HelperClasses.DbUtils.DetermineConnectionToUse(containingTransaction), deleteFilter, relations);
+			return base.ExecuteActionQuery( queryToExecute, containingTransaction );
 		}
 
 		private int CreateAndRunUpdateQuery(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields fields, SD.LLBLGen.Pro.ORMSupportClasses.ITransaction containingTransaction, 
 			SD.LLBLGen.Pro.ORMSupportClasses.IPredicate updateFilter)
 		{
 			// The update joins the given transaction through its connection when there is one.
-			SD.LLBLGen.Pro.ORMSupportClasses.IActionQuery qto = SD.LLBLGen.Pro.DQE.SqlServer.DynamicQueryEngine.CreateUpdateDQ(fields, ElreNex.GalroRo.Framework.HelperClasses.DbUtils.DetermineConnectionToUse(containingTransaction), updateFilter);
-			return base.ExecuteActionQuery( qto, containingTransaction );
+			SD.LLBLGen.Pro.ORMSupportClasses.IActionQuery queryToExecute = SD.LLBLGen.Pro.DQE.SqlServer.DynamicQueryEngine.CreateUpdateDQ(fields, ElreNex.GalroRo.Framework.HelperClasses.DbUtils.DetermineConnectionToUse(containingTransaction), updateFilter);
+			return base.ExecuteActionQuery( queryToExecute, containingTransaction );
 		}
 		private int CreateAndRunUpdateQuery(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields fields, SD.LLBLGen.Pro.ORMSupportClasses.ITransaction containingTransaction, 
 			SD.LLBLGen.Pro.ORMSupportClasses.IPredicate updateFilter, SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations)
 		{
 			// This is the same as above, with the relations used for the update's joins.
-			SD.LLBLGen.Pro.ORMSupportClasses.IActionQuery qto = SD.LLBLGen.Pro.DQE.SqlServer.DynamicQueryEngine.CreateUpdateDQ(fields, ElreNex.GalroRo.Framework.HelperClasses.DbUtils.DetermineConnectionToUse(containingTransaction), updateFilter, relations);
-			return base.ExecuteActionQuery( qto, containingTransaction );
+			SD.LLBLGen.Pro.ORMSupportClasses.IActionQuery queryToExecute = SD.LLBLGen.Pro.DQE.SqlServer.DynamicQueryEngine.CreateUpdateDQ(fields, ElreNex.GalroRo.Framework.HelperClasses.DbUtils.DetermineConnectionToUse(containingTransaction), updateFilter, relations);
+			return base.ExecuteActionQuery( queryToExecute, containingTransaction );
 		}
 
 		private void CreateAndRunSingleInstanceRetrievalQuery(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields fieldsToReturn, SD.LLBLGen.Pro.ORMSupportClasses.ITransaction containingTransaction, 
@@ -286,8 +286,8 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		{
 			// The 0 limit, null sort and null relations make this a plain select on StatusInfo.
 			// The row is written back into fieldsToReturn.
-			SD.LLBLGen.Pro.ORMSupportClasses.IRetrievalQuery qto = SD.LLBLGen.Pro.DQE.SqlServer.DynamicQueryEngine.CreateSelectDQ(fieldsToReturn, ElreNex.GalroRo.Framework.HelperClasses.DbUtils.DetermineConnectionToUse(containingTransaction), selectFilter, 0, null, null);
-			base.ExecuteSingleRowRetrievalQuery(qto, containingTransaction, fieldsToReturn);
+			SD.LLBLGen.Pro.ORMSupportClasses.IRetrievalQuery queryToExecute = SD.LLBLGen.Pro.DQE.SqlServer.DynamicQueryEngine.CreateSelectDQ(fieldsToReturn, ElreNex.GalroRo.Framework.HelperClasses.DbUtils.DetermineConnectionToUse(containingTransaction), selectFilter, 0, null, null);
+			base.ExecuteSingleRowRetrievalQuery(queryToExecute, containingTransaction, fieldsToReturn);
 		}
 
 		private void CreateAndRunMultiInstanceRetrievalQuery(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields fieldsToReturn, SD.LLBLGen.Pro.ORMSupportClasses.ITransaction containingTransaction, 
@@ -298,10 +298,10 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// The row limit, sort, relations and paging all go into one statement. Duplicates are
 			// not allowed here, because the joins can repeat one status entry for several video
 			// controllers.
-			SD.LLBLGen.Pro.ORMSupportClasses.IRetrievalQuery qto = SD.LLBLGen.Pro.DQE.SqlServer.DynamicQueryEngine.CreateSelectDQ(fieldsToReturn, ElreNex.GalroRo.Framework.HelperClasses.DbUtils.DetermineConnectionToUse(containingTransaction), selectFilter, maxNumberOfItemsToReturn, sortClauses, relations, false, null, pageNumber, pageSize);
+			SD.LLBLGen.Pro.ORMSupportClasses.IRetrievalQuery queryToExecute = SD.LLBLGen.Pro.DQE.SqlServer.DynamicQueryEngine.CreateSelectDQ(fieldsToReturn, ElreNex.GalroRo.Framework.HelperClasses.DbUtils.DetermineConnectionToUse(containingTransaction), selectFilter, maxNumberOfItemsToReturn, sortClauses, relations, false, null, pageNumber, pageSize);
 			// Fetched entities are added to collectionToFill, and validatorToUse is handed to each
 			// created entity.
-			base.ExecuteMultiRowRetrievalQuery(qto, containingTransaction, entityFactoryToUse, collectionToFill, false, validatorToUse);
+			base.ExecuteMultiRowRetrievalQuery(queryToExecute, containingTransaction, entityFactoryToUse, collectionToFill, false, validatorToUse);
 		}
 		
 		private System.Data.DataTable CreateAndRunMultiRowRetrievalQuery(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields fieldsToReturn, 
@@ -309,11 +309,11 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		{
 			// This query always opens a new connection and never uses a transaction. It cannot see
 			// uncommitted changes made in a caller's transaction.
-			SD.LLBLGen.Pro.ORMSupportClasses.IRetrievalQuery qto = SD.LLBLGen.Pro.DQE.SqlServer.DynamicQueryEngine.CreateSelectDQ(fieldsToReturn,
+			SD.LLBLGen.Pro.ORMSupportClasses.IRetrievalQuery queryToExecute = SD.LLBLGen.Pro.DQE.SqlServer.DynamicQueryEngine.CreateSelectDQ(fieldsToReturn,
 				ElreNex.GalroRo.Framework.HelperClasses.DbUtils.CreateConnection(), 
 				selectFilter, maxNumberOfItemsToReturn, sortClauses, relations, false, null, pageNumber, pageSize);
 			// This returns raw rows in a DataTable through a new data adapter, not entity objects.
-			return base.ExecuteMultiRowDataTableRetrievalQuery(qto, ElreNex.GalroRo.Framework.HelperClasses.DbUtils.CreateDataAdapter());
+			return base.ExecuteMultiRowDataTableRetrievalQuery(queryToExecute, ElreNex.GalroRo.Framework.HelperClasses.DbUtils.CreateDataAdapter());
 		}
 		#endregion
 	}

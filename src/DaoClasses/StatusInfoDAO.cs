@@ -276,14 +276,14 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			IEntityFields fieldsToAskFor	=  EntityFieldsFactory.CreateEntityFieldsObject(EntityType.StatusInfoEntity);
 
 			// Create relations collection.
-			RelationCollection productRelations = new RelationCollection();
+			RelationCollection cdromDriveRelations = new RelationCollection();
 
 			// The database to get the Availability entities from is the destination of the first relation.
-			productRelations.Add(StatusInfoEntityBase.Relations.CDROMDriveEntityUsingStatusInfoID, "CDROMDrive__ALIAS");
+			cdromDriveRelations.Add(StatusInfoEntityBase.Relations.CDROMDriveEntityUsingStatusInfoID, "CDROMDrive__ALIAS");
 			// Both relations use the same CDROMDrive alias. The second join then continues from
 			// the drive table joined by the first one, so a drive links a status record to an
 			// availability. Renaming only one alias breaks that chain.
-			productRelations.Add(CDROMDriveEntityBase.Relations.AvailabilityEntityUsingAvailabilityID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);
+			cdromDriveRelations.Add(CDROMDriveEntityBase.Relations.AvailabilityEntityUsingAvailabilityID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);
 
 			// Create filter 
 			IPredicateExpression filter = new PredicateExpression();
@@ -292,7 +292,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 
 			// The filter compares availability IDs across the join. A status record linked through
 			// several matching drives can match more than once.
-			CreateAndRunMultiInstanceRetrievalQuery(fieldsToAskFor, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, productRelations, pageNumber, pageSize);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToAskFor, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, cdromDriveRelations, pageNumber, pageSize);
 			// Always true, even when no records are linked to the availability.
 			return true;
 		}
@@ -315,12 +315,12 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			IEntityFields fieldsToAskFor	=  EntityFieldsFactory.CreateEntityFieldsObject(EntityType.StatusInfoEntity);
 
 			// Create relations collection.
-			RelationCollection productRelations = new RelationCollection();
+			RelationCollection cdromDriveRelations = new RelationCollection();
 
 			// The database to get the Availability entities from is the destination of the first relation.
-			productRelations.Add(StatusInfoEntityBase.Relations.CDROMDriveEntityUsingStatusInfoID, "CDROMDrive__ALIAS");
+			cdromDriveRelations.Add(StatusInfoEntityBase.Relations.CDROMDriveEntityUsingStatusInfoID, "CDROMDrive__ALIAS");
 			// The alias must match the first relation for the join through CDROMDrive to hold.
-			productRelations.Add(CDROMDriveEntityBase.Relations.AvailabilityEntityUsingAvailabilityID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);
+			cdromDriveRelations.Add(CDROMDriveEntityBase.Relations.AvailabilityEntityUsingAvailabilityID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);
 
 			// Create filter 
 			IPredicateExpression filter = new PredicateExpression();
@@ -328,11 +328,11 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			filter.Add(new FieldCompareValuePredicate(availabilityInstance.Fields[(int)AvailabilityFieldIndex.AvailabilityID], ComparisonOperator.Equal, availabilityInstance.AvailabilityID));
 
 			// Paging is switched off (0, 0) so the prefetch below sees the full parent set.
-			CreateAndRunMultiInstanceRetrievalQuery(fieldsToAskFor, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, productRelations, 0, 0);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToAskFor, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, cdromDriveRelations, 0, 0);
 
 			// The same filter and relations feed the prefetch, so related data follows exactly the
 			// status records read above.
-			this.FetchPrefetchPath(collectionToFill, filter, productRelations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
+			this.FetchPrefetchPath(collectionToFill, filter, cdromDriveRelations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
 			
 			// True regardless of how many records were read.
 			return true;
@@ -356,13 +356,13 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			IEntityFields fieldsToAskFor	=  EntityFieldsFactory.CreateEntityFieldsObject(EntityType.StatusInfoEntity);
 
 			// Create relations collection.
-			RelationCollection productRelations = new RelationCollection();
+			RelationCollection cdromDriveRelations = new RelationCollection();
 
 			// The database to get the ComputerSystem entities from is the destination of the first relation.
-			productRelations.Add(StatusInfoEntityBase.Relations.CDROMDriveEntityUsingStatusInfoID, "CDROMDrive__ALIAS");
+			cdromDriveRelations.Add(StatusInfoEntityBase.Relations.CDROMDriveEntityUsingStatusInfoID, "CDROMDrive__ALIAS");
 			// The shared alias ties the computer system join to the drive joined above. Both
 			// aliases must stay equal.
-			productRelations.Add(CDROMDriveEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);
+			cdromDriveRelations.Add(CDROMDriveEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);
 
 			// Create filter 
 			IPredicateExpression filter = new PredicateExpression();
@@ -371,7 +371,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 
 			// Filters on the computer system ID read from the passed instance, so that instance's
 			// key must be set.
-			CreateAndRunMultiInstanceRetrievalQuery(fieldsToAskFor, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, productRelations, pageNumber, pageSize);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToAskFor, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, cdromDriveRelations, pageNumber, pageSize);
 			// Always true, even for an empty result.
 			return true;
 		}
@@ -394,13 +394,13 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			IEntityFields fieldsToAskFor	=  EntityFieldsFactory.CreateEntityFieldsObject(EntityType.StatusInfoEntity);
 
 			// Create relations collection.
-			RelationCollection productRelations = new RelationCollection();
+			RelationCollection cdromDriveRelations = new RelationCollection();
 
 			// The database to get the ComputerSystem entities from is the destination of the first relation.
-			productRelations.Add(StatusInfoEntityBase.Relations.CDROMDriveEntityUsingStatusInfoID, "CDROMDrive__ALIAS");
+			cdromDriveRelations.Add(StatusInfoEntityBase.Relations.CDROMDriveEntityUsingStatusInfoID, "CDROMDrive__ALIAS");
 			// The alias is shared with the first relation so the path runs status record to drive
 			// to computer system.
-			productRelations.Add(CDROMDriveEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);
+			cdromDriveRelations.Add(CDROMDriveEntityBase.Relations.ComputerSystemEntityUsingComputerSystemID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);
 
 			// Create filter 
 			IPredicateExpression filter = new PredicateExpression();
@@ -408,11 +408,11 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			filter.Add(new FieldCompareValuePredicate(computerSystemInstance.Fields[(int)ComputerSystemFieldIndex.ComputerSystemID], ComparisonOperator.Equal, computerSystemInstance.ComputerSystemID));
 
 			// No paging here, so all matching records are read before the prefetch.
-			CreateAndRunMultiInstanceRetrievalQuery(fieldsToAskFor, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, productRelations, 0, 0);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToAskFor, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, cdromDriveRelations, 0, 0);
 
 			// The prefetch reuses the filter and relations, keeping related data aligned with the
 			// records just read.
-			this.FetchPrefetchPath(collectionToFill, filter, productRelations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
+			this.FetchPrefetchPath(collectionToFill, filter, cdromDriveRelations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
 			
 			// True regardless of result size.
 			return true;
@@ -436,13 +436,13 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			IEntityFields fieldsToAskFor	=  EntityFieldsFactory.CreateEntityFieldsObject(EntityType.StatusInfoEntity);
 
 			// Create relations collection.
-			RelationCollection productRelations = new RelationCollection();
+			RelationCollection cdromDriveRelations = new RelationCollection();
 
 			// The database to get the ConfigManagerErrorCode entities from is the destination of the first relation.
-			productRelations.Add(StatusInfoEntityBase.Relations.CDROMDriveEntityUsingStatusInfoID, "CDROMDrive__ALIAS");
+			cdromDriveRelations.Add(StatusInfoEntityBase.Relations.CDROMDriveEntityUsingStatusInfoID, "CDROMDrive__ALIAS");
 			// The error code join continues from the same aliased drive table as the first
 			// relation.
-			productRelations.Add(CDROMDriveEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);
+			cdromDriveRelations.Add(CDROMDriveEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);
 
 			// Create filter 
 			IPredicateExpression filter = new PredicateExpression();
@@ -450,7 +450,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			filter.Add(new FieldCompareValuePredicate(configManagerErrorCodeInstance.Fields[(int)ConfigManagerErrorCodeFieldIndex.ConfigManagerErrorCodeID], ComparisonOperator.Equal, configManagerErrorCodeInstance.ConfigManagerErrorCodeID));
 
 			// The error code ID comes from the passed instance, whose key has to be filled.
-			CreateAndRunMultiInstanceRetrievalQuery(fieldsToAskFor, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, productRelations, pageNumber, pageSize);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToAskFor, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, cdromDriveRelations, pageNumber, pageSize);
 			// Always true, even when nothing matched.
 			return true;
 		}
@@ -473,13 +473,13 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			IEntityFields fieldsToAskFor	=  EntityFieldsFactory.CreateEntityFieldsObject(EntityType.StatusInfoEntity);
 
 			// Create relations collection.
-			RelationCollection productRelations = new RelationCollection();
+			RelationCollection cdromDriveRelations = new RelationCollection();
 
 			// The database to get the ConfigManagerErrorCode entities from is the destination of the first relation.
-			productRelations.Add(StatusInfoEntityBase.Relations.CDROMDriveEntityUsingStatusInfoID, "CDROMDrive__ALIAS");
+			cdromDriveRelations.Add(StatusInfoEntityBase.Relations.CDROMDriveEntityUsingStatusInfoID, "CDROMDrive__ALIAS");
 			// Keep this alias identical to the first relation, or the join no longer goes through
 			// the drive.
-			productRelations.Add(CDROMDriveEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);
+			cdromDriveRelations.Add(CDROMDriveEntityBase.Relations.ConfigManagerErrorCodeEntityUsingConfigManagerErrorCodeID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);
 
 			// Create filter 
 			IPredicateExpression filter = new PredicateExpression();
@@ -487,11 +487,11 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			filter.Add(new FieldCompareValuePredicate(configManagerErrorCodeInstance.Fields[(int)ConfigManagerErrorCodeFieldIndex.ConfigManagerErrorCodeID], ComparisonOperator.Equal, configManagerErrorCodeInstance.ConfigManagerErrorCodeID));
 
 			// Paging is off (0, 0) so the prefetch works on the full filtered set.
-			CreateAndRunMultiInstanceRetrievalQuery(fieldsToAskFor, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, productRelations, 0, 0);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToAskFor, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, cdromDriveRelations, 0, 0);
 
 			// The same filter and relations are passed to the prefetch so related rows match the
 			// records read.
-			this.FetchPrefetchPath(collectionToFill, filter, productRelations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
+			this.FetchPrefetchPath(collectionToFill, filter, cdromDriveRelations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
 			
 			// True regardless of how many records were found.
 			return true;
@@ -515,12 +515,12 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			IEntityFields fieldsToAskFor	=  EntityFieldsFactory.CreateEntityFieldsObject(EntityType.StatusInfoEntity);
 
 			// Create relations collection.
-			RelationCollection productRelations = new RelationCollection();
+			RelationCollection cdromDriveRelations = new RelationCollection();
 
 			// The database to get the FileSystemFlagsEx entities from is the destination of the first relation.
-			productRelations.Add(StatusInfoEntityBase.Relations.CDROMDriveEntityUsingStatusInfoID, "CDROMDrive__ALIAS");
+			cdromDriveRelations.Add(StatusInfoEntityBase.Relations.CDROMDriveEntityUsingStatusInfoID, "CDROMDrive__ALIAS");
 			// The file system flag join continues from the same aliased drive table.
-			productRelations.Add(CDROMDriveEntityBase.Relations.FileSystemFlagsExEntityUsingFileSystemFlagsExID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);
+			cdromDriveRelations.Add(CDROMDriveEntityBase.Relations.FileSystemFlagsExEntityUsingFileSystemFlagsExID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);
 
 			// Create filter 
 			IPredicateExpression filter = new PredicateExpression();
@@ -528,7 +528,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			filter.Add(new FieldCompareValuePredicate(fileSystemFlagsExInstance.Fields[(int)FileSystemFlagsExFieldIndex.FileSystemFlagsExID], ComparisonOperator.Equal, fileSystemFlagsExInstance.FileSystemFlagsExID));
 
 			// The flag ID comes from the passed instance, whose key must be set.
-			CreateAndRunMultiInstanceRetrievalQuery(fieldsToAskFor, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, productRelations, pageNumber, pageSize);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToAskFor, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, cdromDriveRelations, pageNumber, pageSize);
 			// Always true, even for an empty result.
 			return true;
 		}
@@ -551,13 +551,13 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			IEntityFields fieldsToAskFor	=  EntityFieldsFactory.CreateEntityFieldsObject(EntityType.StatusInfoEntity);
 
 			// Create relations collection.
-			RelationCollection productRelations = new RelationCollection();
+			RelationCollection cdromDriveRelations = new RelationCollection();
 
 			// The database to get the FileSystemFlagsEx entities from is the destination of the first relation.
-			productRelations.Add(StatusInfoEntityBase.Relations.CDROMDriveEntityUsingStatusInfoID, "CDROMDrive__ALIAS");
+			cdromDriveRelations.Add(StatusInfoEntityBase.Relations.CDROMDriveEntityUsingStatusInfoID, "CDROMDrive__ALIAS");
 			// The alias is shared with the first relation so the join runs through the drive to
 			// the flag.
-			productRelations.Add(CDROMDriveEntityBase.Relations.FileSystemFlagsExEntityUsingFileSystemFlagsExID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);
+			cdromDriveRelations.Add(CDROMDriveEntityBase.Relations.FileSystemFlagsExEntityUsingFileSystemFlagsExID, "CDROMDrive__ALIAS", string.Empty, JoinHint.None);
 
 			// Create filter 
 			IPredicateExpression filter = new PredicateExpression();
@@ -565,11 +565,11 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			filter.Add(new FieldCompareValuePredicate(fileSystemFlagsExInstance.Fields[(int)FileSystemFlagsExFieldIndex.FileSystemFlagsExID], ComparisonOperator.Equal, fileSystemFlagsExInstance.FileSystemFlagsExID));
 
 			// No paging, so every matching record is read before related data.
-			CreateAndRunMultiInstanceRetrievalQuery(fieldsToAskFor, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, productRelations, 0, 0);
+			CreateAndRunMultiInstanceRetrievalQuery(fieldsToAskFor, containingTransaction, collectionToFill, maxNumberOfItemsToReturn, sortClauses, entityFactoryToUse, filter, validatorToUse, cdromDriveRelations, 0, 0);
 
 			// Reuses the filter and relations so the prefetched data lines up with the records
 			// above.
-			this.FetchPrefetchPath(collectionToFill, filter, productRelations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
+			this.FetchPrefetchPath(collectionToFill, filter, cdromDriveRelations, maxNumberOfItemsToReturn, sortClauses, prefetchPathToUse, containingTransaction, new TypedListDAO());
 			
 			// True regardless of how many records were read.
 			return true;

@@ -5,7 +5,7 @@ using ElreNex.GalroRo.Framework.EntityClasses;
 using ElreNex.GalroRo.Framework.CollectionClasses;
 using ElreNex.GalroRo.Framework.FactoryClasses;
 using ElreNex.GalroRo.Framework.HelperClasses;
-using DF = SD.LLBLGen.Pro.DQE.SqlServer.DynamicQueryEngine;
+using SD.LLBLGen.Pro.DQE.SqlServer;
 
 namespace ElreNex.GalroRo.Framework.DaoClasses
 {
@@ -31,7 +31,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			{
 				throw new ArgumentNullException("fields", "fields can't be null");
 			}
-			IActionQuery queryToExecute = DF.CreateInsertDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction));
+			IActionQuery queryToExecute = DynamicQueryEngine.CreateInsertDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction));
 
 			// Success is judged by the affected-row count, so an insert that affects 0 rows
 			// returns false rather than throwing.
@@ -348,7 +348,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		{
 			// The row limit of 1 keeps the scalar query to a single row. The value returned is
 			// whatever the first column of that row holds.
-			IRetrievalQuery q = DF.CreateSelectDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction) , filter, 1, null, relations, true, groupByClause);
+			IRetrievalQuery q = DynamicQueryEngine.CreateSelectDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction) , filter, 1, null, relations, true, groupByClause);
 			return base.ExecuteScalarQuery(q, containingTransaction);
 		}
 
@@ -363,7 +363,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		{
 			// A shared helper for both delete paths; the connection follows the containing
 			// transaction when there is one.
-			IActionQuery queryToExecute = DF.CreateDeleteDQ(fieldInTarget, DbUtils.DetermineConnectionToUse(containingTransaction), deleteFilter);
+			IActionQuery queryToExecute = DynamicQueryEngine.CreateDeleteDQ(fieldInTarget, DbUtils.DetermineConnectionToUse(containingTransaction), deleteFilter);
 			return base.ExecuteActionQuery(queryToExecute, containingTransaction);
 		}
 
@@ -377,7 +377,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <returns>amount of entities which are deleted.</returns>
 		private int CreateAndRunDeleteQuery(IEntityField fieldInTarget, ITransaction containingTransaction, IPredicate deleteFilter, IRelationCollection relations)
 		{
-			IActionQuery queryToExecute = DF.CreateDeleteDQ(fieldInTarget, DbUtils.DetermineConnectionToUse(containingTransaction), deleteFilter, relations);
+			IActionQuery queryToExecute = DynamicQueryEngine.CreateDeleteDQ(fieldInTarget, DbUtils.DetermineConnectionToUse(containingTransaction), deleteFilter, relations);
 			return base.ExecuteActionQuery(queryToExecute, containingTransaction);
 		}
 
@@ -393,7 +393,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		{
 			// Returns the raw affected-row count; the single-entity update methods turn it into a
 			// boolean.
-			IActionQuery queryToExecute = DF.CreateUpdateDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction), updateFilter);
+			IActionQuery queryToExecute = DynamicQueryEngine.CreateUpdateDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction), updateFilter);
 			return base.ExecuteActionQuery(queryToExecute, containingTransaction);
 		}
 
@@ -408,7 +408,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		/// <returns>amount of entities which are updated.</returns>
 		private int CreateAndRunUpdateQuery(IEntityFields fields, ITransaction containingTransaction, IPredicate updateFilter, IRelationCollection relations)
 		{
-			IActionQuery queryToExecute = DF.CreateUpdateDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction), updateFilter, relations);
+			IActionQuery queryToExecute = DynamicQueryEngine.CreateUpdateDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction), updateFilter, relations);
 			return base.ExecuteActionQuery(queryToExecute, containingTransaction);
 		}
 
@@ -419,7 +419,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		{
 			// A row limit of 0 applies no TOP clause. The key filter on its own is what restricts
 			// the result to one row.
-			IRetrievalQuery q = DF.CreateSelectDQ(fieldsToReturn, DbUtils.DetermineConnectionToUse(containingTransaction) , selectFilter, 0, null, null);
+			IRetrievalQuery q = DynamicQueryEngine.CreateSelectDQ(fieldsToReturn, DbUtils.DetermineConnectionToUse(containingTransaction) , selectFilter, 0, null, null);
 			base.ExecuteSingleRowRetrievalQuery(q, containingTransaction, fieldsToReturn);
 		}
 
@@ -429,7 +429,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		{
 			// The pageNumber and pageSize values are passed straight through; the single-entity
 			// callers above pass 0 for both.
-			IRetrievalQuery q = DF.CreateSelectDQ(fieldsToReturn, DbUtils.DetermineConnectionToUse(containingTransaction) , selectFilter, maxNumberOfItemsToReturn, sortClauses, relations, false, null, pageNumber, pageSize);
+			IRetrievalQuery q = DynamicQueryEngine.CreateSelectDQ(fieldsToReturn, DbUtils.DetermineConnectionToUse(containingTransaction) , selectFilter, maxNumberOfItemsToReturn, sortClauses, relations, false, null, pageNumber, pageSize);
 			base.ExecuteMultiRowRetrievalQuery(q, containingTransaction, entityFactoryToUse, collectionToFill, false, validatorToUse);
 		}
 
@@ -443,7 +443,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// This query opens its own connection instead of using a transaction, because the
 			// DataTable variant takes no transaction parameter. Its reads therefore run outside
 			// any transaction the caller may have open.
-			IRetrievalQuery q = DF.CreateSelectDQ(fieldsToReturn, ElreNex.GalroRo.Framework.HelperClasses.DbUtils.CreateConnection() , selectFilter, maxNumberOfItemsToReturn, sortClauses, relations, false, null, pageNumber, pageSize);
+			IRetrievalQuery q = DynamicQueryEngine.CreateSelectDQ(fieldsToReturn, ElreNex.GalroRo.Framework.HelperClasses.DbUtils.CreateConnection() , selectFilter, maxNumberOfItemsToReturn, sortClauses, relations, false, null, pageNumber, pageSize);
 			// The data adapter fills the table directly, so no entity objects are created. The
 			// resulting table has no primary key set.
 			return this.ExecuteMultiRowDataTableRetrievalQuery(q, ElreNex.GalroRo.Framework.HelperClasses.DbUtils.CreateDataAdapter());

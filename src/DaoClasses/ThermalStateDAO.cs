@@ -123,11 +123,11 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			{
 				// The prefetch fetch works on collections, so the single entity is wrapped in a
 				// one-item collection to reuse it.
-				ElreNex.GalroRo.Framework.CollectionClasses.ThermalStateCollection threadSafeFieldsCollection = new ElreNex.GalroRo.Framework.CollectionClasses.ThermalStateCollection();
-				threadSafeFieldsCollection.Add(entityToFetch);
+				ElreNex.GalroRo.Framework.CollectionClasses.ThermalStateCollection collectionForPrefetch = new ElreNex.GalroRo.Framework.CollectionClasses.ThermalStateCollection();
+				collectionForPrefetch.Add(entityToFetch);
 				// The same primary key filter is passed so related rows are fetched only for this
 				// one entity; 0 means no item limit.
-				base.FetchPrefetchPath(threadSafeFieldsCollection, selectFilter, null, 0, null, prefetchPathToUse, containingTransaction, new TypedListDAO());
+				base.FetchPrefetchPath(collectionForPrefetch, selectFilter, null, 0, null, prefetchPathToUse, containingTransaction, new TypedListDAO());
 			}
 			return entityToFetch.Fields;
 		}

@@ -37,15 +37,15 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 
 			// The connection comes from the containing transaction when one is given. Otherwise a
 			// connection is chosen for this statement alone.
-			IActionQuery qG = DynamicQueryEngine.CreateInsertDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction));
+			IActionQuery insertQuery = DynamicQueryEngine.CreateInsertDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction));
 			// Success means at least one row was inserted. A zero count returns false, and no
 			// output values are copied back.
-			bool success = this.ExecuteActionQuery(qG, containingTransaction) > 0;
+			bool success = this.ExecuteActionQuery(insertQuery, containingTransaction) > 0;
 			if(success)
 			{
 				// Runs only after a successful insert, so database-generated output values such as
 				// an identity key reach the fields. These values are not present before this call.
-				qG.ReflectOutputValuesInRelatedFields();
+				insertQuery.ReflectOutputValuesInRelatedFields();
 			}
 			return success;
 		}
@@ -863,10 +863,10 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		{
 			// The select is limited to one row, since only a single scalar value is read back. The
 			// group-by clause is passed through as given.
-			IRetrievalQuery qSql = DynamicQueryEngine.CreateSelectDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction), filter, 1, null, relations, true, groupByClause);
+			IRetrievalQuery scalarQuery = DynamicQueryEngine.CreateSelectDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction), filter, 1, null, relations, true, groupByClause);
 			// Returns the first column of the first row as an object. The caller must cast it to
 			// the expected type.
-			return this.ExecuteScalarQuery(qSql, containingTransaction);
+			return this.ExecuteScalarQuery(scalarQuery, containingTransaction);
 		}
 		#endregion
 
@@ -881,8 +881,8 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		{
 			// fieldInTarget only identifies the table. Every condition on which rows are removed
 			// comes from deleteFilter.
-			IActionQuery qG = DynamicQueryEngine.CreateDeleteDQ(fieldInTarget, DbUtils.DetermineConnectionToUse(containingTransaction), deleteFilter);
-			return this.ExecuteActionQuery(qG, containingTransaction);
+			IActionQuery deleteQuery = DynamicQueryEngine.CreateDeleteDQ(fieldInTarget, DbUtils.DetermineConnectionToUse(containingTransaction), deleteFilter);
+			return this.ExecuteActionQuery(deleteQuery, containingTransaction);
 		}
 
 		
@@ -896,8 +896,8 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		{
 			// Same as the plain delete helper, with the relations added to the query so the filter
 			// can span joined tables.
-			IActionQuery qG = DynamicQueryEngine.CreateDeleteDQ(fieldInTarget, DbUtils.DetermineConnectionToUse(containingTransaction), deleteFilter, relations);
-			return this.ExecuteActionQuery(qG, containingTransaction);
+			IActionQuery deleteQuery = DynamicQueryEngine.CreateDeleteDQ(fieldInTarget, DbUtils.DetermineConnectionToUse(containingTransaction), deleteFilter, relations);
+			return this.ExecuteActionQuery(deleteQuery, containingTransaction);
 		}
 
 
@@ -911,8 +911,8 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		{
 			// Only changed fields end up in the SET list, with updateFilter forming the WHERE
 			// clause. The value returned is the count of affected rows.
-			IActionQuery qG = DynamicQueryEngine.CreateUpdateDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction), updateFilter);
-			return this.ExecuteActionQuery(qG, containingTransaction);
+			IActionQuery updateQuery = DynamicQueryEngine.CreateUpdateDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction), updateFilter);
+			return this.ExecuteActionQuery(updateQuery, containingTransaction);
 		}
 
 		/// <summary>Helper method for creating and running an UPDATE query using a predicate expression apart from the filter, and an prefilled entity as set in updateValues</summary>
@@ -924,8 +924,8 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		private int CreateAndRunUpdateQuery(IEntityFields fields, ITransaction containingTransaction, IPredicate updateFilter, IRelationCollection relations)
 		{
 			// Same as the plain update helper, with the relations added to the query.
-			IActionQuery qG = DynamicQueryEngine.CreateUpdateDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction), updateFilter, relations);
-			return this.ExecuteActionQuery(qG, containingTransaction);
+			IActionQuery updateQuery = DynamicQueryEngine.CreateUpdateDQ(fields, DbUtils.DetermineConnectionToUse(containingTransaction), updateFilter, relations);
+			return this.ExecuteActionQuery(updateQuery, containingTransaction);
 		}
 
 		/// <summary>Helper method for creating and running a single row entity fetch with filter predicates</summary>
@@ -936,10 +936,10 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		{
 			// A max row count of 0 with no sort and no relations. The filter is expected to match
 			// the one keyed row.
-			IRetrievalQuery qG = DynamicQueryEngine.CreateSelectDQ(fieldsToReturn, DbUtils.DetermineConnectionToUse(containingTransaction), selectFilter, 0, null, null);
+			IRetrievalQuery selectQuery = DynamicQueryEngine.CreateSelectDQ(fieldsToReturn, DbUtils.DetermineConnectionToUse(containingTransaction), selectFilter, 0, null, null);
 			// Writes the row's values into fieldsToReturn itself instead of returning a new
 			// object.
-			this.ExecuteSingleRowRetrievalQuery(qG, containingTransaction, fieldsToReturn);
+			this.ExecuteSingleRowRetrievalQuery(selectQuery, containingTransaction, fieldsToReturn);
 		}
 
 		/// <summary>Helper method for creating and running a multiple row entity fetch with filter predicates</summary>
@@ -958,10 +958,10 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		{
 			// Paging arguments pass through unchanged. A pageNumber of 0 means no paging, and
 			// maxNumberOfItemsToReturn still caps the row count.
-			IRetrievalQuery qG = DynamicQueryEngine.CreateSelectDQ(fieldsToReturn, DbUtils.DetermineConnectionToUse(containingTransaction), selectFilter, maxNumberOfItemsToReturn, sortClauses, relations, false, null, pageNumber, pageSize);
+			IRetrievalQuery selectQuery = DynamicQueryEngine.CreateSelectDQ(fieldsToReturn, DbUtils.DetermineConnectionToUse(containingTransaction), selectFilter, maxNumberOfItemsToReturn, sortClauses, relations, false, null, pageNumber, pageSize);
 			// Each row becomes an entity built by entityFactoryToUse and is added to
 			// collectionToFill, with validatorToUse attached.
-			this.ExecuteMultiRowRetrievalQuery(qG, containingTransaction, entityFactoryToUse, collectionToFill, false, validatorToUse);
+			this.ExecuteMultiRowRetrievalQuery(selectQuery, containingTransaction, entityFactoryToUse, collectionToFill, false, validatorToUse);
 		}
 
 		/// <summary>Creates and executes a multiple row entity fetch with filter predicates and returns it in a DataTable</summary>
@@ -977,10 +977,10 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		{
 			// Uses a newly created connection rather than one taken from a transaction, because
 			// this path has no transaction to join.
-			IRetrievalQuery qG = DynamicQueryEngine.CreateSelectDQ(fieldsToReturn, DbUtils.CreateConnection(), selectFilter, maxNumberOfItemsToReturn, sortClauses, relations, false, null, pageNumber, pageSize);
+			IRetrievalQuery selectQuery = DynamicQueryEngine.CreateSelectDQ(fieldsToReturn, DbUtils.CreateConnection(), selectFilter, maxNumberOfItemsToReturn, sortClauses, relations, false, null, pageNumber, pageSize);
 			// The rows come back as a plain DataTable, not as entity objects, so no factory or
 			// validator is involved.
-			return this.ExecuteMultiRowDataTableRetrievalQuery(qG, DbUtils.CreateDataAdapter());
+			return this.ExecuteMultiRowDataTableRetrievalQuery(selectQuery, DbUtils.CreateDataAdapter());
 		}
 
 		#endregion

@@ -29,7 +29,7 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 			// pre-insert values.
 			if(success)
 			{
-				((SD.LLBLGen.Pro.ORMSupportClasses.IQuery)addQuery).ReflectOutputValuesInRelatedFields();
+				addQuery.ReflectOutputValuesInRelatedFields();
 			}
 			return success;
 		}
@@ -664,8 +664,8 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 		public object GetScalar(SD.LLBLGen.Pro.ORMSupportClasses.IEntityFields fields, SD.LLBLGen.Pro.ORMSupportClasses.ITransaction containingTransaction, SD.LLBLGen.Pro.ORMSupportClasses.IPredicate filter, SD.LLBLGen.Pro.ORMSupportClasses.IRelationCollection relations, SD.LLBLGen.Pro.ORMSupportClasses.IGroupByCollection groupByClause)
 		{
 			// The limit of 1 is passed because only a single scalar is read from the result.
-			SD.LLBLGen.Pro.ORMSupportClasses.IRetrievalQuery fieldQry = SD.LLBLGen.Pro.DQE.SqlServer.DynamicQueryEngine.CreateSelectDQ(fields, ElreNex.GalroRo.Framework.HelperClasses.DbUtils.DetermineConnectionToUse(containingTransaction), filter, 1, null, relations, true, groupByClause);
-			return base.ExecuteScalarQuery(fieldQry, containingTransaction);
+			SD.LLBLGen.Pro.ORMSupportClasses.IRetrievalQuery scalarQuery = SD.LLBLGen.Pro.DQE.SqlServer.DynamicQueryEngine.CreateSelectDQ(fields, ElreNex.GalroRo.Framework.HelperClasses.DbUtils.DetermineConnectionToUse(containingTransaction), filter, 1, null, relations, true, groupByClause);
+			return base.ExecuteScalarQuery(scalarQuery, containingTransaction);
 		}
 
 

@@ -113,12 +113,12 @@ namespace ElreNex.GalroRo.Framework.DaoClasses
 				// The prefetch routine works on collections, so the single fetched entity is
 				// wrapped in a one-item collection that holds the same instance, and related
 				// entities get attached to the caller's object.
-				ElreNex.GalroRo.Framework.CollectionClasses.VideoControllerCollection fakedChangeToFetchPath = new ElreNex.GalroRo.Framework.CollectionClasses.VideoControllerCollection();
-				fakedChangeToFetchPath.Add(entityToFetch);
+				ElreNex.GalroRo.Framework.CollectionClasses.VideoControllerCollection collectionForPrefetch = new ElreNex.GalroRo.Framework.CollectionClasses.VideoControllerCollection();
+				collectionForPrefetch.Add(entityToFetch);
 				// The same primary key filter is reused so that the related rows are fetched only
 				// for this one parent. The zero limit and null sort mean no limit or ordering is
 				// applied to the parent set.
-				FetchPrefetchPath(fakedChangeToFetchPath, filter, null, 0, null, prefetchPathToUse, containingTransaction, new ElreNex.GalroRo.Framework.DaoClasses.TypedListDAO());
+				FetchPrefetchPath(collectionForPrefetch, filter, null, 0, null, prefetchPathToUse, containingTransaction, new ElreNex.GalroRo.Framework.DaoClasses.TypedListDAO());
 			}
 			return entityToFetch.Fields;
 		}
