@@ -40,7 +40,7 @@ namespace ElreNex.GalroRo.Framework.HelperClasses
 					valueToReturn = (short)0;
 					break;
 				case "System.Int32":
-					valueToReturn = (int)0;
+					valueToReturn = 0;
 					break;
 				case "System.Int64":
 					valueToReturn = (long)0;

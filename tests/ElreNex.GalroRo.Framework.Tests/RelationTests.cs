@@ -112,10 +112,10 @@ namespace ElreNex.GalroRo.Framework.Tests
 				compression.Save();
 			}
 			ComputerSystemEntity alpha = Saved("ALPHA");
-			SavedModem(alpha, 3, 1);
-			SavedModem(alpha, 3, 2);
-			SavedModem(alpha, 3, 1);
-			SavedModem(alpha, 8, 3);
+			SaveModem(alpha, 3, 1);
+			SaveModem(alpha, 3, 2);
+			SaveModem(alpha, 3, 1);
+			SaveModem(alpha, 8, 3);
 
 			CompressionInfoCollection ofRunning = running.GetMultiCompressionInfo_(false);
 			Assert.Equal(2, ofRunning.Count);
@@ -126,7 +126,7 @@ namespace ElreNex.GalroRo.Framework.Tests
 			Assert.Empty(NewAvailability(9, "Unknown").GetMultiCompressionInfo_(true));
 		}
 
-		private static void SavedModem(ComputerSystemEntity system, short availabilityID, short compressionInfoID)
+		private static void SaveModem(ComputerSystemEntity system, short availabilityID, short compressionInfoID)
 		{
 			POTSModemEntity modem = new POTSModemEntity();
 			modem.ComputerSystemID = system.ComputerSystemID;
